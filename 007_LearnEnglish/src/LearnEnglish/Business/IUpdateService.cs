@@ -1,0 +1,10 @@
+namespace LearnEnglish.Business
+{
+	/// <summary>
+	/// Starts the app's update handling.
+	/// </summary>
+	public interface IUpdateService
+	{
+		void Start();
+	}
+}

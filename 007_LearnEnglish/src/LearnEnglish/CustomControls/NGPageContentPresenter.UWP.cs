@@ -1,0 +1,9 @@
+using Uno;
+using Windows.UI.Xaml;
+
+namespace LearnEnglish.CustomControls
+{
+	public partial class NGPageContentPresenter
+	{
+	}
+}

@@ -1,0 +1,6 @@
+namespace LearnEnglish
+{
+    public sealed partial class GlobalStaticResources 
+    {
+    }
+}

@@ -1,0 +1,12 @@
+namespace LearnEnglish.Presentation
+{
+	public static class SizeHelper
+	{
+		public static long ToMb(long size)
+		{
+			// Integer division truncates toward zero, so anything under 1 MiB gives 0; 5,767,168
+			// bytes gives 5.
+			return size / 1024 / 1024;
+		}
+	}
+}

@@ -1,0 +1,30 @@
+namespace LearnEnglish
+{
+	internal static class MetadataBuilder_691
+	{
+		internal static global::Uno.UI.DataBinding.IBindableType Build()
+		{
+			return Build(null);
+		}
+
+		internal static global::Uno.UI.DataBinding.IBindableType Build(global::Uno.UI.DataBinding.BindableType parent)
+		{
+			var type = parent ?? new global::Uno.UI.DataBinding.BindableType(4, typeof(global::Windows.UI.Xaml.Media.Animation.ReorderThemeTransition));
+
+			MetadataBuilder_631.Build(type);
+
+			if (parent == null)
+			{
+				type.AddActivator(CreateInstance);
+			}
+
+
+			return type;
+		}
+
+		private static object CreateInstance()
+		{
+			return new global::Windows.UI.Xaml.Media.Animation.ReorderThemeTransition();
+		}
+	}
+}

@@ -1,0 +1,93 @@
+using System;
+
+namespace velneNex.Umbrella.Patterns.Feeds;
+
+/// <summary>
+/// Provides the set of status of a <see cref="IFeedNotification"/>
+/// </summary>
+[Flags]
+public enum FeedNotificationStatus : byte
+{
+	/// <summary>
+	/// Represents a <see cref="IFeedNotification"/> raised on <see cref="IFeed"/> creation.
+	/// </summary>
+	/// <remarks>
+	/// A feed notification being in the Initial state (<see cref="_Initial"/>) will HAVE to be also tagged as 
+	/// <see cref="_SomeOrNone"/>, <see cref="_None"/> or <see cref="_Some"/>.
+	/// It will never be tagged with <see cref="_Error"/> and will never be tagged as <see cref="_Transient"/>.
+	/// </remarks>
+	_Initial = 1,
+
+	/// <summary>
+	/// Represents the flag of a <see cref="IFeedNotification"/> from which we can determine if contains Data or not.
+	/// </summary>
+	_SomeOrNone = 1 << 1,
+	/// <summary>
+	/// Represents the flag of a <see cref="IFeedNotification"/> which does not contained data (nor error)
+	/// </summary>
+	_None = 1 << 2 | 1 << 1,
+	/// <summary>
+	/// Represents the flag of a <see cref="IFeedNotification"/> which contains valid Data.
+	/// </summary>
+	_Some = 1 << 3 | 1 << 1,
+
+	/// <summary>
+	/// Represents the flag of a <see cref="IFeedNotification"/> from which we can determine if contains an Error.
+	/// </summary>
+	_Error = 1 << 6,
+
+	/// <summary>
+	/// Represents the flag of a <see cref="IFeedNotification"/> which contains non authoritative Data. (Works only with <see cref="_Some"/> of course). (So far used only by state and collection feeds)
+	/// </summary>
+	_Transient = 1 << 7,
+
+	/// <summary>
+	/// The notification of the a <see cref="IFeed"/> raised on its creation,
+	/// meaning that then <see cref="IFeed"/> doesn't have a value (nor error).
+	/// </summary>
+	I = _Initial,
+	/// <summary>
+	/// A transient notification raised on the <see cref="IFeed"/> creation.
+	/// </summary>
+	IT = _Initial | _Transient,
+	/// <summary>
+	/// A notification which reports an error.
+	/// </summary>
+	X = _Error,
+	/// <summary>
+	/// A transient notification which reports an error.
+	/// </summary>
+	XT = _Error | _Transient,
+	/// <summary>
+	/// A notification which reports the absence of value (and absence of error).
+	/// </summary>
+	N = _None,
+	/// <summary>
+	/// Same as <see cref="N"/> but transient.
+	/// </summary>
+	NT = _None | _Transient,
+	/// <summary>
+	/// An error notification with no value.
+	/// </summary>
+	NX = _Error | _None,
+	/// <summary>
+	/// A transient error notification with no value.
+	/// </summary>
+	NXT = _Error | _None | _Transient,
+	/// <summary>
+	/// A notification which means the <see cref="IFeed"/> contains a value.
+	/// </summary>
+	S = _Some,
+	/// <summary>
+	/// Same as <see cref="S"/> but transient.
+	/// </summary>
+	ST = _Some | _Transient,
+	/// <summary>
+	/// An error notification with a value (so it does contain an error and a value).
+	/// </summary>
+	SX = _Error | _Some,
+	/// <summary>
+	/// Same as <see cref="SX"/> but transient.
+	/// </summary>
+	SXT = _Error | _Some | _Transient
+}
