@@ -39,6 +39,7 @@ namespace velneNex.Umbrella.Extensions
 
 			public IDisposable Schedule<TState>(TState state, Func<IScheduler, TState, IDisposable> action) => ScheduleCore(state, action.AsCoreScheduledAction());
 			public IDisposable Schedule<TState>(TState state, TimeSpan dueTime, Func<IScheduler, TState, IDisposable> action) => ScheduleCore(state, dueTime, action.AsCoreScheduledAction());
+			public IDisposable Schedule<TState>(TState state, DateTimeOffset dueTime, Func<IScheduler, TState, IDisposable> action) => ScheduleCore(state, dueTime, action.AsCoreScheduledAction());
 
 			private CoreScheduledAction Wrap(CoreScheduledAction action)
 			{
