@@ -1,4 +1,3 @@
-using Umbrella.Reactive.Disposables;
 using Uno.Disposables;
 
 namespace Umbrella.Storage.Biometry

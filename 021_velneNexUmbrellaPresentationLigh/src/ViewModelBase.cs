@@ -27,6 +27,7 @@ using Uno.Extensions;
 using Uno.Logging;
 using Uno.Threading;
 using velneNex.Umbrella.Concurrency;
+using BindableAttribute = velneNex.Umbrella.Binding.BindableAttribute;
 
 namespace velneNex.Umbrella.Presentation.Light
 {
@@ -531,6 +532,14 @@ namespace velneNex.Umbrella.Presentation.Light
 
 		[NonBindable]
 		public bool IsReady => _dynamicProperties != null;
+
+		/// <summary>
+		/// The typed view of the dynamic property of that name; the same instance on each call.
+		/// </summary>
+		public IDynamicProperty<T> GetProperty<T>([CallerMemberName] string propertyName = null)
+			=> (IDynamicProperty<T>)_typedProperties.FindOrCreate(propertyName, () => new DynamicProperty<T>(this, ((IViewModelExtensionSource)this).DynamicProperties?.Register(propertyName) ?? throw new InvalidOperationException("Dynamic properties not initialized – ensure ServiceLocator is set")));
+
+		private readonly SynchronizedDictionary<string, IDynamicProperty> _typedProperties = new SynchronizedDictionary<string, IDynamicProperty>();
 
 		[NonBindable]
 		IReadOnlyCollection<object> IExtensibleDisposable.Extensions => _subscriptions.Cast<object>().ToImmutableArray();

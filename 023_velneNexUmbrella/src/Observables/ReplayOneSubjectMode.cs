@@ -29,5 +29,11 @@ namespace velneNex.Umbrella.Observables
 		/// Note that error notifications are always propagated to all observers, independently of the error mode.
 		/// </summary>
 		FlushValueOnCompleted = 1 << 1,
+
+		/// <summary>
+		/// The value replayed to a new observer is sent on the subject's scheduler instead of during
+		/// <see cref="IObservable{T}.Subscribe"/>. Values that come later are sent as they come.
+		/// </summary>
+		ReplayOldItemOnScheduler = 1 << 2,
 	}
 }

@@ -89,5 +89,60 @@ public enum FeedNotificationStatus : byte
 	/// <summary>
 	/// Same as <see cref="SX"/> but transient.
 	/// </summary>
-	SXT = _Error | _Some | _Transient
+	SXT = _Error | _Some | _Transient,
+
+	/// <summary>
+	/// The notification raised on the feed creation (same as <see cref="I"/>).
+	/// </summary>
+	Initial = _Initial,
+	/// <summary>
+	/// The transient notification raised on the feed creation (same as <see cref="IT"/>).
+	/// </summary>
+	InitialTransient = IT,
+	/// <summary>
+	/// The flag of a notification raised while the feed is still fetching (same as <see cref="_Transient"/>).
+	/// </summary>
+	IsFetching = _Transient,
+	/// <summary>
+	/// Same as <see cref="IsFetching"/>.
+	/// </summary>
+	Fetching = _Transient,
+	/// <summary>
+	/// The flag of a notification which contains a value (same as <see cref="_Some"/>).
+	/// </summary>
+	Success = _Some,
+	/// <summary>
+	/// The flag of a notification which contains an error (same as <see cref="_Error"/>).
+	/// </summary>
+	Error = _Error,
+	/// <summary>
+	/// The flag of a notification raised for a cancelled operation.
+	/// </summary>
+	Cancellation = 1 << 4
+}
+
+/// <summary>
+/// Text forms of <see cref="FeedNotificationStatus"/>.
+/// </summary>
+public static class FeedNotificationStatusExtensions
+{
+	/// <summary>
+	/// The short code of the status, e.g. "I", "IT", "S", "SXT" (initial, none, some, error, then transient).
+	/// </summary>
+	public static string ToShortString(this FeedNotificationStatus status)
+	{
+		var text = "";
+		if ((status & FeedNotificationStatus._Initial) != 0) text += "I";
+		if ((status & FeedNotificationStatus._Some) == FeedNotificationStatus._Some) text += "S";
+		else if ((status & FeedNotificationStatus._None) == FeedNotificationStatus._None) text += "N";
+		if ((status & FeedNotificationStatus._Error) != 0) text += "X";
+		if ((status & FeedNotificationStatus.Cancellation) != 0) text += "C";
+		if ((status & FeedNotificationStatus._Transient) != 0) text += "T";
+		return text;
+	}
+
+	/// <summary>
+	/// The name of the status, the same on every culture (the short code).
+	/// </summary>
+	public static string ToStringInvariant(this FeedNotificationStatus status) => status.ToShortString();
 }

@@ -32,5 +32,33 @@ public enum FeedKind
 	/// <summary>
 	/// Represents a state
 	/// </summary>
-	State
+	State,
+
+	// The names the generated feed stores and the callers use for the same kinds.
+	Feed_Undetermined,
+	Feed_Curried,
+	FeedWithInput,
+	FeedWithParameter,
+	FeedWithInTypeParam,
+	ParameterizedFeed,
+	FeedOperator,
+	Collection,
+	Collection_Undetermined,
+	Collection_Curried,
+	CollectionFeedWithInput,
+	CollectionFeedWithParameter,
+	CollectionFeedWithInTypeParam,
+	ParameterizedCollectionFeed,
+	CollectionFeedOperator,
+	CollectionFeedReadOnly,
+	ParametrizedCollectionReadOnly,
+	Intent_Curried,
+	IntentWithParameter,
+	IntentWithParam,
+	ParameterizedIntent,
+	ParametrizedIntent,
+	ParametrizedArgument,
+	IntentOperator,
+	Flow,
+	Live
 }

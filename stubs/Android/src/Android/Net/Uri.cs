@@ -1,0 +1,119 @@
+// Stand-in for Android.Net: Uri (parsed by System.Uri) and the connectivity manager, which reports the network
+// interfaces of this machine.
+using System;
+using System.Linq;
+using System.Net.NetworkInformation;
+using Android.Content;
+using Android.OS;
+
+namespace Android.Net
+{
+	public class Uri : Java.Lang.Object, IParcelable
+	{
+		readonly string _text;
+
+		Uri(string text)
+		{
+			_text = text;
+		}
+
+		public static Uri Parse(string uriString) => new Uri(uriString ?? throw new ArgumentNullException(nameof(uriString)));
+
+		public static Uri FromFile(Java.IO.File file) => new Uri(new System.Uri(System.IO.Path.GetFullPath(file.Path)).AbsoluteUri);
+
+		System.Uri Parsed => System.Uri.TryCreate(_text, UriKind.Absolute, out var uri) ? uri : null;
+
+		public string Scheme => Parsed?.Scheme ?? (_text.Contains(':') ? _text.Substring(0, _text.IndexOf(':')) : null);
+
+		public string Path => Parsed != null ? System.Uri.UnescapeDataString(Parsed.AbsolutePath) : _text;
+
+		public string Host => Parsed?.Host;
+
+		public override string ToString() => _text;
+
+		public override bool Equals(object obj) => obj is Uri other && other._text == _text;
+
+		public override int GetHashCode() => _text.GetHashCode();
+	}
+
+	public enum TransportType
+	{
+		Cellular = 0,
+		Wifi = 1,
+		Bluetooth = 2,
+		Ethernet = 3,
+		Vpn = 4,
+		WifiAware = 5,
+		Lowpan = 6,
+	}
+
+	public class Network : Java.Lang.Object
+	{
+		internal Network(NetworkInterface nic)
+		{
+			Interface = nic;
+		}
+
+		internal NetworkInterface Interface { get; }
+	}
+
+	public class NetworkInfo : Java.Lang.Object
+	{
+		internal NetworkInfo(NetworkInterface nic)
+		{
+			ExtraInfo = nic.Name;
+		}
+
+		public bool IsAvailable => true;
+
+		public bool IsConnected => true;
+
+		public string ExtraInfo { get; }
+	}
+
+	public class NetworkCapabilities : Java.Lang.Object
+	{
+		readonly NetworkInterface _nic;
+
+		internal NetworkCapabilities(NetworkInterface nic)
+		{
+			_nic = nic;
+		}
+
+		public bool HasTransport(TransportType transportType)
+		{
+			switch (_nic.NetworkInterfaceType)
+			{
+				case NetworkInterfaceType.Wireless80211:
+					return transportType == TransportType.Wifi;
+				case NetworkInterfaceType.Ppp:
+				case NetworkInterfaceType.Tunnel:
+					return transportType == TransportType.Vpn;
+				case NetworkInterfaceType.Wwanpp:
+				case NetworkInterfaceType.Wwanpp2:
+					return transportType == TransportType.Cellular;
+				default:
+					return transportType == TransportType.Ethernet;
+			}
+		}
+	}
+
+	/// <summary>Reports the first working network interface of this machine (not loopback) as the active network.</summary>
+	public class ConnectivityManager : Java.Lang.Object
+	{
+		public const string ConnectivityAction = "android.net.conn.CONNECTIVITY_CHANGE";
+
+		public static ConnectivityManager FromContext(Context context)
+			=> (ConnectivityManager)(context ?? Android.App.Application.Context).GetSystemService(Context.ConnectivityService);
+
+		static NetworkInterface ActiveInterface
+			=> NetworkInterface.GetAllNetworkInterfaces()
+				.FirstOrDefault(nic => nic.OperationalStatus == OperationalStatus.Up && nic.NetworkInterfaceType != NetworkInterfaceType.Loopback);
+
+		public NetworkInfo ActiveNetworkInfo => ActiveInterface is NetworkInterface nic ? new NetworkInfo(nic) : null;
+
+		public Network ActiveNetwork => ActiveInterface is NetworkInterface nic ? new Network(nic) : null;
+
+		public NetworkCapabilities GetNetworkCapabilities(Network network) => network == null ? null : new NetworkCapabilities(network.Interface);
+	}
+}

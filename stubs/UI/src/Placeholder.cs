@@ -1,0 +1,1 @@
+namespace Windows.UI.Xaml { }
