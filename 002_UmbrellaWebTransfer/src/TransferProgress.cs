@@ -244,6 +244,17 @@ namespace Umbrella.Web.Transfer
         }
 
         /// <summary>
+        /// The progress of an item that has no transfer: nothing is known and nothing is done.
+        /// </summary>
+        public static TransferProgress CreateNotFound()
+        {
+            return new TransferProgress
+            {
+                State = TransferState.NotFound,
+            };
+        }
+
+        /// <summary>
         /// A shared instance with default fields: state Waiting, progress 0 and null counts.
         /// Callers must never modify it.
         /// </summary>

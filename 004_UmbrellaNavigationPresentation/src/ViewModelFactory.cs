@@ -8,10 +8,8 @@ using System.Threading.Tasks;
 using velneNex.Umbrella.Concurrency;
 using velneNex.Umbrella.Diagnostics.Eventing;
 using velneNex.Umbrella.Presentation.Light;
-using Umbrella.Presentation.Presenters;
 using Windows.UI.Xaml;
 using Microsoft.Practices.ServiceLocation;
-using velneNex.Umbrella.Presentation.Layers;
 using Uno;
 using Uno.Disposables;
 using Uno.Extensions;
@@ -67,6 +65,12 @@ namespace Umbrella.Navigation.Presentation
 
 			return viewModel;
 		}
+
+		/// <summary>
+		/// Creates the view model from its type, the parameters travelling as a request's.
+		/// </summary>
+		public Task<ViewModelBase> CreateAndBind(CancellationToken ct, Type viewModel, FuncAsync<Android.Views.View> viewProvider, IServiceLocator serviceLocator = null, IDictionary<string, object> parameters = null, Action<IViewModelBuilder> extraBuildAction = null)
+			=> Bind(ct, (ViewModelBase)Activator.CreateInstance(viewModel), async ct2 => await viewProvider(ct2) as FrameworkElement, new NavigationRequest(viewModel, (parameters ?? new Dictionary<string, object>()).ToArray()), serviceLocator, extraBuildAction);
 
 		public void AppendViewModelBuilder(Func<IViewModelBuilder, IViewModelBuilder> builderSelector)
 		{

@@ -4,7 +4,6 @@ using System.Reactive.Subjects;
 using System.Runtime;
 using velneNex.Umbrella.Client.Commands;
 using velneNex.Umbrella.Concurrency;
-using velneNex.Umbrella.Presentation.Extensions;
 using Uno.Extensions;
 using Uno.Logging;
 using Uno.Disposables;

@@ -107,7 +107,10 @@ namespace velneNex.Umbrella.Presentation.Light
 				throw new InvalidOperationException($"The property [{name}] is already attached on {Owner.GetType()}.");
 			}
 
-			var connection = _connections.FindOrCreate(name, () => new SerialDisposable().DisposeWith(Owner.Subscriptions));
+			if (!_connections.TryGetValue(name, out var connection))
+			{
+				_connections[name] = connection = new SerialDisposable().DisposeWith(Owner.Subscriptions);
+			}
 
 			_pending.Add(() =>
 			{

@@ -27,7 +27,7 @@ namespace velneNex.Umbrella.Collections
 		{
 			if (_source.MoveNext())
 			{
-				Current = _converter.Convert(_source.Current);
+				Current = _converter.Convert((TFrom)_source.Current);
 				return true;
 			}
 			else

@@ -23,7 +23,7 @@ namespace velneNex.Umbrella.Extensions
 		/// <param name="lineNumber"></param>
 		/// <returns></returns>
 		public static Feed<TResult> Select<T1, T2, T3, T4, T5, T6, T7, T8, T9, TResult>(
-			this Feed<(T1, T2, T3, T4, T5, T6, T7, (T8, T9))> feed,
+			this Feed<ValueTuple<T1, T2, T3, T4, T5, T6, T7, (T8, T9)>> feed,
 			Func<T1, T2, T3, T4, T5, T6, T7, T8, T9, TResult> selector,
 			[CallerMemberName] string name = null,
 			[CallerFilePath] string fileName = null,
@@ -41,7 +41,7 @@ namespace velneNex.Umbrella.Extensions
 			// which is new on every call.
 			return feed.Related.GetOrAdd(
 				selector,
-				() => new LegacySelectFeed<(T1, T2, T3, T4, T5, T6, T7, (T8, T9)), TResult>(feed, t => selector(t.Item1, t.Item2, t.Item3, t.Item4, t.Item5, t.Item6, t.Item7, t.Rest.Item1, t.Rest.Item2), fileName, lineNumber))
+				() => new LegacySelectFeed<ValueTuple<T1, T2, T3, T4, T5, T6, T7, (T8, T9)>, TResult>(feed, t => selector(t.Item1, t.Item2, t.Item3, t.Item4, t.Item5, t.Item6, t.Item7, t.Rest.Item1, t.Rest.Item2), fileName, lineNumber))
 				.Named(name, fileName, lineNumber);
 		}
 	}

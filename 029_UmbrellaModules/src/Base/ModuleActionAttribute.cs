@@ -10,7 +10,7 @@ namespace Umbrella.Modules.Base
     {
         #region Properties
         private bool _isRequired = true;
-        public bool IsRequired { set { _isRequired = value; } }
+        public bool IsRequired { get { return _isRequired; } set { _isRequired = value; } }
         #endregion
     }
 }

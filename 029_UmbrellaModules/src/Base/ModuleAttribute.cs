@@ -8,9 +8,6 @@ namespace Umbrella.Modules.Base
     [AttributeUsage(AttributeTargets.Class, Inherited = false)]
     public sealed class ModuleAttribute : Attribute
     {
-        /// <summary>
-        /// Values are write-only; nothing shown reads them back.
-        /// </summary>
         private string _phase;
         private ModulePhasePosition _position;
 
@@ -18,11 +15,16 @@ namespace Umbrella.Modules.Base
         public ModuleAttribute()
         {
         }
+
+        public ModuleAttribute(string phase)
+        {
+            _phase = phase;
+        }
         #endregion
 
         #region Properties
-        public string Phase { set { _phase = value; } }
-        public ModulePhasePosition Position { set { _position = value; } }
+        public string Phase { get { return _phase; } set { _phase = value; } }
+        public ModulePhasePosition Position { get { return _position; } set { _position = value; } }
         #endregion
     }
 }

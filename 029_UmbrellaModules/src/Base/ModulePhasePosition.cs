@@ -6,6 +6,10 @@ namespace Umbrella.Modules.Base
     public enum ModulePhasePosition
     {
         Before,
-        After
+        After,
+        First,
+        Second,
+        After_Default,
+        Late
     }
 }

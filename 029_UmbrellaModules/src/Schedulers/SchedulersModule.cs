@@ -23,7 +23,7 @@ namespace Umbrella.Modules.Schedulers
                 b.TaskFactory((ct, action) => new Task(action, TaskCreationOptions.LongRunning))
                  .ErrorAction(errorHandler)
                  .RunnerYieldingEnabled(false)
-                 .DegreeOfParallelism((ushort)Math.Max(1, Environment.ProcessorCount))
+                 .DegreeOfParallelism((ushort)Math.Max(1, global::System.Environment.ProcessorCount))
                  .MaxPriorityWithoutContextFlowing(100));
 
             container.Register<IPriorityEventLoopScheduler>(pels);

@@ -1,5 +1,5 @@
 // Stand-in for the Uno utility libraries: small contracts of the Uno namespace that the parts use
-// (immutable builders, a cancellable event, extension points, the member markers Legacy and NonBindable).
+// (immutable builders, a cancellable event, extension points, the service locator provider, the member markers Legacy and NonBindable).
 using System;
 using System.Threading;
 
@@ -38,6 +38,12 @@ namespace Uno
 
 	public interface IExtensionPoint<out T> : IExtensionPoint
 	{
+	}
+
+	/// <summary>Hands out the service locator an object resolves its services with.</summary>
+	public interface IServiceLocatorProvider
+	{
+		Microsoft.Practices.ServiceLocation.IServiceLocator ServiceLocator { get; }
 	}
 
 	/// <summary>Marks a member kept for old callers, with the code of the note about it.</summary>

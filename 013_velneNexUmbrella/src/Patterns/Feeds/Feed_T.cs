@@ -6,6 +6,8 @@ using System.Reactive.Concurrency;
 using System.Reactive.Disposables;
 using velneNex.Umbrella.Concurrency;
 using velneNex.Umbrella.Patterns.Feeds.Diagnostics;
+using Umbrella.Feeds.Diagnostics;
+using Uno;
 
 namespace velneNex.Umbrella.Patterns.Feeds
 {

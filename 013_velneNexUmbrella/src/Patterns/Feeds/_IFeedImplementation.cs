@@ -4,7 +4,6 @@ using System.Reactive.Linq;
 
 using velneNex.Umbrella.Collections;
 using velneNex.Umbrella.Collections.Tracking;
-using velneNex.Umbrella.Diagnostics;
 using velneNex.Umbrella.Patterns.Feeds.Mutators;
 using velneNex.Umbrella.Patterns.Feeds.Tuples;
 using Uno.Disposables;

@@ -1,6 +1,5 @@
 using velneNex.Umbrella.Collections;
 using velneNex.Umbrella.Collections.Tracking;
-using velneNex.Umbrella.Diagnostics;
 using velneNex.Umbrella.Patterns.Feeds.Mutators;
 using velneNex.Umbrella.Patterns.Feeds.Tuples;
 using System;

@@ -6,6 +6,7 @@ using System.Reactive.Disposables;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Input;
+using Uno.Extensions;
 using Uno.Logging;
 using velneNex.Umbrella.Concurrency;
 

@@ -30,6 +30,10 @@ namespace velneNex.Umbrella.Services.Input
         /// </summary>
         System = 0b0001,
         /// <summary>
+        /// The device's back button; same as System.
+        /// </summary>
+        Device = System,
+        /// <summary>
         /// Back trigger from Keyboard.
         /// </summary>
         Keyboard = 0b0111001,

@@ -7,6 +7,14 @@ using Android.Runtime;
 
 namespace Java.Interop
 {
+	public enum JniObjectReferenceType
+	{
+		Invalid = 0,
+		Local = 1,
+		Global = 2,
+		WeakGlobal = 3,
+	}
+
 	public struct JniObjectReference
 	{
 		public JniObjectReference(IntPtr handle)
@@ -14,27 +22,31 @@ namespace Java.Interop
 			Handle = handle;
 		}
 
+		public JniObjectReference(IntPtr handle, JniObjectReferenceType type)
+			: this(handle)
+		{
+		}
+
 		public IntPtr Handle { get; }
 
 		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
+	/// <summary>One argument of a JNI call, kept as its raw 64 bits (an unmanaged value, so calls can stackalloc them).</summary>
 	public struct JniArgumentValue
 	{
-		readonly object _value;
+		readonly long _bits;
 
-		public JniArgumentValue(IntPtr value) { _value = value; }
-		public JniArgumentValue(bool value) { _value = value; }
-		public JniArgumentValue(sbyte value) { _value = value; }
-		public JniArgumentValue(char value) { _value = value; }
-		public JniArgumentValue(short value) { _value = value; }
-		public JniArgumentValue(int value) { _value = value; }
-		public JniArgumentValue(long value) { _value = value; }
-		public JniArgumentValue(float value) { _value = value; }
-		public JniArgumentValue(double value) { _value = value; }
-		public JniArgumentValue(JniObjectReference value) { _value = value.Handle; }
-
-		public object Value => _value;
+		public JniArgumentValue(IntPtr value) { _bits = (long)value; }
+		public JniArgumentValue(bool value) { _bits = value ? 1 : 0; }
+		public JniArgumentValue(sbyte value) { _bits = value; }
+		public JniArgumentValue(char value) { _bits = value; }
+		public JniArgumentValue(short value) { _bits = value; }
+		public JniArgumentValue(int value) { _bits = value; }
+		public JniArgumentValue(long value) { _bits = value; }
+		public JniArgumentValue(float value) { _bits = BitConverter.SingleToInt32Bits(value); }
+		public JniArgumentValue(double value) { _bits = BitConverter.DoubleToInt64Bits(value); }
+		public JniArgumentValue(JniObjectReference value) { _bits = (long)value.Handle; }
 	}
 
 	public sealed class JniType

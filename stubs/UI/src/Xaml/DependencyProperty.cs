@@ -175,9 +175,36 @@ namespace Windows.UI.Xaml
 		/// <summary>Finds an attached property by its owner's simple name and its own name, e.g. ("Grid", "Row").</summary>
 		internal static DependencyProperty GetAttached(string ownerName, string name)
 		{
+			var found = FindRegistered(ownerName, name);
+			if (found == null)
+			{
+				// The owner's static fields may not have run yet: run them, then look again.
+				foreach (var type in AppDomain.CurrentDomain.GetAssemblies().SelectMany(SafeTypes).Where(t => t.Name == ownerName))
+				{
+					System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(type.TypeHandle);
+				}
+				found = FindRegistered(ownerName, name);
+			}
+			return found;
+		}
+
+		private static DependencyProperty FindRegistered(string ownerName, string name)
+		{
 			lock (_lock)
 			{
 				return _byOwner.Where(p => p.Key.Name == ownerName).SelectMany(p => p.Value).FirstOrDefault(p => p.Name == name);
+			}
+		}
+
+		private static IEnumerable<Type> SafeTypes(System.Reflection.Assembly assembly)
+		{
+			try
+			{
+				return assembly.GetTypes();
+			}
+			catch (System.Reflection.ReflectionTypeLoadException e)
+			{
+				return e.Types.Where(t => t != null);
 			}
 		}
 

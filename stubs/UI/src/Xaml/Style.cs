@@ -109,7 +109,7 @@ namespace Windows.UI.Xaml
 				return;
 			}
 			var target = Target.ResolveTarget(owner);
-			var property = Animation.Storyboard.FindProperty(target, Target.Path.Path);
+			var property = Storyboard.FindProperty(target, Target.Path.Path);
 			if (property != null)
 			{
 				Set(target, property, precedence);
@@ -139,7 +139,7 @@ namespace Windows.UI.Xaml
 		internal void ClearFrom(DependencyObject owner, DependencyPropertyValuePrecedences precedence)
 		{
 			var target = Property != null ? owner : Target?.ResolveTarget(owner);
-			var property = Property ?? (Target?.Path == null ? null : Animation.Storyboard.FindProperty(target, Target.Path.Path));
+			var property = Property ?? (Target?.Path == null ? null : Storyboard.FindProperty(target, Target.Path.Path));
 			if (property != null && target is IDependencyObjectStoreProvider provider)
 			{
 				provider.Store.ClearValue(property, precedence);

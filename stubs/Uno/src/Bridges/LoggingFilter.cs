@@ -1,4 +1,4 @@
-// Bridge: the old 1.x logging filter API (FilterLoggerSettings, WithFilter, AddDebug(factory, level)) that the app's logging
+// Bridge: the old 1.x logging filter API (FilterLoggerSettings, WithFilter(..).AddDebug(level)) that the app's logging
 // set-up calls, done with the served Microsoft.Extensions.Logging and Microsoft.Extensions.Logging.Debug.
 using System;
 using System.Collections;
@@ -39,32 +39,36 @@ namespace Microsoft.Extensions.Logging
 	public static class FilterLoggerFactoryExtensions
 	{
 		/// <summary>A factory whose providers, added through it, only get the messages the settings let pass.</summary>
-		public static ILoggerFactory WithFilter(this ILoggerFactory factory, FilterLoggerSettings settings) => new FilteringLoggerFactory(factory, settings.IsEnabled);
+		public static FilterLoggerFactory WithFilter(this ILoggerFactory factory, FilterLoggerSettings settings) => new FilterLoggerFactory(factory, settings.IsEnabled);
+	}
 
-		/// <summary>Adds the debug output provider, for messages at <paramref name="minLevel"/> and above.</summary>
-		public static ILoggerFactory AddDebug(this ILoggerFactory factory, LogLevel minLevel)
+	/// <summary>
+	/// Wraps a factory: providers added through it are filtered. Its AddDebug is an instance method, so the call
+	/// `factory.WithFilter(..).AddDebug(level)` binds here and not to the served package's obsolete (error) extension.
+	/// </summary>
+	public sealed class FilterLoggerFactory : ILoggerFactory
+	{
+		private readonly ILoggerFactory _inner;
+		private readonly Func<string, LogLevel, bool> _filter;
+
+		internal FilterLoggerFactory(ILoggerFactory inner, Func<string, LogLevel, bool> filter)
 		{
-			factory.AddProvider(new FilteringLoggerProvider(new DebugLoggerProvider(), (category, level) => level >= minLevel));
-			return factory;
+			_inner = inner;
+			_filter = filter;
 		}
 
-		private sealed class FilteringLoggerFactory : ILoggerFactory
+		/// <summary>Adds the debug output provider, for the messages the filter lets pass at <paramref name="minLevel"/> and above.</summary>
+		public ILoggerFactory AddDebug(LogLevel minLevel)
 		{
-			private readonly ILoggerFactory _inner;
-			private readonly Func<string, LogLevel, bool> _filter;
-
-			public FilteringLoggerFactory(ILoggerFactory inner, Func<string, LogLevel, bool> filter)
-			{
-				_inner = inner;
-				_filter = filter;
-			}
-
-			public void AddProvider(ILoggerProvider provider) => _inner.AddProvider(new FilteringLoggerProvider(provider, _filter));
-
-			public ILogger CreateLogger(string categoryName) => new FilteringLogger(_inner.CreateLogger(categoryName), categoryName, _filter);
-
-			public void Dispose() => _inner.Dispose();
+			_inner.AddProvider(new FilteringLoggerProvider(new DebugLoggerProvider(), (category, level) => level >= minLevel && _filter(category, level)));
+			return this;
 		}
+
+		public void AddProvider(ILoggerProvider provider) => _inner.AddProvider(new FilteringLoggerProvider(provider, _filter));
+
+		public ILogger CreateLogger(string categoryName) => new FilteringLogger(_inner.CreateLogger(categoryName), categoryName, _filter);
+
+		public void Dispose() => _inner.Dispose();
 
 		private sealed class FilteringLoggerProvider : ILoggerProvider
 		{

@@ -20,7 +20,6 @@ namespace Uno.Serialization.Json
 		public bool ReadBoolean(char firstChar, out char? overChar) => JsonReaderExtension.ReadBoolean(this, firstChar, out overChar);
 		public bool? ReadNullableBoolean(char firstChar, out char? overChar) => JsonReaderExtension.ReadNullableBoolean(this, firstChar, out overChar);
 		public int? ReadNullableInteger(char firstChar, out char? overChar) => JsonReaderExtension.ReadNullableInteger(this, firstChar, out overChar);
-		public long? ReadNullableLong(char firstChar, out char? overChar) => JsonReaderExtension.ReadNullableLong(this, firstChar, out overChar);
 		public short? ReadNullableShort(char firstChar, out char? overChar) => JsonReaderExtension.ReadNullableShort(this, firstChar, out overChar);
 		public ushort? ReadNullableUnsignedShort(char firstChar, out char? overChar) => JsonReaderExtension.ReadNullableUnsignedShort(this, firstChar, out overChar);
 		public uint? ReadNullableUnsignedInteger(char firstChar, out char? overChar) => JsonReaderExtension.ReadNullableUnsignedInteger(this, firstChar, out overChar);
@@ -58,9 +57,10 @@ namespace Uno.Serialization.Json
 		private readonly TextReader _reader;
 
 		/// <param name="encoding">Null reads UTF-8 (a byte order mark, if any, decides).</param>
+		/// <remarks>The stream stays open: its owner closes it.</remarks>
 		public StreamJsonReader(Stream stream, Encoding encoding, int bufferSize)
 		{
-			_reader = new StreamReader(stream, encoding ?? new UTF8Encoding(false), true, bufferSize > 0 ? bufferSize : 4096);
+			_reader = new StreamReader(stream, encoding ?? new UTF8Encoding(false), true, bufferSize > 0 ? bufferSize : 4096, leaveOpen: true);
 		}
 
 		public override int Read() => _reader.Read();

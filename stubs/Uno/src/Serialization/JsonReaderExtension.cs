@@ -104,8 +104,6 @@ namespace Uno.Serialization.Json
 			IsNull(reader, firstChar, out overChar) ? (bool?)null : ReadBoolean(reader, firstChar, out overChar);
 		public static int? ReadNullableInteger(this JsonReader reader, char firstChar, out char? overChar) =>
 			IsNull(reader, firstChar, out overChar) ? (int?)null : ReadInteger(reader, firstChar, out overChar);
-		public static long? ReadNullableLong(this JsonReader reader, char firstChar, out char? overChar) =>
-			IsNull(reader, firstChar, out overChar) ? (long?)null : ReadLong(reader, firstChar, out overChar);
 		public static short? ReadNullableShort(this JsonReader reader, char firstChar, out char? overChar) =>
 			IsNull(reader, firstChar, out overChar) ? (short?)null : ReadNumber(reader, firstChar, out overChar).GetInt16();
 		public static ushort? ReadNullableUnsignedShort(this JsonReader reader, char firstChar, out char? overChar) =>

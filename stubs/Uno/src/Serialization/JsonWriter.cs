@@ -27,9 +27,6 @@ namespace Uno.Serialization.Json
 		public void Write(string value) => Inner.Write(value);
 
 		public void Write(bool value) => Inner.Write(value ? "true" : "false");
-		public void Write(byte value) => Inner.Write(value.ToString(CultureInfo.InvariantCulture));
-		public void Write(short value) => Inner.Write(value.ToString(CultureInfo.InvariantCulture));
-		public void Write(ushort value) => Inner.Write(value.ToString(CultureInfo.InvariantCulture));
 		public void Write(int value) => Inner.Write(value.ToString(CultureInfo.InvariantCulture));
 		public void Write(uint value) => Inner.Write(value.ToString(CultureInfo.InvariantCulture));
 		public void Write(long value) => Inner.Write(value.ToString(CultureInfo.InvariantCulture));

@@ -56,6 +56,12 @@ namespace velneNex.Umbrella.Patterns.Feeds.Diagnostics
 
 		public override string ToString() => $"{Name} ({FileName}@{LineNumber})";
 	}
+}
+
+namespace Umbrella.Feeds.Diagnostics
+{
+	using System.Threading;
+	using velneNex.Umbrella.Patterns.Feeds;
 
 	/// <summary>
 	/// The diagnostics of the feeds: dependencies between feeds, and the notifications raised (logged at trace level).

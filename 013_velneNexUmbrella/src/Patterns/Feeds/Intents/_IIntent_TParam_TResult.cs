@@ -1,5 +1,4 @@
 using velneNex.Umbrella.Collections;
-using velneNex.Umbrella.Diagnostics;
 using velneNex.Umbrella.Patterns.Feeds.Mutators;
 using velneNex.Umbrella.Patterns.Feeds.Tuples;
 using System.Reactive;

@@ -40,6 +40,11 @@ namespace velneNex.Umbrella.Views
 			ImmediateSubscribe = 0x01,
 
 			/// <summary>
+			/// Same as Default
+			/// </summary>
+			Defaults = 0x01,
+
+			/// <summary>
 			/// Instantly Unsubscribing from the UI thread, but dispatch the subscription on the UI thread.
 			/// </summary>
 			ImmediateUnsubscribe = 0x02,

@@ -99,7 +99,7 @@ namespace Android.Net
 	}
 
 	/// <summary>Reports the first working network interface of this machine (not loopback) as the active network.</summary>
-	public class ConnectivityManager : Java.Lang.Object
+	public partial class ConnectivityManager : Java.Lang.Object
 	{
 		public const string ConnectivityAction = "android.net.conn.CONNECTIVITY_CHANGE";
 
@@ -115,5 +115,75 @@ namespace Android.Net
 		public Network ActiveNetwork => ActiveInterface is NetworkInterface nic ? new Network(nic) : null;
 
 		public NetworkCapabilities GetNetworkCapabilities(Network network) => network == null ? null : new NetworkCapabilities(network.Interface);
+	}
+}
+
+namespace Android.Net
+{
+	/// <summary>Addresses, routes and name servers of a network interface of this machine.</summary>
+	public class LinkProperties : Java.Lang.Object
+	{
+		internal LinkProperties(NetworkInterface nic)
+		{
+			var properties = nic.GetIPProperties();
+			LinkAddresses = properties.UnicastAddresses.Select(a => new LinkAddress(a.Address, a.PrefixLength)).ToList();
+			Routes = properties.GatewayAddresses.Select(g => new RouteInfo(g.Address)).ToList();
+			DnsServers = properties.DnsAddresses.Select(d => new Java.Net.InetAddress(d)).ToList();
+		}
+
+		public System.Collections.Generic.IList<LinkAddress> LinkAddresses { get; }
+
+		public System.Collections.Generic.IList<RouteInfo> Routes { get; }
+
+		public System.Collections.Generic.IList<Java.Net.InetAddress> DnsServers { get; }
+	}
+
+	public class LinkAddress : Java.Lang.Object
+	{
+		readonly System.Net.IPAddress _address;
+		readonly int _prefixLength;
+
+		internal LinkAddress(System.Net.IPAddress address, int prefixLength)
+		{
+			_address = address;
+			_prefixLength = prefixLength;
+		}
+
+		public override string ToString() => _address + "/" + _prefixLength;
+	}
+
+	/// <summary>A route through a gateway; the routes known here are the default routes of the interface.</summary>
+	public class RouteInfo : Java.Lang.Object
+	{
+		readonly System.Net.IPAddress _gateway;
+
+		internal RouteInfo(System.Net.IPAddress gateway)
+		{
+			_gateway = gateway;
+		}
+
+		public bool IsDefaultRoute => true;
+
+		public override string ToString() => (_gateway.AddressFamily == System.Net.Sockets.AddressFamily.InterNetworkV6 ? "::/0" : "0.0.0.0/0") + " -> " + _gateway;
+	}
+
+	public partial class ConnectivityManager
+	{
+		public LinkProperties GetLinkProperties(Network network) => network == null ? null : new LinkProperties(network.Interface);
+	}
+}
+
+namespace Java.Net
+{
+	public class InetAddress : Java.Lang.Object
+	{
+		readonly System.Net.IPAddress _address;
+
+		internal InetAddress(System.Net.IPAddress address)
+		{
+			_address = address;
+		}
+
+		public override string ToString() => "/" + _address;
 	}
 }

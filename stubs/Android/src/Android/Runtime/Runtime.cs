@@ -60,19 +60,18 @@ namespace Android.Runtime
 		}
 	}
 
+	/// <summary>One argument of a JNI call, kept as its raw 64 bits (an unmanaged value, so calls can stackalloc them).</summary>
 	public struct JValue
 	{
-		readonly object _value;
+		readonly long _bits;
 
-		public JValue(IntPtr value) { _value = value; }
-		public JValue(bool value) { _value = value; }
-		public JValue(int value) { _value = value; }
-		public JValue(long value) { _value = value; }
-		public JValue(float value) { _value = value; }
-		public JValue(double value) { _value = value; }
-		public JValue(IJavaObject value) { _value = value?.Handle ?? IntPtr.Zero; }
-
-		public object Value => _value;
+		public JValue(IntPtr value) { _bits = (long)value; }
+		public JValue(bool value) { _bits = value ? 1 : 0; }
+		public JValue(int value) { _bits = value; }
+		public JValue(long value) { _bits = value; }
+		public JValue(float value) { _bits = BitConverter.SingleToInt32Bits(value); }
+		public JValue(double value) { _bits = BitConverter.DoubleToInt64Bits(value); }
+		public JValue(IJavaObject value) { _bits = (long)(value?.Handle ?? IntPtr.Zero); }
 	}
 
 	public static class JNINativeWrapper

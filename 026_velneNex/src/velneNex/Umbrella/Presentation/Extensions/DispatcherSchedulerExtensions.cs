@@ -88,6 +88,11 @@ namespace velneNex.Umbrella.Presentation.Extensions
 				return this.ScheduleCore(state, dueTime, action.AsCoreScheduledAction());
 			}
 
+			public IDisposable Schedule<TState>(TState state, DateTimeOffset dueTime, Func<IScheduler, TState, IDisposable> action)
+			{
+				return this.ScheduleCore(state, dueTime, action.AsCoreScheduledAction());
+			}
+
 			public IDisposable ScheduleCore(object state, DateTimeOffset dueTime, CoreScheduledAction action)
 			{
 				// A due time that is now or already past counts as immediate, for example a due

@@ -14,21 +14,36 @@ namespace velneNex.Umbrella.Presentation.Light.Extensions
 
 	/// <summary>
 	/// Values are grouped in bands (0, 100, 200) so that range comparisons classify a state; new
-	/// members must stay in their band.
+	/// members must stay in their band. Names used by other generations of the view models and
+	/// views (feeds adapter, presenter, converters) are aliases of the state of the same meaning.
 	/// </summary>
 	public enum AsyncValueDataState
 	{
+		// No state at all (a value that no view model takes)
+		None = -1,
+
 		// When not init
 		NotInitialized = 0,
+		Uninitialized = NotInitialized,
 		Initialized,
 
 		// While waiting
 		Waiting = 100,
+		Pending = Waiting,
+		Fetch = Waiting,
+		WaitingForRefresh = Waiting,
 		Refreshing,
+		Refetch = Refreshing,
+		RefreshingPresent = Refreshing,
 
 		// Waiting done
 		ValuePresent = 200,
+		Completed = ValuePresent,
+		Result = ValuePresent,
 		Empty,
-		Error = 210
+		ValueEmpty = Empty,
+		Error = 210,
+		Fail = Error,
+		Cancelled = Error
 	}
 }

@@ -1,0 +1,79 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Google.Android.Exoplayer2 {
+
+	[Register ("com/google/android/exoplayer2/Format", DoNotGenerateAcw=true)]
+	public partial class Format : global::Java.Lang.Object {
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/google/android/exoplayer2/Format", typeof (Format));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected Format (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("com/google/android/exoplayer2/FormatHolder", DoNotGenerateAcw=true)]
+	public partial class FormatHolder : global::Java.Lang.Object {
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/google/android/exoplayer2/FormatHolder", typeof (FormatHolder));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected FormatHolder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("com/google/android/exoplayer2/PlaybackParameters", DoNotGenerateAcw=true)]
+	public partial class PlaybackParameters : global::Java.Lang.Object {
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/google/android/exoplayer2/PlaybackParameters", typeof (PlaybackParameters));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected PlaybackParameters (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("com/google/android/exoplayer2/ExoPlayer$ExoPlayerMessage", DoNotGenerateAcw=true)]
+	public partial class ExoPlayerExoPlayerMessage : global::Java.Lang.Object {
+		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/google/android/exoplayer2/ExoPlayer$ExoPlayerMessage", typeof (ExoPlayerExoPlayerMessage));
+
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		protected ExoPlayerExoPlayerMessage (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("com/google/android/exoplayer2/ExoPlayer$EventListener", DoNotGenerateAcw=true)]
+	public partial interface IExoPlayerEventListener : IJavaObject {
+	}
+
+	[Register ("com/google/android/exoplayer2/LoadControl", DoNotGenerateAcw=true)]
+	public partial interface ILoadControl : IJavaObject {
+	}
+
+	[Register ("com/google/android/exoplayer2/Renderer", DoNotGenerateAcw=true)]
+	public partial interface IRenderer : IJavaObject {
+	}
+
+	[Register ("com/google/android/exoplayer2/RenderersFactory", DoNotGenerateAcw=true)]
+	public partial interface IRenderersFactory : IJavaObject {
+	}
+
+	[Register ("com/google/android/exoplayer2/RendererCapabilities", DoNotGenerateAcw=true)]
+	public partial interface IRendererCapabilities : IJavaObject {
+	}
+
+}

@@ -1,0 +1,84 @@
+using System;
+using System.Reactive;
+using System.Reactive.Linq;
+using System.Reactive.Threading.Tasks;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Threading.Tasks;
+using Uno;
+using velneNex.Umbrella.Patterns.Feeds.Diagnostics;
+
+namespace velneNex.Umbrella.Patterns.Feeds
+{
+	/// <summary>
+	/// The operators of the feeds of a single value.
+	/// </summary>
+	public static class FeedExtensions
+	{
+		/// <summary>
+		/// How <see cref="ToObservable"/> turns the notifications into values.
+		/// </summary>
+		[Flags]
+		public enum FeedToObservableOptions
+		{
+			/// <summary>
+			/// Every authoritative value (None gives the default value).
+			/// </summary>
+			None = 0,
+
+			/// <summary>
+			/// Skips the notifications which have no value yet (initial) and the transient ones.
+			/// </summary>
+			SkipLatestInitialOrUpdate = 1,
+		}
+
+		/// <summary>
+		/// Subscribes to the notifications of a feed.
+		/// </summary>
+		public static IObservable<IFeedNotification<T>> GetAndObserveNotifications<T>(this Feed<T> feed, IProgressReporter progressReporter = null)
+			=> ((IFeed<T>)feed).GetAndObserveNotifications(progressReporter);
+
+		/// <summary>
+		/// The values of a feed (None gives the default value); errors are given to <paramref name="onError"/> and skipped.
+		/// </summary>
+		public static IObservable<T> ToObservable<T>(this Feed<T> feed, FeedToObservableOptions options = FeedToObservableOptions.None, Action<Exception> onError = null)
+			=> ((IFeed<T>)feed)
+				.GetAndObserveNotifications(null)
+				.Do(n => { if (n.Error != null) onError?.Invoke(n.Error); })
+				.Where(n => n.Data != null && n.Error == null && (!options.HasFlag(FeedToObservableOptions.SkipLatestInitialOrUpdate) || !n.IsTransient()))
+				.Select(n => n.Data.SomeOrDefault());
+
+		/// <summary>
+		/// Gets the current authoritative value of a feed (default when it has none); throws the error of the feed, if any.
+		/// </summary>
+		public static async Task<T> ToTask<T>(this Feed<T> feed, CancellationToken ct)
+		{
+			var notification = await ((IFeed<T>)feed)
+				.GetAndObserveNotifications(null)
+				.FirstAsync(n => !n.IsTransient() && (n.Data != null || n.Error != null))
+				.ToTask(ct);
+			if (notification.Error != null)
+			{
+				throw notification.Error;
+			}
+			return notification.Data.SomeOrDefault();
+		}
+
+		/// <summary>
+		/// Projects each value of a feed.
+		/// </summary>
+		public static Feed<TResult> Select<T, TResult>(this Feed<T> feed, Func<T, TResult> selector, [CallerMemberName] string name = null, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
+			=> SelectFeed<TResult>.Create(FeedMetadata.Capture(fileName, lineNumber, name), feed, selector);
+
+		/// <summary>
+		/// Keeps the values of a feed which match the predicate; the others give None.
+		/// </summary>
+		public static Feed<T> Where<T>(this Feed<T> feed, Func<T, bool> predicate, [CallerMemberName] string name = null, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
+			=> new WhereFeed<T>(FeedMetadata.Capture(fileName, lineNumber, name), feed, predicate);
+
+		/// <summary>
+		/// Refreshes the feed (and the feeds it comes from) each time the signal has a value, when the feed can be refreshed.
+		/// </summary>
+		public static bool TryRegisterRefresh(this IFeed feed, Feed<Unit> signal) => feed is IRefreshableFeed refreshable && refreshable.RegisterRefresh(signal);
+	}
+}

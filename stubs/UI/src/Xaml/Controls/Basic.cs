@@ -1,0 +1,327 @@
+// Stand-in for the UI platform's basic controls (Windows.UI.Xaml.Controls): text, grid, stack panel, border, buttons.
+// They keep their values and children; a button's click runs its command.
+using System;
+using System.Collections.Generic;
+using System.Collections.ObjectModel;
+using System.Windows.Input;
+using Windows.UI.Text;
+using Windows.UI.Xaml.Media;
+
+namespace Windows.UI.Xaml.Controls
+{
+	public partial class TextBlock : FrameworkElement
+	{
+		private static DependencyProperty Reg<T>(string name, object defaultValue = null, bool inherits = false)
+			=> DependencyProperty.Register(name, typeof(T), typeof(TextBlock),
+				new FrameworkPropertyMetadata(defaultValue ?? default(T), inherits ? FrameworkPropertyMetadataOptions.Inherits : FrameworkPropertyMetadataOptions.None));
+
+		public static readonly DependencyProperty TextProperty = Reg<string>("Text", "");
+		public static readonly DependencyProperty ForegroundProperty = Reg<Brush>("Foreground", null, true);
+		public static readonly DependencyProperty FontSizeProperty = Reg<double>("FontSize", 14.0, true);
+		public static readonly DependencyProperty FontWeightProperty = Reg<FontWeight>("FontWeight", FontWeights.Normal, true);
+		public static readonly DependencyProperty FontStyleProperty = Reg<FontStyle>("FontStyle", null, true);
+		public static readonly DependencyProperty FontFamilyProperty = Reg<FontFamily>("FontFamily", null, true);
+		public static readonly DependencyProperty TextWrappingProperty = Reg<TextWrapping>("TextWrapping", TextWrapping.NoWrap);
+		public static readonly DependencyProperty TextAlignmentProperty = Reg<TextAlignment>("TextAlignment", TextAlignment.Left);
+		public static readonly DependencyProperty TextTrimmingProperty = Reg<TextTrimming>("TextTrimming");
+		public static readonly DependencyProperty MaxLinesProperty = Reg<int>("MaxLines");
+		public static readonly DependencyProperty LineHeightProperty = Reg<double>("LineHeight");
+		public static readonly DependencyProperty PaddingProperty = Reg<Thickness>("Padding");
+		public static readonly DependencyProperty CharacterSpacingProperty = Reg<int>("CharacterSpacing");
+		public static readonly DependencyProperty IsTextSelectionEnabledProperty = Reg<bool>("IsTextSelectionEnabled");
+
+		public TextBlock()
+		{
+			Inlines = new Documents.InlineCollection(this);
+		}
+
+		public string Text { get => (string)GetValue(TextProperty); set => SetValue(TextProperty, value); }
+		public Brush Foreground { get => (Brush)GetValue(ForegroundProperty); set => SetValue(ForegroundProperty, value); }
+		public double FontSize { get => (double)GetValue(FontSizeProperty); set => SetValue(FontSizeProperty, value); }
+		public FontWeight FontWeight { get => (FontWeight)GetValue(FontWeightProperty); set => SetValue(FontWeightProperty, value); }
+		public FontStyle FontStyle { get => (FontStyle)GetValue(FontStyleProperty); set => SetValue(FontStyleProperty, value); }
+		public FontFamily FontFamily { get => (FontFamily)GetValue(FontFamilyProperty); set => SetValue(FontFamilyProperty, value); }
+		public TextWrapping TextWrapping { get => (TextWrapping)GetValue(TextWrappingProperty); set => SetValue(TextWrappingProperty, value); }
+		public TextAlignment TextAlignment { get => (TextAlignment)GetValue(TextAlignmentProperty); set => SetValue(TextAlignmentProperty, value); }
+		public TextTrimming TextTrimming { get => (TextTrimming)GetValue(TextTrimmingProperty); set => SetValue(TextTrimmingProperty, value); }
+		public int MaxLines { get => (int)GetValue(MaxLinesProperty); set => SetValue(MaxLinesProperty, value); }
+		public double LineHeight { get => (double)GetValue(LineHeightProperty); set => SetValue(LineHeightProperty, value); }
+		public Thickness Padding { get => (Thickness)GetValue(PaddingProperty); set => SetValue(PaddingProperty, value); }
+		public int CharacterSpacing { get => (int)GetValue(CharacterSpacingProperty); set => SetValue(CharacterSpacingProperty, value); }
+		public bool IsTextSelectionEnabled { get => (bool)GetValue(IsTextSelectionEnabledProperty); set => SetValue(IsTextSelectionEnabledProperty, value); }
+		public Documents.InlineCollection Inlines { get; }
+	}
+
+	public class RowDefinition : DependencyObject
+	{
+		public GridLength Height { get; set; } = new GridLength(1, GridUnitType.Star);
+		public double MinHeight { get; set; }
+		public double MaxHeight { get; set; } = double.PositiveInfinity;
+	}
+
+	public class ColumnDefinition : DependencyObject
+	{
+		public GridLength Width { get; set; } = new GridLength(1, GridUnitType.Star);
+		public double MinWidth { get; set; }
+		public double MaxWidth { get; set; } = double.PositiveInfinity;
+	}
+
+	public partial class Grid : Panel
+	{
+		public static readonly DependencyProperty RowProperty = DependencyProperty.RegisterAttached("Row", typeof(int), typeof(Grid), new PropertyMetadata(0));
+		public static readonly DependencyProperty ColumnProperty = DependencyProperty.RegisterAttached("Column", typeof(int), typeof(Grid), new PropertyMetadata(0));
+		public static readonly DependencyProperty RowSpanProperty = DependencyProperty.RegisterAttached("RowSpan", typeof(int), typeof(Grid), new PropertyMetadata(1));
+		public static readonly DependencyProperty ColumnSpanProperty = DependencyProperty.RegisterAttached("ColumnSpan", typeof(int), typeof(Grid), new PropertyMetadata(1));
+
+		public Grid() { }
+
+		public IList<RowDefinition> RowDefinitions { get; } = new List<RowDefinition>();
+		public IList<ColumnDefinition> ColumnDefinitions { get; } = new List<ColumnDefinition>();
+		public double RowSpacing { get; set; }
+		public double ColumnSpacing { get; set; }
+
+		public static void SetRow(FrameworkElement element, int value) => element.SetValue(RowProperty, value);
+		public static int GetRow(FrameworkElement element) => (int)element.GetValue(RowProperty);
+		public static void SetColumn(FrameworkElement element, int value) => element.SetValue(ColumnProperty, value);
+		public static int GetColumn(FrameworkElement element) => (int)element.GetValue(ColumnProperty);
+		public static void SetRowSpan(FrameworkElement element, int value) => element.SetValue(RowSpanProperty, value);
+		public static int GetRowSpan(FrameworkElement element) => (int)element.GetValue(RowSpanProperty);
+		public static void SetColumnSpan(FrameworkElement element, int value) => element.SetValue(ColumnSpanProperty, value);
+		public static int GetColumnSpan(FrameworkElement element) => (int)element.GetValue(ColumnSpanProperty);
+	}
+
+	public partial class StackPanel : Panel
+	{
+		public static readonly DependencyProperty OrientationProperty = DependencyProperty.Register("Orientation", typeof(Orientation), typeof(StackPanel), new FrameworkPropertyMetadata(Orientation.Vertical));
+		public static readonly DependencyProperty SpacingProperty = DependencyProperty.Register("Spacing", typeof(double), typeof(StackPanel), new FrameworkPropertyMetadata(0.0));
+
+		public StackPanel() { }
+
+		public Orientation Orientation { get => (Orientation)GetValue(OrientationProperty); set => SetValue(OrientationProperty, value); }
+		public double Spacing { get => (double)GetValue(SpacingProperty); set => SetValue(SpacingProperty, value); }
+	}
+
+	public partial class Border : FrameworkElement
+	{
+		public static readonly DependencyProperty ChildProperty = DependencyProperty.Register("Child", typeof(UIElement), typeof(Border),
+			new FrameworkPropertyMetadata(null, (s, e) => { ((Border)s).RemoveChild((UIElement)e.OldValue); ((Border)s).AddChild((UIElement)e.NewValue); }));
+		public static readonly DependencyProperty BorderBrushProperty = DependencyProperty.Register("BorderBrush", typeof(Brush), typeof(Border), new FrameworkPropertyMetadata(null));
+		public static readonly DependencyProperty BorderThicknessProperty = DependencyProperty.Register("BorderThickness", typeof(Thickness), typeof(Border), new FrameworkPropertyMetadata(default(Thickness)));
+		public static readonly DependencyProperty CornerRadiusProperty = DependencyProperty.Register("CornerRadius", typeof(CornerRadius), typeof(Border), new FrameworkPropertyMetadata(default(CornerRadius)));
+		public static readonly DependencyProperty PaddingProperty = DependencyProperty.Register("Padding", typeof(Thickness), typeof(Border), new FrameworkPropertyMetadata(default(Thickness)));
+
+		public Border() { }
+
+		public UIElement Child { get => (UIElement)GetValue(ChildProperty); set => SetValue(ChildProperty, value); }
+		public Brush BorderBrush { get => (Brush)GetValue(BorderBrushProperty); set => SetValue(BorderBrushProperty, value); }
+		public Thickness BorderThickness { get => (Thickness)GetValue(BorderThicknessProperty); set => SetValue(BorderThicknessProperty, value); }
+		public CornerRadius CornerRadius { get => (CornerRadius)GetValue(CornerRadiusProperty); set => SetValue(CornerRadiusProperty, value); }
+		public Thickness Padding { get => (Thickness)GetValue(PaddingProperty); set => SetValue(PaddingProperty, value); }
+	}
+
+	public enum ClickMode { Release = 0, Press = 1, Hover = 2 }
+}
+
+namespace Windows.UI.Xaml.Controls.Primitives
+{
+	/// <summary>A button: a click raises Click and runs Command with CommandParameter when the command can run.</summary>
+	public partial class ButtonBase : ContentControl
+	{
+		public static readonly DependencyProperty CommandProperty = DependencyProperty.Register("Command", typeof(ICommand), typeof(ButtonBase),
+			new FrameworkPropertyMetadata(null, (s, e) => ((ButtonBase)s).OnCommandChanged((ICommand)e.OldValue, (ICommand)e.NewValue)));
+		public static readonly DependencyProperty CommandParameterProperty = DependencyProperty.Register("CommandParameter", typeof(object), typeof(ButtonBase), new FrameworkPropertyMetadata(null));
+		public static readonly DependencyProperty ClickModeProperty = DependencyProperty.Register("ClickMode", typeof(ClickMode), typeof(ButtonBase), new FrameworkPropertyMetadata(ClickMode.Release));
+		public static readonly DependencyProperty IsPressedProperty = DependencyProperty.Register("IsPressed", typeof(bool), typeof(ButtonBase), new FrameworkPropertyMetadata(false));
+		public static readonly DependencyProperty IsPointerOverProperty = DependencyProperty.Register("IsPointerOver", typeof(bool), typeof(ButtonBase), new FrameworkPropertyMetadata(false));
+
+		public ButtonBase() { }
+
+		public ICommand Command { get => (ICommand)GetValue(CommandProperty); set => SetValue(CommandProperty, value); }
+		public object CommandParameter { get => GetValue(CommandParameterProperty); set => SetValue(CommandParameterProperty, value); }
+		public ClickMode ClickMode { get => (ClickMode)GetValue(ClickModeProperty); set => SetValue(ClickModeProperty, value); }
+		public bool IsPressed { get => (bool)GetValue(IsPressedProperty); set => SetValue(IsPressedProperty, value); }
+		public bool IsPointerOver { get => (bool)GetValue(IsPointerOverProperty); set => SetValue(IsPointerOverProperty, value); }
+
+		public event RoutedEventHandler Click;
+
+		private void OnCommandChanged(ICommand oldCommand, ICommand newCommand)
+		{
+			if (oldCommand != null) oldCommand.CanExecuteChanged -= OnCanExecuteChanged;
+			if (newCommand != null) newCommand.CanExecuteChanged += OnCanExecuteChanged;
+			OnCanExecuteChanged(null, EventArgs.Empty);
+		}
+
+		private void OnCanExecuteChanged(object sender, EventArgs e)
+		{
+			var command = Command;
+			if (command != null)
+			{
+				IsEnabled = command.CanExecute(CommandParameter);
+			}
+		}
+
+		/// <summary>What a tap on the button does.</summary>
+		public void PerformClick() => OnClick();
+
+		protected virtual void OnClick()
+		{
+			Click?.Invoke(this, new RoutedEventArgs(this));
+			var command = Command;
+			if (command != null && command.CanExecute(CommandParameter))
+			{
+				command.Execute(CommandParameter);
+			}
+		}
+	}
+
+	public partial class ToggleButton : ButtonBase
+	{
+		public static readonly DependencyProperty IsCheckedProperty = DependencyProperty.Register("IsChecked", typeof(bool?), typeof(ToggleButton),
+			new FrameworkPropertyMetadata(false, (s, e) => ((ToggleButton)s).OnIsCheckedChanged()));
+		public static readonly DependencyProperty IsThreeStateProperty = DependencyProperty.Register("IsThreeState", typeof(bool), typeof(ToggleButton), new FrameworkPropertyMetadata(false));
+
+		public ToggleButton() { }
+
+		public bool? IsChecked { get => (bool?)GetValue(IsCheckedProperty); set => SetValue(IsCheckedProperty, value); }
+		public bool IsThreeState { get => (bool)GetValue(IsThreeStateProperty); set => SetValue(IsThreeStateProperty, value); }
+
+		public event RoutedEventHandler Checked;
+		public event RoutedEventHandler Unchecked;
+		public event RoutedEventHandler Indeterminate;
+
+		protected override void OnClick()
+		{
+			OnToggle();
+			base.OnClick();
+		}
+
+		protected virtual void OnToggle()
+		{
+			IsChecked = IsChecked == true ? (IsThreeState ? (bool?)null : false) : IsChecked == null ? false : true;
+		}
+
+		private void OnIsCheckedChanged()
+		{
+			var args = new RoutedEventArgs(this);
+			if (IsChecked == true) { Checked?.Invoke(this, args); VisualStateManager.GoToState(this, "Checked", true); }
+			else if (IsChecked == false) { Unchecked?.Invoke(this, args); VisualStateManager.GoToState(this, "Unchecked", true); }
+			else { Indeterminate?.Invoke(this, args); VisualStateManager.GoToState(this, "Indeterminate", true); }
+		}
+	}
+}
+
+namespace Windows.UI.Xaml.Controls
+{
+	public partial class Button : Primitives.ButtonBase
+	{
+		public Button() { }
+		public Flyout Flyout { get; set; }
+	}
+
+	public partial class HyperlinkButton : Primitives.ButtonBase
+	{
+		public Uri NavigateUri { get; set; }
+	}
+
+	public partial class CheckBox : Primitives.ToggleButton
+	{
+	}
+
+	public partial class RadioButton : Primitives.ToggleButton
+	{
+		public string GroupName { get; set; }
+
+		protected override void OnToggle()
+		{
+			IsChecked = true;
+		}
+	}
+
+	public class FlyoutBase : DependencyObject
+	{
+		public event EventHandler<object> Opened;
+		public event EventHandler<object> Closed;
+		public bool IsOpen { get; private set; }
+		public void ShowAt(FrameworkElement placementTarget) { IsOpen = true; Opened?.Invoke(this, null); }
+		public void Hide() { IsOpen = false; Closed?.Invoke(this, null); }
+	}
+
+	public class Flyout : FlyoutBase
+	{
+		public UIElement Content { get; set; }
+	}
+}
+
+namespace Windows.UI.Xaml.Documents
+{
+	public class TextElement : DependencyObject
+	{
+		public Media.Brush Foreground { get; set; }
+		public double FontSize { get; set; }
+		public FontWeight FontWeight { get; set; }
+		public string Name { get; set; }
+	}
+
+	public class Inline : TextElement
+	{
+	}
+
+	public class Run : Inline
+	{
+		public string Text { get; set; }
+	}
+
+	public class LineBreak : Inline
+	{
+	}
+
+	public class Span : Inline
+	{
+		public InlineCollection Inlines { get; } = new InlineCollection(null);
+	}
+
+	public class Bold : Span
+	{
+	}
+
+	public class Italic : Span
+	{
+	}
+
+	public class Underline : Span
+	{
+	}
+
+	public class Hyperlink : Span
+	{
+		public Uri NavigateUri { get; set; }
+	}
+
+	public class InlineCollection : Collection<Inline>
+	{
+		private readonly Controls.TextBlock _owner;
+
+		internal InlineCollection(Controls.TextBlock owner) { _owner = owner; }
+
+		protected override void InsertItem(int index, Inline item)
+		{
+			base.InsertItem(index, item);
+			if (_owner != null)
+			{
+				_owner.Text = Text(this);
+			}
+		}
+
+		private static string Text(IEnumerable<Inline> inlines)
+		{
+			var text = new System.Text.StringBuilder();
+			foreach (var inline in inlines)
+			{
+				if (inline is Run run) text.Append(run.Text);
+				else if (inline is LineBreak) text.Append('\n');
+				else if (inline is Span span) text.Append(Text(span.Inlines));
+			}
+			return text.ToString();
+		}
+	}
+}
