@@ -21,11 +21,8 @@ namespace Uno
 			_cancel = cancel ?? throw new ArgumentNullException(nameof(cancel));
 		}
 
-		public bool IsCancelled { get; private set; }
-
 		public void Cancel()
 		{
-			IsCancelled = true;
 			Interlocked.Exchange(ref _cancel, null)?.Invoke();
 		}
 	}

@@ -4,77 +4,70 @@ using System.Collections.Generic;
 
 namespace Uno
 {
-	public enum OptionType
-	{
-		None,
-		Some,
-	}
-
 	/// <summary>A value that may be missing; the untyped base that feeds and mutators pass around.</summary>
 	public abstract class Option
 	{
-		protected Option(OptionType type)
+		private protected Option(bool hasValue)
 		{
-			Type = type;
+			HasValue = hasValue;
 		}
 
-		public OptionType Type { get; }
+		private protected bool HasValue { get; }
 
 		public static Option<T> Some<T>(T value) => Option<T>.Some(value);
 
 		public static Option<T> None<T>() => Option<T>.None();
 
-		public bool MatchSome() => Type == OptionType.Some;
+		public bool MatchSome() => HasValue;
 
-		public bool MatchNone() => Type == OptionType.None;
+		public bool MatchNone() => !HasValue;
 
 		public bool MatchSome(out object value)
 		{
-			value = Type == OptionType.Some ? GetValue() : null;
-			return Type == OptionType.Some;
+			value = HasValue ? GetValue() : null;
+			return HasValue;
 		}
 
-		protected abstract object GetValue();
+		private protected abstract object GetValue();
 	}
 
 	public sealed class Option<T> : Option, IEquatable<Option<T>>
 	{
-		private static readonly Option<T> _none = new Option<T>(OptionType.None, default(T));
+		private static readonly Option<T> _none = new Option<T>(false, default(T));
 
 		private readonly T _value;
 
-		private Option(OptionType type, T value)
-			: base(type)
+		private Option(bool hasValue, T value)
+			: base(hasValue)
 		{
 			_value = value;
 		}
 
-		public static Option<T> Some(T value) => new Option<T>(OptionType.Some, value);
+		/// <summary>Some, even for a null value.</summary>
+		public static Option<T> Some(T value) => new Option<T>(true, value);
 
 		public static Option<T> None() => _none;
 
 		public bool MatchSome(out T value)
 		{
 			value = _value;
-			return Type == OptionType.Some;
+			return HasValue;
 		}
 
-		public T SomeOrDefault(T defaultValue = default(T)) => Type == OptionType.Some ? _value : defaultValue;
+		public T SomeOrDefault(T defaultValue = default(T)) => HasValue ? _value : defaultValue;
 
-		public TResult Match<TResult>(Func<T, TResult> some, Func<TResult> none) => Type == OptionType.Some ? some(_value) : none();
-
-		protected override object GetValue() => _value;
+		private protected override object GetValue() => _value;
 
 		public bool Equals(Option<T> other) =>
 			other is not null
-			&& other.Type == Type
-			&& (Type == OptionType.None || EqualityComparer<T>.Default.Equals(_value, other._value));
+			&& other.HasValue == HasValue
+			&& (!HasValue || EqualityComparer<T>.Default.Equals(_value, other._value));
 
 		public override bool Equals(object obj) => Equals(obj as Option<T>);
 
-		public override int GetHashCode() => Type == OptionType.None ? 0 : (_value?.GetHashCode() ?? 1);
+		public override int GetHashCode() => HasValue ? (_value?.GetHashCode() ?? 1) : 0;
 
-		public override string ToString() => Type == OptionType.Some ? $"Some({_value})" : "None";
+		public override string ToString() => HasValue ? $"Some({_value})" : "None";
 
 		public static implicit operator Option<T>(T value) => Some(value);
 

@@ -8,6 +8,7 @@ namespace Android.Gms.Analytics
 	public class GoogleAnalytics : Java.Lang.Object
 	{
 		static GoogleAnalytics _instance;
+		readonly List<Tracker> _trackers = new List<Tracker>();
 
 		GoogleAnalytics()
 		{
@@ -19,7 +20,27 @@ namespace Android.Gms.Analytics
 
 		public void SetLocalDispatchPeriod(int dispatchPeriodInSeconds) => LocalDispatchPeriod = dispatchPeriodInSeconds;
 
-		public Tracker NewTracker(string trackingId) => new Tracker(trackingId);
+		/// <summary>The trackers made so far, kept as the service keeps them for dispatch.</summary>
+		internal IReadOnlyList<Tracker> Trackers
+		{
+			get
+			{
+				lock (_trackers)
+				{
+					return _trackers.ToArray();
+				}
+			}
+		}
+
+		public Tracker NewTracker(string trackingId)
+		{
+			var tracker = new Tracker(trackingId);
+			lock (_trackers)
+			{
+				_trackers.Add(tracker);
+			}
+			return tracker;
+		}
 	}
 
 	public class Tracker : Java.Lang.Object
@@ -29,8 +50,11 @@ namespace Android.Gms.Analytics
 
 		internal Tracker(string trackingId)
 		{
+			TrackingId = trackingId;
 			_values["&tid"] = trackingId;
 		}
+
+		internal string TrackingId { get; }
 
 		/// <summary>The hits this tracker was given, each with the tracker's own values (tracking id, screen name).</summary>
 		internal IReadOnlyList<IDictionary<string, string>> Hits

@@ -13,6 +13,9 @@ namespace Windows.UI.Xaml
 		DependencyObject Parent { get; }
 		object DataContext { get; set; }
 		Style Style { get; set; }
+		event RoutedEventHandler Loaded;
+		event RoutedEventHandler Unloaded;
+		object FindName(string name);
 	}
 
 	public partial class FrameworkElement : UIElement, IFrameworkElement
@@ -82,9 +85,9 @@ namespace Windows.UI.Xaml
 		public event Foundation.TypedEventHandler<FrameworkElement, DataContextChangedEventArgs> DataContextChanged;
 		public event DependencyPropertyChangedEventHandler IsEnabledChanged;
 
-		protected internal override void OnDataContextChanged(DependencyPropertyChangedEventArgs e)
+		internal override void OnDataContextChangedCore(DependencyPropertyChangedEventArgs e)
 		{
-			base.OnDataContextChanged(e);
+			base.OnDataContextChangedCore(e);
 			DataContextChanged?.Invoke(this, new DataContextChangedEventArgs(e.NewValue));
 		}
 
@@ -168,7 +171,7 @@ namespace Windows.UI.Xaml
 			base.RaiseLoaded();
 		}
 
-		public virtual void OnApplyTemplate() { }
+		protected virtual void OnApplyTemplate() { }
 
 		protected virtual void OnIsEnabledChangedCore() { }
 	}

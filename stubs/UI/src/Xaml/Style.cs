@@ -442,12 +442,14 @@ namespace Windows.UI.Xaml
 		}
 	}
 
+	[AttributeUsage(AttributeTargets.Class, AllowMultiple = true, Inherited = true)]
 	public sealed class TemplateVisualStateAttribute : Attribute
 	{
 		public string Name { get; set; }
 		public string GroupName { get; set; }
 	}
 
+	[AttributeUsage(AttributeTargets.Class, AllowMultiple = true, Inherited = true)]
 	public sealed class TemplatePartAttribute : Attribute
 	{
 		public string Name { get; set; }

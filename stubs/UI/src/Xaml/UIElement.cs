@@ -41,9 +41,6 @@ namespace Windows.UI.Xaml
 		public static object GetParent(this DependencyObject instance) => StoreOf(instance).Parent;
 
 		public static void SetParent(this DependencyObject instance, object parent) => StoreOf(instance).Parent = parent;
-
-		public static System.Reactive.Concurrency.IScheduler GetScheduler(this DependencyObject instance)
-			=> Core.CoreDispatcher.Main.Scheduler;
 	}
 
 	public enum Visibility
@@ -181,7 +178,11 @@ namespace Windows.UI.Xaml
 			set => SetValue(RenderTransformOriginProperty, value);
 		}
 
-		protected internal virtual void OnDataContextChanged(DependencyPropertyChangedEventArgs e)
+		private void OnDataContextChanged(DependencyPropertyChangedEventArgs e) => OnDataContextChangedCore(e);
+
+		internal virtual void OnDataContextChangedCore(DependencyPropertyChangedEventArgs e) => OnDataContextChanged();
+
+		protected virtual void OnDataContextChanged()
 		{
 		}
 

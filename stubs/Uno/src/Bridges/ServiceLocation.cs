@@ -28,8 +28,6 @@ namespace Microsoft.Practices.ServiceLocation
 			}
 		}
 
-		public static bool IsLocationProviderSet => CommonServiceLocator.ServiceLocator.IsLocationProviderSet;
-
 		public static void SetLocatorProvider(ServiceLocatorProvider provider) =>
 			CommonServiceLocator.ServiceLocator.SetLocatorProvider(() => provider());
 

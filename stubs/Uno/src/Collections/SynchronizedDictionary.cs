@@ -18,8 +18,6 @@ namespace Uno.Collections
 		void Read(Action<T> action);
 
 		TResult Read<TResult>(Func<T, TResult> selector);
-
-		void Write(Action<T> action);
 	}
 
 	public interface ISynchronizable<out T>
@@ -184,11 +182,6 @@ namespace Uno.Collections
 			public TResult Read<TResult>(Func<IDictionary<TKey, TValue>, TResult> selector)
 			{
 				using (CreateReaderScope()) { return selector(_target); }
-			}
-
-			public void Write(Action<IDictionary<TKey, TValue>> action)
-			{
-				using (CreateWriterScope()) { action(_target); }
 			}
 		}
 

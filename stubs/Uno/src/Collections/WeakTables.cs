@@ -13,12 +13,6 @@ namespace Uno.Collections
 		private readonly ConditionalWeakTable<TOwner, ConcurrentDictionary<TKey, object>> _values = new ConditionalWeakTable<TOwner, ConcurrentDictionary<TKey, object>>();
 
 		public void SetValue<TValue>(TOwner owner, TKey key, TValue value) => _values.GetValue(owner, _ => new ConcurrentDictionary<TKey, object>())[key] = value;
-
-		public TValue GetValue<TValue>(TOwner owner, TKey key, Func<TValue> defaultSelector = null)
-		{
-			var values = _values.GetValue(owner, _ => new ConcurrentDictionary<TKey, object>());
-			return (TValue)values.GetOrAdd(key, _ => defaultSelector != null ? defaultSelector() : default(TValue));
-		}
 	}
 }
 

@@ -1,5 +1,5 @@
 // Stand-in for the Uno utility libraries: trace event providers looked up by id (Uno.Diagnostics.Eventing).
-// Nothing is recorded: a provider only stands for its id.
+// Nothing is recorded: a provider is only the handle of its id.
 using System;
 using System.Collections.Concurrent;
 
@@ -7,7 +7,6 @@ namespace Uno.Diagnostics.Eventing
 {
 	public interface IEventProvider
 	{
-		Guid Id { get; }
 	}
 
 	public static class Tracing
@@ -15,16 +14,10 @@ namespace Uno.Diagnostics.Eventing
 		private static readonly ConcurrentDictionary<Guid, IEventProvider> _providers = new ConcurrentDictionary<Guid, IEventProvider>();
 
 		/// <summary>The provider of the id; the same instance for every call with that id.</summary>
-		public static IEventProvider Get(Guid providerId) => _providers.GetOrAdd(providerId, id => new EventProvider(id));
+		public static IEventProvider Get(Guid providerId) => _providers.GetOrAdd(providerId, _ => new EventProvider());
 
 		private sealed class EventProvider : IEventProvider
 		{
-			public EventProvider(Guid id)
-			{
-				Id = id;
-			}
-
-			public Guid Id { get; }
 		}
 	}
 }

@@ -39,11 +39,6 @@ namespace Uno.Disposables
 		}
 
 		public CompositeDisposable(params IDisposable[] disposables)
-			: this((IEnumerable<IDisposable>)disposables)
-		{
-		}
-
-		public CompositeDisposable(IEnumerable<IDisposable> disposables)
 		{
 			_items = new List<IDisposable>(disposables ?? throw new ArgumentNullException(nameof(disposables)));
 		}
@@ -143,17 +138,7 @@ namespace Uno.Disposables
 	/// <summary>A cancellation source that is cancelled when disposed.</summary>
 	public sealed class CancellationDisposable : IDisposable
 	{
-		private readonly CancellationTokenSource _source;
-
-		public CancellationDisposable()
-			: this(new CancellationTokenSource())
-		{
-		}
-
-		public CancellationDisposable(CancellationTokenSource source)
-		{
-			_source = source ?? throw new ArgumentNullException(nameof(source));
-		}
+		private readonly CancellationTokenSource _source = new CancellationTokenSource();
 
 		public CancellationToken Token => _source.Token;
 

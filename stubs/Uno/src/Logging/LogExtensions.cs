@@ -12,11 +12,9 @@ namespace Uno.Logging
 		public static void Info(this ILogger log, object message, Exception exception = null) => Write(log, LogLevel.Information, message, exception);
 		public static void Warn(this ILogger log, object message, Exception exception = null) => Write(log, LogLevel.Warning, message, exception);
 		public static void Error(this ILogger log, object message, Exception exception = null) => Write(log, LogLevel.Error, message, exception);
-		public static void Critical(this ILogger log, object message, Exception exception = null) => Write(log, LogLevel.Critical, message, exception);
 
 		public static void DebugFormat(this ILogger log, string format, params object[] args) => WriteFormat(log, LogLevel.Debug, format, args);
 		public static void DebugFormat(this ILogger log, Exception exception) => Write(log, LogLevel.Debug, exception, null);
-		public static void InfoFormat(this ILogger log, string format, params object[] args) => WriteFormat(log, LogLevel.Information, format, args);
 		public static void WarnFormat(this ILogger log, string format, params object[] args) => WriteFormat(log, LogLevel.Warning, format, args);
 		public static void ErrorFormat(this ILogger log, string format, params object[] args) => WriteFormat(log, LogLevel.Error, format, args);
 

@@ -315,7 +315,7 @@ namespace Umbrella.Modules.Application
 			// Screen names are derived from view model names. For example, "MainPageViewModel"
 			// becomes "Main Page", because "ViewModel" is removed and "Page" is replaced with "
 			// Page". A null name stays null.
-			container.Register<IGoogleAnalyticsService>(c => new GoogleAnalyticsService(Schedulers.Default, "UA-XXXXXXXXX-X", true, false, screenName => screenName?.Replace("ViewModel", "").Replace("Page", " Page")));
+			container.Register<IGoogleAnalyticsService>(c => new GoogleAnalyticsService(velneNex.Umbrella.Concurrency.Schedulers.Default, "UA-XXXXXXXXX-X", true, false, screenName => screenName?.Replace("ViewModel", "").Replace("Page", " Page")));
 
 			RegisterReviewService(container);
 

@@ -113,7 +113,7 @@ namespace Umbrella.Modules.Application
 					c.Resolve<IDownloadHandler<AssetData>>(),
 					async ct => new DirectoryInfo(FileHelper.GetVideoDownloadsPath()),
 					c.ResolveNamed<IScheduler>("GenericBackgroundProcessing"),
-					Schedulers.Default
+					velneNex.Umbrella.Concurrency.Schedulers.Default
 				);
 			});
 		}

@@ -53,7 +53,7 @@ namespace Umbrella.Modules.ViewModel
 				.AppendViewModelBuilder(vmb =>
 					vmb
 					.Children(cb => cb
-						.CreationScheduler(Schedulers.Default)
+						.CreationScheduler(velneNex.Umbrella.Concurrency.Schedulers.Default)
 					)
 					.Properties(pb =>
 					{
@@ -92,7 +92,7 @@ namespace Umbrella.Modules.ViewModel
 			var viewDispatcher = (view as Android.Views.View).GetDispatcherBatchedScheduler();
 			// View updates run on the view's batched dispatcher, while view-model work runs on the
 			// default scheduler.
-			var viewModelDispatcher = Schedulers.Default;
+			var viewModelDispatcher = velneNex.Umbrella.Concurrency.Schedulers.Default;
 
 			return new velneNex.Umbrella.Presentation.Light.GenericView(view, viewDispatcher, viewModelDispatcher, true);    
 		}

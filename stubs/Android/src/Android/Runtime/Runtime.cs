@@ -51,6 +51,14 @@ namespace Android.Runtime
 		public int ApiSince { get; set; }
 	}
 
+	/// <summary>Resource ids of the libraries; here every library's ids are already final, so there is nothing to update.</summary>
+	public static class ResourceIdManager
+	{
+		public static void UpdateIdValues()
+		{
+		}
+	}
+
 	/// <summary>The peer members of a binding type (same as the Java.Interop ones here).</summary>
 	public class XAPeerMembers : Java.Interop.JniPeerMembers
 	{

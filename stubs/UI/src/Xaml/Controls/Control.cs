@@ -354,5 +354,11 @@ namespace Windows.UI.Xaml.Controls
 		public Thickness Padding { get => (Thickness)GetValue(PaddingProperty); set => SetValue(PaddingProperty, value); }
 		public CornerRadius CornerRadius { get => (CornerRadius)GetValue(CornerRadiusProperty); set => SetValue(CornerRadiusProperty, value); }
 		public Media.Animation.TransitionCollection ChildrenTransitions { get; set; }
+
+		protected void MeasureElement(Android.Views.View element, Foundation.Size availableSize) => (element as UIElement)?.Measure(availableSize);
+
+		protected void ArrangeElement(Android.Views.View element, Foundation.Rect finalRect) => (element as UIElement)?.Arrange(finalRect);
+
+		protected Foundation.Size GetElementDesiredSize(Android.Views.View element) => (element as UIElement)?.DesiredSize ?? default(Foundation.Size);
 	}
 }

@@ -49,7 +49,7 @@ namespace velneNex.Umbrella.Web.Query
 		/// <param name="query">Query to decorate</param>
 		/// <param name="acceptCompression">True to perform compression, false otherwise.</param>
 		/// <returns>The updated query</returns>
-		public static T AcceptCompression<T>(this T query, bool acceptCompression) where T : IQueryBuilder
+		public static T AcceptCompression<T>(this T query, bool acceptCompression = true) where T : IQueryBuilder
 		{
 			query.AcceptCompression = acceptCompression;
 			return query;

@@ -27,10 +27,10 @@ namespace velneNex.Umbrella.Web.Query
 		/// </summary>
 		public static CachePolicy DefaultCachePolicy { set { _defaultCachePolicy = value; } }
 		/// <summary>
-		/// The policy has a setter but no getter, and Cache below takes its policy as an argument,
-		/// so nothing shown reads this value.
+		/// Read by QueryCache for a query cached with CachePolicy.Default.
 		/// </summary>
 		private static CachePolicy _defaultCachePolicy;
+		internal static CachePolicy CurrentDefaultCachePolicy => _defaultCachePolicy;
 		
 		/// <summary>
 		/// Changes the value of EnableEmptyObservable

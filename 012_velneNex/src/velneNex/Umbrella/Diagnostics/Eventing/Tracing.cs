@@ -1,0 +1,101 @@
+using System;
+using System.Collections.Concurrent;
+using System.Linq;
+using System.Threading;
+using Microsoft.Extensions.Logging;
+using Uno.Extensions;
+
+namespace velneNex.Umbrella.Diagnostics.Eventing
+{
+	/// <summary>
+	/// The trace providers, one per id. Their events are written to the log, at trace level, under the
+	/// category "Tracing.{id}"; a provider is enabled when that level is.
+	/// </summary>
+	public static class Tracing
+	{
+		private static readonly ConcurrentDictionary<Guid, IEventProvider> _providers = new ConcurrentDictionary<Guid, IEventProvider>();
+
+		public static IEventProvider Get(Guid providerId) => _providers.GetOrAdd(providerId, id => new LogEventProvider(id));
+
+		private sealed class LogEventProvider : IEventProvider
+		{
+			private readonly Guid _id;
+			private readonly ILogger _log;
+
+			public LogEventProvider(Guid id)
+			{
+				_id = id;
+				_log = LogExtensionPoint.AmbientLoggerFactory.CreateLogger("Tracing." + id);
+			}
+
+			public bool IsEnabled => _log.IsEnabled(LogLevel.Trace);
+
+			public void WriteEvent(int eventId, params object[] payload)
+				=> Write(eventId, null, null, payload);
+
+			public EventActivity WriteEventActivity(int eventId, int opcode, params object[] payload)
+				=> WriteEventActivity(eventId, (EventOpcode)opcode, null, payload);
+
+			public EventActivity WriteEventActivity(int eventId, EventOpcode opcode, params object[] payload)
+				=> WriteEventActivity(eventId, opcode, null, payload);
+
+			public EventActivity WriteEventActivity(int eventId, EventOpcode opcode, EventActivity relatedActivity, params object[] payload)
+			{
+				var activity = opcode == EventOpcode.Stop && relatedActivity != null ? relatedActivity : new EventActivity(relatedActivity);
+				Write(eventId, opcode, activity, payload);
+				return activity;
+			}
+
+			private void Write(int eventId, EventOpcode? opcode, EventActivity activity, object[] payload)
+			{
+				if (IsEnabled)
+				{
+					_log.LogTrace("{Provider} #{EventId} {Opcode} [{Activity}] {Payload}", _id, eventId, opcode, activity?.Id, string.Join(", ", (payload ?? new object[0]).Select(p => p?.ToString() ?? "null")));
+				}
+			}
+		}
+	}
+
+	public interface IEventProvider
+	{
+		bool IsEnabled { get; }
+
+		void WriteEvent(int eventId, params object[] payload);
+
+		EventActivity WriteEventActivity(int eventId, int opcode, params object[] payload);
+
+		EventActivity WriteEventActivity(int eventId, EventOpcode opcode, params object[] payload);
+
+		/// <summary>
+		/// A Stop event ends the related activity, which it gives back; any other event starts a new
+		/// activity, child of the related one.
+		/// </summary>
+		EventActivity WriteEventActivity(int eventId, EventOpcode opcode, EventActivity relatedActivity, params object[] payload);
+	}
+
+	public enum EventOpcode
+	{
+		Info = 0,
+		Start = 1,
+		Stop = 2,
+		Send = 9,
+	}
+
+	/// <summary>
+	/// A span of work in a trace, numbered in order of creation.
+	/// </summary>
+	public sealed class EventActivity
+	{
+		private static long _lastId;
+
+		public EventActivity(EventActivity parent = null)
+		{
+			Id = Interlocked.Increment(ref _lastId);
+			Parent = parent;
+		}
+
+		public long Id { get; }
+
+		public EventActivity Parent { get; }
+	}
+}

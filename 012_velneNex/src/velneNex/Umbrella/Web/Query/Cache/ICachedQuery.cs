@@ -1,0 +1,9 @@
+namespace velneNex.Umbrella.Web.Query.Cache
+{
+	/// <summary>
+	/// A query whose responses come through a cache, by its cache policy.
+	/// </summary>
+	public interface ICachedQuery : IQuery
+	{
+	}
+}

@@ -1,0 +1,90 @@
+// Stand-in for more of the UI platform (Windows.UI.Xaml.Controls.Image/ProgressRing, Windows.UI.Xaml.Media.Stretch,
+// Windows.UI.ViewManagement.StatusBar, Windows.Foundation.Metadata.ApiInformation, Uno.UI.ViewHelper, resources service).
+using System;
+using System.Linq;
+using Windows.UI.Xaml.Media;
+
+namespace Windows.UI.Xaml.Media
+{
+	public enum Stretch { None = 0, Fill = 1, Uniform = 2, UniformToFill = 3 }
+}
+
+namespace Windows.UI.Xaml.Controls
+{
+	public partial class Image : FrameworkElement
+	{
+		public static readonly DependencyProperty SourceProperty = DependencyProperty.Register("Source", typeof(ImageSource), typeof(Image), new FrameworkPropertyMetadata(null));
+		public static readonly DependencyProperty StretchProperty = DependencyProperty.Register("Stretch", typeof(Stretch), typeof(Image), new FrameworkPropertyMetadata(Stretch.Uniform));
+
+		public ImageSource Source { get => (ImageSource)GetValue(SourceProperty); set => SetValue(SourceProperty, value); }
+		public Stretch Stretch { get => (Stretch)GetValue(StretchProperty); set => SetValue(StretchProperty, value); }
+
+		public event RoutedEventHandler ImageOpened;
+		public event ExceptionRoutedEventHandler ImageFailed;
+	}
+
+	public partial class ProgressRing : Control
+	{
+		public static readonly DependencyProperty IsActiveProperty = DependencyProperty.Register("IsActive", typeof(bool), typeof(ProgressRing), new FrameworkPropertyMetadata(false));
+
+		public bool IsActive { get => (bool)GetValue(IsActiveProperty); set => SetValue(IsActiveProperty, value); }
+	}
+}
+
+namespace Windows.UI.ViewManagement
+{
+	/// <summary>The status bar: it occupies no space here.</summary>
+	public sealed class StatusBar
+	{
+		private static readonly StatusBar _current = new StatusBar();
+
+		public static StatusBar GetForCurrentView() => _current;
+
+		public Foundation.Rect OccludedRect => new Foundation.Rect(0, 0, 0, 0);
+		public Color? BackgroundColor { get; set; }
+		public Color? ForegroundColor { get; set; }
+		public double BackgroundOpacity { get; set; }
+	}
+}
+
+namespace Windows.Foundation.Metadata
+{
+	public static class ApiInformation
+	{
+		public static bool IsTypePresent(string typeName)
+			=> AppDomain.CurrentDomain.GetAssemblies().Any(a => a.GetType(typeName) != null);
+	}
+}
+
+namespace Uno.UI
+{
+	public static class ViewHelper
+	{
+		/// <summary>Physical pixels per view unit.</summary>
+		public static float Scale { get; set; } = 2f;
+	}
+}
+
+namespace Uno.UI.Services
+{
+	public interface IResourcesService
+	{
+		string Get(string id);
+	}
+}
+
+namespace Windows.UI.Xaml
+{
+	public static class ResourceHelper
+	{
+		public static Uno.UI.Services.IResourcesService ResourcesService { get; set; }
+	}
+}
+
+namespace Uno.UI.Controls
+{
+	public static class IFrameworkElementHelper
+	{
+		public static void Initialize(Windows.UI.Xaml.IFrameworkElement element) { }
+	}
+}
