@@ -82,7 +82,7 @@ namespace velneNex.Umbrella.Presentation.ActiveCommands
 		{
 			var context = new ActiveCommandExecutionContext(_scheduler, (ct, status) => _execute(ct, parameter, status));
 			RegisterDisposable(context);
-			context.ExecutionTask.ContinueWith(t => _lastResult.OnNext(t.Result), TaskContinuationOptions.OnlyOnRanToCompletion);
+			context.ExecutionTask.ContinueWith(t => _lastResult.OnNext(t.Result), TaskContinuationOptions.OnlyOnRanToCompletion | TaskContinuationOptions.ExecuteSynchronously);
 			return context;
 		}
 

@@ -7,11 +7,6 @@ using velneNex.Umbrella.Patterns.Feeds;
 
 namespace LearnEnglish.Business
 {
-	public partial interface ILocationService
-	{
-		Intent<Unit> SelectEndpointFromCountry { get; }
-	}
-
 	public partial class LocationService : ILocationService
 	{
 		private readonly System.Func<ILocationEndpoint> _locationEndpoint;
@@ -33,9 +28,9 @@ namespace LearnEnglish.Business
 				// block, so later country changes leave the endpoint as it is.
 				if (needSetEnv == false)
 				{
-					// A null country or null Id falls to Azure; only "CN", in any letter case,
-					// picks China.
-					var env = "CN".Equals(country?.Id, System.StringComparison.OrdinalIgnoreCase) ? ConfigurationType.China : ConfigurationType.Azure;
+					// A null country or null Id falls to Production; only "CN", in any letter case,
+					// picks ProductionChina.
+					var env = "CN".Equals(country?.Id, System.StringComparison.OrdinalIgnoreCase) ? ConfigurationType.ProductionChina : ConfigurationType.Production;
 					that.Log().InfoIfEnabled(() => $"CONFIGURATION - Set endpoint to {env}");
 
 					// Environment is set before the flag, so a failure here leaves the flag unset

@@ -158,7 +158,7 @@ namespace LearnEnglish.Business
         /// <summary>
         /// Progress entries are compared regardless of order, the same way as the string lists.
         /// </summary>
-        public State<ImmutableList<Data.Entity.Progress>> Progress { get; } = GetState((that) => that.ProgressPersister
+        public State<ImmutableList<Progress>> Progress { get; } = GetState((that) => that.ProgressPersister
 			.StateFromState(appSettings => appSettings.Map(x => x.Progress), async (ct, currentSettings, progessList) =>
                 new ProgressSettings(currentSettings) { Progress = progessList, LastUpdate = DateTimeOffset.UtcNow }, UnsortedCollectionEqualityComparer<ImmutableList<Data.Entity.Progress>, Data.Entity.Progress>.Default));
        

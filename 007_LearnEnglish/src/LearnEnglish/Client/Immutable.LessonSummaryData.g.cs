@@ -447,7 +447,7 @@ namespace LearnEnglish.Client
 		/// <summary>
 		/// The instance ID of the lesson.
 		/// </summary>
-		[global::Uno.Equality.EqualityKey(global::Uno.Equality.KeyEqualityMode.Auto)]
+		[global::Uno.EqualityKey(global::Uno.Equality.KeyEqualityMode.Auto)]
 		public string Id { get; }
 		/// <summary>
 		/// Template version of the lesson.

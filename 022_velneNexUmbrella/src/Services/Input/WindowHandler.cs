@@ -10,6 +10,7 @@ using velneNex.Umbrella.Extensions;
 
 using Uno;
 using Uno.Comparison;
+using Uno.Extensions;
 using Uno.Logging;
 
 using Windows.UI.ViewManagement;

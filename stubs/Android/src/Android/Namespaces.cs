@@ -1,5 +1,6 @@
 // Stand-in types that give the namespaces some parts import (with `using`) and use nothing of: Android.Net.Wifi,
-// Android.Security.Keystore and Javax.Crypto. Each holds one empty type named after the class the import is for.
+// Android.Security.Keystore, Javax.Crypto, Android.Text, Android.Text.Style. Each holds one empty type named after a
+// class of that namespace. Also the small graphics, animation and input method types the views name.
 namespace Android.Net.Wifi
 {
 	public class WifiManager : Java.Lang.Object
@@ -63,5 +64,55 @@ namespace Android.Content.Res
 {
 	public class ColorStateList : Java.Lang.Object
 	{
+	}
+}
+
+namespace Android.Graphics
+{
+	public sealed class Bitmap : Java.Lang.Object
+	{
+	}
+}
+
+namespace Android.Graphics.Drawables
+{
+	public class BitmapDrawable : Drawable
+	{
+	}
+}
+
+namespace Android.Text
+{
+	public interface ITextWatcher : Android.Runtime.IJavaObject
+	{
+	}
+}
+
+namespace Android.Text.Style
+{
+	public abstract class CharacterStyle : Java.Lang.Object
+	{
+	}
+}
+
+namespace Android.Views.Animations
+{
+	public interface IInterpolator : Android.Runtime.IJavaObject
+	{
+	}
+}
+
+namespace Android.Views.InputMethods
+{
+	/// <summary>The action of a text field's enter key.</summary>
+	public enum ImeAction
+	{
+		Unspecified = 0,
+		None = 1,
+		Go = 2,
+		Search = 3,
+		Send = 4,
+		Next = 5,
+		Done = 6,
 	}
 }

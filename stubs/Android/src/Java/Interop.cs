@@ -29,7 +29,6 @@ namespace Java.Interop
 
 		public IntPtr Handle { get; }
 
-		public bool IsValid => Handle != IntPtr.Zero;
 	}
 
 	/// <summary>One argument of a JNI call, kept as its raw 64 bits (an unmanaged value, so calls can stackalloc them).</summary>
@@ -66,7 +65,6 @@ namespace Java.Interop
 	{
 		public JniPeerMembers(string jniPeerTypeName, Type managedPeerType)
 		{
-			JniPeerTypeName = jniPeerTypeName;
 			ManagedPeerType = managedPeerType;
 			JniPeerType = new JniType(jniPeerTypeName);
 			InstanceMethods = new JniInstanceMethods();
@@ -74,8 +72,6 @@ namespace Java.Interop
 			StaticMethods = new JniStaticMethods();
 			StaticFields = new JniStaticFields();
 		}
-
-		public string JniPeerTypeName { get; }
 
 		public Type ManagedPeerType { get; }
 
@@ -140,13 +136,11 @@ namespace Java.Interop
 		public bool GetBooleanValue(string encodedMember, IJavaPeerable self) => Get<bool>(encodedMember, self);
 		public int GetInt32Value(string encodedMember, IJavaPeerable self) => Get<int>(encodedMember, self);
 		public long GetInt64Value(string encodedMember, IJavaPeerable self) => Get<long>(encodedMember, self);
-		public float GetSingleValue(string encodedMember, IJavaPeerable self) => Get<float>(encodedMember, self);
 		public JniObjectReference GetObjectValue(string encodedMember, IJavaPeerable self) => Get<JniObjectReference>(encodedMember, self);
 
 		public void SetValue(string encodedMember, IJavaPeerable self, bool value) => Set(encodedMember, self, value);
 		public void SetValue(string encodedMember, IJavaPeerable self, int value) => Set(encodedMember, self, value);
 		public void SetValue(string encodedMember, IJavaPeerable self, long value) => Set(encodedMember, self, value);
-		public void SetValue(string encodedMember, IJavaPeerable self, float value) => Set(encodedMember, self, value);
 		public void SetValue(string encodedMember, IJavaPeerable self, JniObjectReference value) => Set(encodedMember, self, value);
 	}
 

@@ -107,10 +107,6 @@ namespace Android.App
 
 		public Android.Views.Window Window { get; } = new Android.Views.Window();
 
-		public bool IsFinishing { get; private set; }
-
-		public virtual void Finish() => IsFinishing = true;
-
 		protected virtual void OnCreate(Bundle savedInstanceState) => Application?.Dispatch(c => c.OnActivityCreated(this, savedInstanceState));
 
 		protected virtual void OnStart() => Application?.Dispatch(c => c.OnActivityStarted(this));
@@ -125,10 +121,6 @@ namespace Android.App
 
 		protected virtual void OnDestroy() => Application?.Dispatch(c => c.OnActivityDestroyed(this));
 
-		protected virtual void OnNewIntent(Intent intent)
-		{
-		}
-
 		internal void PerformCreate(Bundle state) => OnCreate(state);
 		internal void PerformStart() => OnStart();
 		internal void PerformResume() => OnResume();
@@ -136,7 +128,6 @@ namespace Android.App
 		internal void PerformSaveInstanceState(Bundle state) => OnSaveInstanceState(state);
 		internal void PerformStop() => OnStop();
 		internal void PerformDestroy() => OnDestroy();
-		internal void PerformNewIntent(Intent intent) => OnNewIntent(intent);
 	}
 
 	/// <summary>Lets the host drive the app's lifecycle as the system does on a device.</summary>
@@ -150,6 +141,5 @@ namespace Android.App
 		public void CallActivityOnSaveInstanceState(Activity activity, Bundle outState) => activity.PerformSaveInstanceState(outState);
 		public void CallActivityOnStop(Activity activity) => activity.PerformStop();
 		public void CallActivityOnDestroy(Activity activity) => activity.PerformDestroy();
-		public void CallActivityOnNewIntent(Activity activity, Intent intent) => activity.PerformNewIntent(intent);
 	}
 }

@@ -13,8 +13,6 @@ namespace Android.Content
 
 	public interface ISharedPreferences : Android.Runtime.IJavaObject
 	{
-		IDictionary<string, object> All { get; }
-
 		bool Contains(string key);
 
 		string GetString(string key, string defValue);
@@ -26,29 +24,12 @@ namespace Android.Content
 	{
 		ISharedPreferencesEditor PutString(string key, string value);
 
-		ISharedPreferencesEditor Remove(string key);
-
-		ISharedPreferencesEditor Clear();
-
 		bool Commit();
-
-		void Apply();
 	}
 
 	internal sealed class SharedPreferences : Java.Lang.Object, ISharedPreferences
 	{
 		readonly Dictionary<string, object> _values = new Dictionary<string, object>();
-
-		public IDictionary<string, object> All
-		{
-			get
-			{
-				lock (_values)
-				{
-					return new Dictionary<string, object>(_values);
-				}
-			}
-		}
 
 		public bool Contains(string key)
 		{
@@ -68,12 +49,11 @@ namespace Android.Content
 
 		public ISharedPreferencesEditor Edit() => new Editor(this);
 
-		/// <summary>Collects changes and writes them all at once on Commit or Apply.</summary>
+		/// <summary>Collects changes and writes them all at once on Commit.</summary>
 		sealed class Editor : Java.Lang.Object, ISharedPreferencesEditor
 		{
 			readonly SharedPreferences _owner;
 			readonly List<Action<Dictionary<string, object>>> _changes = new List<Action<Dictionary<string, object>>>();
-			bool _clear;
 
 			public Editor(SharedPreferences owner)
 			{
@@ -86,37 +66,18 @@ namespace Android.Content
 				return this;
 			}
 
-			public ISharedPreferencesEditor Remove(string key)
-			{
-				_changes.Add(values => values.Remove(key));
-				return this;
-			}
-
-			public ISharedPreferencesEditor Clear()
-			{
-				_clear = true;
-				return this;
-			}
-
 			public bool Commit()
 			{
 				lock (_owner._values)
 				{
-					if (_clear)
-					{
-						_owner._values.Clear();
-					}
 					foreach (var change in _changes)
 					{
 						change(_owner._values);
 					}
 				}
 				_changes.Clear();
-				_clear = false;
 				return true;
 			}
-
-			public void Apply() => Commit();
 		}
 	}
 }

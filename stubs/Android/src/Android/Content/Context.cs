@@ -1,5 +1,6 @@
 // Stand-in for Android.Content.Context and ContextWrapper: the app's view of the device. Files live in real folders
-// under the user's local application data folder; system services are the stand-in managers of this project.
+// under the user's local application data folder; system services are the stand-in managers of this project; the
+// user has granted every permission the app asks for; broadcasts reach the receivers registered in this process.
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
@@ -43,8 +44,6 @@ namespace Android.Content
 		public abstract Android.Content.PM.Permission CheckSelfPermission(string permission);
 
 		public abstract Intent RegisterReceiver(BroadcastReceiver receiver, IntentFilter filter);
-
-		public abstract void UnregisterReceiver(BroadcastReceiver receiver);
 
 		public abstract void SendBroadcast(Intent intent);
 	}
@@ -195,14 +194,6 @@ namespace Android.Content
 				_receivers.Add((receiver, filter));
 			}
 			return null;
-		}
-
-		public override void UnregisterReceiver(BroadcastReceiver receiver)
-		{
-			lock (_gate)
-			{
-				_receivers.RemoveAll(r => r.receiver == receiver);
-			}
 		}
 
 		public override void SendBroadcast(Intent intent)

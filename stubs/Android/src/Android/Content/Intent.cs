@@ -12,7 +12,6 @@ namespace Android.Content
 	public enum ActivityFlags
 	{
 		GrantReadUriPermission = 1,
-		NewTask = 268435456,
 	}
 
 	public class Intent : Java.Lang.Object, IParcelable
@@ -56,17 +55,9 @@ namespace Android.Content
 
 		public Bundle Extras => _extras;
 
-		public string DataString => Data?.ToString();
-
 		public Intent SetType(string type)
 		{
 			Type = type;
-			return this;
-		}
-
-		public Intent SetData(Android.Net.Uri data)
-		{
-			Data = data;
 			return this;
 		}
 
@@ -84,7 +75,7 @@ namespace Android.Content
 
 		public Intent PutExtra(string name, string[] value)
 		{
-			_extras.PutStringArray(name, value);
+			_extras.Put(name, value);
 			return this;
 		}
 
@@ -119,8 +110,6 @@ namespace Android.Content
 		{
 			_actions.Add(action);
 		}
-
-		public void AddAction(string action) => _actions.Add(action);
 
 		public bool HasAction(string action) => _actions.Contains(action);
 	}

@@ -27,8 +27,6 @@ namespace Android.Net
 
 		public string Path => Parsed != null ? System.Uri.UnescapeDataString(Parsed.AbsolutePath) : _text;
 
-		public string Host => Parsed?.Host;
-
 		public override string ToString() => _text;
 
 		public override bool Equals(object obj) => obj is Uri other && other._text == _text;
@@ -65,8 +63,6 @@ namespace Android.Net
 		}
 
 		public bool IsAvailable => true;
-
-		public bool IsConnected => true;
 
 		public string ExtraInfo { get; }
 	}

@@ -15,10 +15,6 @@ namespace Android.OS
 	{
 		readonly Dictionary<string, object> _values = new Dictionary<string, object>();
 
-		public bool ContainsKey(string key) => _values.ContainsKey(key);
-
-		public ICollection<string> KeySet() => _values.Keys;
-
 		internal void Put(string key, object value) => _values[key] = value;
 
 		internal object Get(string key) => _values.TryGetValue(key, out var value) ? value : null;
@@ -26,15 +22,10 @@ namespace Android.OS
 		public void PutString(string key, string value) => _values[key] = value;
 
 		public string GetString(string key) => Get(key) as string;
-
-		public void PutStringArray(string key, string[] value) => _values[key] = value;
-
-		public string[] GetStringArray(string key) => Get(key) as string[];
 	}
 
 	public enum BuildVersionCodes
 	{
-		Lollipop = 21,
 		M = 23,
 		N = 24,
 		O = 26,
@@ -67,20 +58,11 @@ namespace Android.OS
 		static readonly ThreadLocal<Looper> _mine = new ThreadLocal<Looper>();
 		readonly System.Collections.Concurrent.BlockingCollection<Action> _queue = new System.Collections.Concurrent.BlockingCollection<Action>();
 
-		Looper(Thread thread)
-		{
-			Thread = thread;
-		}
-
-		internal Thread Thread { get; }
-
-		internal bool IsLooping { get; private set; }
-
 		public static Looper MainLooper => _main;
 
 		public static Looper MyLooper() => _mine.Value;
 
-		public static void Prepare() => _mine.Value ??= new Looper(Thread.CurrentThread);
+		public static void Prepare() => _mine.Value ??= new Looper();
 
 		public static void PrepareMainLooper()
 		{
@@ -92,12 +74,10 @@ namespace Android.OS
 		public static void Loop()
 		{
 			var looper = MyLooper() ?? throw new InvalidOperationException("No Looper; Looper.Prepare() wasn't called on this thread.");
-			looper.IsLooping = true;
 			foreach (var action in looper._queue.GetConsumingEnumerable())
 			{
 				action();
 			}
-			looper.IsLooping = false;
 		}
 
 		public void Quit() => _queue.CompleteAdding();

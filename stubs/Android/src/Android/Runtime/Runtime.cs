@@ -36,19 +36,11 @@ namespace Android.Runtime
 		public RegisterAttribute(string name, string signature, string connector)
 			: this(name)
 		{
-			Signature = signature;
-			Connector = connector;
 		}
 
 		public string Name { get; }
 
-		public string Signature { get; }
-
-		public string Connector { get; }
-
 		public bool DoNotGenerateAcw { get; set; }
-
-		public int ApiSince { get; set; }
 	}
 
 	/// <summary>Resource ids of the libraries; here every library's ids are already final, so there is nothing to update.</summary>

@@ -66,11 +66,8 @@ namespace Android.Views
 
 		public int Height => Bottom - Top;
 
-		public bool IsLayoutRequested { get; private set; }
-
 		public virtual void RequestLayout()
 		{
-			IsLayoutRequested = true;
 			(Parent as View)?.RequestLayout();
 		}
 
@@ -84,7 +81,6 @@ namespace Android.Views
 			Top = t;
 			Right = r;
 			Bottom = b;
-			IsLayoutRequested = false;
 		}
 
 		/// <summary>Runs the action on the main looper, as Android runs posted work on the UI thread.</summary>

@@ -50,18 +50,18 @@ namespace Umbrella.Presentation.Feeds.Collections
 			var target = items?.ToList() ?? new List<T>();
 			lock (_gate)
 			{
-				CollectionTracking.Track(() => _items, target, _keyComparer, _valueComparer, Remove, Insert);
+				CollectionTracking.Track(() => _items, target, _keyComparer, _valueComparer, RemoveTracked, InsertTracked);
 			}
 		}
 
-		private void Remove(int index)
+		private void RemoveTracked(int index)
 		{
 			var item = _items[index];
 			_items = _items.RemoveAt(index);
 			Raise(NotifyCollectionChangedAction.Remove, item, index);
 		}
 
-		private void Insert(int index, T item)
+		private void InsertTracked(int index, T item)
 		{
 			_items = _items.Insert(index, item);
 			Raise(NotifyCollectionChangedAction.Add, item, index);

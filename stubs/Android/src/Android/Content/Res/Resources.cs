@@ -37,7 +37,5 @@ namespace Android.Util
 		public float Xdpi { get; set; } = 420f;
 
 		public float Ydpi { get; set; } = 420f;
-
-		public float Density { get; set; } = 2.625f;
 	}
 }

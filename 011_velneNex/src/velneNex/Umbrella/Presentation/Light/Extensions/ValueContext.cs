@@ -10,7 +10,7 @@ namespace velneNex.Umbrella.Presentation.Light.Extensions
 	[DebuggerDisplay("V=\"{Value}\" [{CachePolicy}]")]
 	public class ValueContext
 	{
-		static readonly System.Func<ValueContext, System.Collections.Generic.IEnumerable<object>> Fields = (obj) => new object[] { obj.Value, obj.CachePolicy };
+		static readonly System.Func<ValueContext, object[]> Fields = (obj) => new object[] { obj.Value, obj.CachePolicy };
 
 		public ValueContext(object value, CachePolicy cachePolicy)
 		{
