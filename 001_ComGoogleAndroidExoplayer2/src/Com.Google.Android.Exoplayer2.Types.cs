@@ -41,6 +41,32 @@ namespace Com.Google.Android.Exoplayer2 {
 		protected PlaybackParameters (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		[Register (".ctor", "(FF)V", "")]
+		public unsafe PlaybackParameters (float speed, float pitch) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "(FF)V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+			__args [0] = new JniArgumentValue (speed);
+			__args [1] = new JniArgumentValue (pitch);
+			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
+			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+		}
+
+		[Register ("pitch")]
+		public float Pitch {
+			get { return _members.InstanceFields.GetSingleValue ("pitch.F", this); }
+		}
+
+		[Register ("speed")]
+		public float Speed {
+			get { return _members.InstanceFields.GetSingleValue ("speed.F", this); }
+		}
 	}
 
 	[Register ("com/google/android/exoplayer2/ExoPlayer$ExoPlayerMessage", DoNotGenerateAcw=true)]

@@ -19,6 +19,7 @@ namespace LearnEnglish.Business
 		public ApiService(Func<IContentEndpoint> lessonsEndpoint)
 		{
 			_lessonsEndpoint = lessonsEndpoint;
+			Initialize();
 		}
 	}
 }

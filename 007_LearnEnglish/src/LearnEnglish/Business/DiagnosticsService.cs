@@ -10,7 +10,7 @@ using System.Threading;
 
 namespace LearnEnglish.Business
 {
-	[GeneratedFeeds]
+	[Umbrella.Feeds.GeneratedFeeds]
 	public partial class DiagnosticsService : IDiagnosticsService
 	{
 		#region Constructors

@@ -187,6 +187,7 @@ namespace LearnEnglish.Business
 			_googleAnalyticsService = googleAnalyticsService;
 			_lessonService = lessonService;
 			_cacheService = cacheService;
+			Initialize();
 		}
 	}
 }

@@ -23,6 +23,7 @@ namespace LearnEnglish.Business
 		public SettingsService(Func<IPersistenceService> persistenceService)
 		{
 			_persistenceService = persistenceService;
+			Initialize();
 		}
 	}
 }

@@ -11,6 +11,6 @@ namespace LearnEnglish.Client
 		/// <summary>
 		/// Get an asset from specified path
 		/// </summary>
-		Feed<(string lessonId, string asset), MemoryStream> Asset { get; }
+		Feed<(string url, string acceptHeader), MemoryStream> Asset { get; }
 	}
 }

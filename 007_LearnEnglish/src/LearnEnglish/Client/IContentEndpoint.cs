@@ -10,7 +10,7 @@ namespace LearnEnglish.Client
 		/// <summary>
 		/// Get the lesson data for a lesson
 		/// </summary>
-		Feed<(AuthData auth, LessonSummaryData summary), LessonData> Lesson { get; }
+		Feed<(AuthData AuthData, LessonSummaryData Summary), LessonData> Lesson { get; }
 
 		/// <summary>
 		/// Get the list of lesson summaries

@@ -12,12 +12,12 @@ namespace LearnEnglish.Client
 		/// <summary>
 		/// Authenticate the user from its credentials
 		/// </summary>
-		Intent<(string accesstoken, string username, string password), AuthData> Authenticate { get; }
+		Intent<(string deviceId, string username, string password), AuthData> Authenticate { get; }
 
 		/// <summary>
 		/// Authenticate the user from a deeplink
 		/// </summary>
-		Intent<(string accesstoken, string url), AuthData> AuthenticateFromDeeplink { get; }
+		Intent<(string deviceId, string token), AuthData> AuthenticateFromDeeplink { get; }
 
 		/// <summary>
 		/// Refresh the user's authentication data
@@ -37,6 +37,6 @@ namespace LearnEnglish.Client
 		/// <summary>
 		/// Save the user profile
 		/// </summary>
-		Intent<(AuthData auth, ProfileData profile), SavedProfileData> SaveProfile { get; }
+		Intent<(AuthData authData, ProfileData profile), SavedProfileData> SaveProfile { get; }
 	}
 }

@@ -1,11 +1,15 @@
 using System;
 using System.Collections.Concurrent;
+using System.Diagnostics;
+using Microsoft.Extensions.Logging;
 using Uno.Disposables;
+using Uno.Extensions;
+using Uno.Logging;
 
 namespace velneNex.Umbrella.Services.Diagnostics
 {
 	/// <summary>
-	/// Named counters of the process.
+	/// Named counters and timings of the process. Each timing is written to the log at debug level.
 	/// </summary>
 	public static class Performance
 	{
@@ -22,6 +26,28 @@ namespace velneNex.Umbrella.Services.Diagnostics
 			return Disposable.Create(() => _counters.AddOrUpdate(counter, 0, (_, value) => value - 1));
 		}
 
-		public static long Get(string counter) => _counters.TryGetValue(counter, out var value) ? value : 0;
+		/// <summary>
+		/// Times what happens until the result is disposed.
+		/// </summary>
+		public static IDisposable Measure(string name)
+		{
+			var watch = Stopwatch.StartNew();
+			return Disposable.Create(() =>
+			{
+				var log = typeof(Performance).Log();
+				if (log.IsEnabled(LogLevel.Debug))
+				{
+					log.Debug($"{name} took {watch.Elapsed.TotalMilliseconds:0.#} ms.");
+				}
+			});
+		}
+
+		public static void Measure(string name, Action action)
+		{
+			using (Measure(name))
+			{
+				action();
+			}
+		}
 	}
 }

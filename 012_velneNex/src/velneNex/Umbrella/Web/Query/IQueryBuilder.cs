@@ -4,14 +4,14 @@ using System.IO;
 using System.Reactive.Concurrency;
 using System.Threading;
 using System.Threading.Tasks;
-using Microsoft.Practices.ServiceLocation;
+using Uno;
 
 namespace velneNex.Umbrella.Web.Query
 {
 	/// <summary>
 	/// Describes one HTTP request before it is run: its address, method, headers, parameters and body.
 	/// </summary>
-	public interface IQueryBuilder
+	public interface IQueryBuilder : IServiceLocatorProvider
 	{
 		Uri Uri { get; }
 
@@ -32,8 +32,6 @@ namespace velneNex.Umbrella.Web.Query
 		bool AllowAutoRedirect { get; }
 
 		IScheduler Scheduler { get; }
-
-		IServiceLocator ServiceLocator { get; }
 
 		bool DebugMode { get; }
 

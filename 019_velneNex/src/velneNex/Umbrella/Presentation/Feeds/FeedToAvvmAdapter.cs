@@ -201,17 +201,17 @@ namespace velneNex.Umbrella.Presentation.Feeds
 
 								// A value context is built for both a new success and a new error.
 								// SomeOrDefault gives default(T) when the notification holds no
-								// data.
-								ValueContext notifOutputValue = notifIsNewAndHasSuccess || notifIsNewAndHasError ? new ValueContext(notif.Data.SomeOrDefault(), CachePolicy.Default) : null;
+								// data, or none at all.
+								ValueContext notifOutputValue = notifIsNewAndHasSuccess || notifIsNewAndHasError ? new ValueContext((notif.Data ?? Option.None<T>()).SomeOrDefault(), CachePolicy.Default) : null;
 								Exception notifOutputError = notif.Error;
 
 								return new AsyncValueState(outputState, notifOutputValue, notifOutputError);
 							}
 							else
 							{
-								// When Data holds nothing, notifData keeps its default value. It
-								// is only used below when there is a new success.
-								notif.Data.MatchSome(out var notifData);
+								// When Data holds nothing (or is absent), notifData keeps its default
+								// value. It is only used below when there is a new success.
+								var notifData = (notif.Data ?? Option.None<T>()).SomeOrDefault();
 
 								if(notifIsCurrentAndHasSuccess)
 								{

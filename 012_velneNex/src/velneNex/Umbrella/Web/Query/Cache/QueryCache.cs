@@ -104,11 +104,14 @@ namespace velneNex.Umbrella.Web.Query.Cache
 				.NormalizeCacheQueryEmptyObservable(_scheduler)
 				.Subscribe(observer);
 
+		public IEnumerable<KeyValuePair<string, string>> Headers => _query.Headers;
+
+		public IServiceLocator ServiceLocator => _query.ServiceLocator;
+
 		private string Key
-			=> (_query as QueryExecution)?.Headers
+			=> (_query.Headers ?? new KeyValuePair<string, string>[0])
 				.OrderBy(h => h.Key, StringComparer.Ordinal)
-				.Aggregate(_query.Uri.ToString(), (key, header) => key + "\n" + header.Key + ": " + header.Value)
-				?? _query.Uri.ToString();
+				.Aggregate(_query.Uri.ToString(), (key, header) => key + "\n" + header.Key + ": " + header.Value);
 
 		private async Task<CacheItem<Stream>> Read(CancellationToken ct)
 			=> await _cacheService.GetStream(Key).FirstOrDefaultAsync().ToTask(ct);
@@ -147,7 +150,7 @@ namespace velneNex.Umbrella.Web.Query.Cache
 		{
 			try
 			{
-				return ServiceLocator.Current?.GetInstance<ICacheService>();
+				return Microsoft.Practices.ServiceLocation.ServiceLocator.Current?.GetInstance<ICacheService>();
 			}
 			catch (Exception)
 			{

@@ -1,7 +1,8 @@
 using System;
 using System.IO;
+using velneNex.Umbrella.Services.Contract.Persistence;
 
-namespace velneNex.Umbrella.Services.Contract.Persistence
+namespace velneNex.Umbrella.Phone.Utilities
 {
 	/// <summary>
 	/// Keeps the folders under IsolatedStorage in the local application data folder.
