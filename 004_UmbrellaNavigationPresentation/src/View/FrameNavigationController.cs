@@ -60,7 +60,10 @@ namespace Umbrella.Navigation.View
 				var viewModel = request.ViewModelProvider != null ? await request.ViewModelProvider(ct) : null;
 				var page = await OnDispatcher(() =>
 				{
-					_frame.Navigate(registration.Page);
+					if (!_frame.Navigate(registration.Page))
+					{
+						throw new InvalidOperationException($"The frame did not navigate to the page [{registration.Page}].");
+					}
 					return _frame.Content;
 				});
 

@@ -23,7 +23,7 @@ namespace Umbrella.Modules.Query
 
         /// <summary>
         /// These settings are process-wide statics, so calling this again overwrites them for every
-        /// query.
+        /// query (the query factory only when a handler or client factory is given).
         /// </summary>
         public static void Initialize(Container container)
         {
@@ -32,9 +32,12 @@ namespace Umbrella.Modules.Query
 
             QueryCacheExtensions.DefaultCachePolicy = CachePolicy.Mixed;
             QueryCacheExtensions.EnableEmptyObservable = false;
-            // Both factories stay null here, so queries get null for the handler and client
-            // factories.
-            ApiEndpointFeedBuilderBase.DefaultQueryFactory = query => new QueryExecution(query, GetHttpMessageHandler, GetHttpClient);
+            // The query factory is replaced only when a handler or client factory is given, so the one
+            // the application set up before this module runs stays in use.
+            if (GetHttpMessageHandler != null || GetHttpClient != null)
+            {
+                ApiEndpointFeedBuilderBase.DefaultQueryFactory = query => new QueryExecution(query, GetHttpMessageHandler, GetHttpClient);
+            }
 
             container.Register<IQueryCoordinator>(c => new QueryCoordinator(null));
 

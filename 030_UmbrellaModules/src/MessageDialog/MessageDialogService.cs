@@ -1,5 +1,4 @@
 using System;
-using System.Linq;
 using System.Reactive.Concurrency;
 using System.Threading;
 using System.Threading.Tasks;
@@ -33,6 +32,11 @@ namespace Umbrella.View.MessageDialog
 			var dialog = new Windows.UI.Popups.MessageDialog(builder.ContentText ?? string.Empty, builder.TitleText ?? string.Empty);
 			foreach (var command in builder.Commands)
 			{
+				if (command.result == MessageDialogResult.Cancel)
+				{
+					// Closing the dialog (back button, tap outside) chooses the Cancel command.
+					dialog.CancelCommandIndex = (uint)dialog.Commands.Count;
+				}
 				dialog.Commands.Add(new UICommand(command.label) { Id = command.result });
 			}
 

@@ -115,7 +115,7 @@ namespace MediaManager
 		event EventHandler<MediaItemEventArgs> MediaItemFinished;
 	}
 
-	public static class CrossMediaManager
+	public static partial class CrossMediaManager
 	{
 		public static IMediaManager Current { get; } = new SilentMediaManager();
 	}

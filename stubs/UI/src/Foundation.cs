@@ -193,7 +193,7 @@ namespace Windows.UI.Xaml.Markup
 			}
 			if (value is IConvertible && typeof(IConvertible).IsAssignableFrom(target))
 			{
-				return System.Convert.ChangeType(value, target, CultureInfo.InvariantCulture);
+				return global::System.Convert.ChangeType(value, target, CultureInfo.InvariantCulture);
 			}
 			if (target == typeof(Thickness) && value is double d)
 			{
@@ -237,7 +237,7 @@ namespace Windows.UI.Xaml.Markup
 			if (target == typeof(TimeSpan)) return TimeSpan.Parse(text, CultureInfo.InvariantCulture);
 			if (target == typeof(Uri)) return new Uri(text, UriKind.RelativeOrAbsolute);
 			if (target == typeof(Type)) return AppDomain.CurrentDomain.GetAssemblies().Select(a => a.GetType(text)).FirstOrDefault(t => t != null);
-			if (typeof(IConvertible).IsAssignableFrom(target)) return System.Convert.ChangeType(text, target, CultureInfo.InvariantCulture);
+			if (typeof(IConvertible).IsAssignableFrom(target)) return global::System.Convert.ChangeType(text, target, CultureInfo.InvariantCulture);
 			var fromString = target.GetMethods(BindingFlags.Public | BindingFlags.Static)
 				.FirstOrDefault(m => m.Name == "op_Implicit" && m.ReturnType == target && m.GetParameters()[0].ParameterType == typeof(string));
 			return fromString != null ? fromString.Invoke(null, new object[] { text }) : text;

@@ -67,12 +67,22 @@ namespace Windows.UI.Xaml.Data
 
 namespace Uno.UI
 {
-	/// <summary>The platform library's own static resources: none are defined here.</summary>
+	/// <summary>The platform library's own theme resources that the app's styles are based on.</summary>
 	public static class GlobalStaticResources
 	{
 		public static void Initialize() { }
 
-		public static object FindResource(string name) => null;
+		public static object FindResource(string name)
+			=> typeof(GlobalStaticResources).GetProperty(name, global::System.Reflection.BindingFlags.Public | global::System.Reflection.BindingFlags.Static)?.GetValue(null);
+
+		public static Windows.UI.Xaml.Style NativeDefaultCommandBar { get; } = new Windows.UI.Xaml.Style(typeof(Windows.UI.Xaml.Controls.CommandBar));
+		public static double SplitViewOpenPaneThemeLength => 320.0;
+		public static double SplitViewCompactPaneThemeLength => 48.0;
+		public static double ProgressBarThemeMinHeight => 4.0;
+		public static Windows.UI.Xaml.Thickness ProgressBarBorderThemeThickness => new Windows.UI.Xaml.Thickness(0);
+		public static Windows.UI.Xaml.Media.Brush SystemControlPageBackgroundChromeLowBrush { get; } = new Windows.UI.Xaml.Media.SolidColorBrush(Windows.UI.Color.FromArgb(0xFF, 0xF2, 0xF2, 0xF2));
+		public static Windows.UI.Xaml.Media.Brush SystemControlHighlightAccentBrush { get; } = new Windows.UI.Xaml.Media.SolidColorBrush(Windows.UI.Color.FromArgb(0xFF, 0x00, 0x78, 0xD7));
+		public static Windows.UI.Xaml.Media.Brush SystemControlBackgroundBaseLowBrush { get; } = new Windows.UI.Xaml.Media.SolidColorBrush(Windows.UI.Color.FromArgb(0x33, 0x00, 0x00, 0x00));
 	}
 }
 

@@ -65,7 +65,7 @@ namespace Uno.UI
 	}
 }
 
-namespace Uno.UI.Services
+namespace Uno.UI
 {
 	public interface IResourcesService
 	{
@@ -73,11 +73,25 @@ namespace Uno.UI.Services
 	}
 }
 
+namespace Uno.UI.Services
+{
+	/// <summary>The application's strings, read through the resource loader.</summary>
+	public class ResourcesService : IResourcesService
+	{
+		private readonly Android.Content.Context _context;
+
+		public ResourcesService(Android.Content.Context context) { _context = context; }
+
+		public string Get(string id) => Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString(id);
+	}
+}
+
 namespace Windows.UI.Xaml
 {
 	public static class ResourceHelper
 	{
-		public static Uno.UI.Services.IResourcesService ResourcesService { get; set; }
+		public static Uno.UI.IResourcesService ResourcesService { get; set; }
+		public static Uno.Presentation.Resources.ResourceRegistry Registry { get; set; }
 	}
 }
 

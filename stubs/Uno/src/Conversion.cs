@@ -70,3 +70,52 @@ namespace Uno.Reflection
 	{
 	}
 }
+
+namespace Uno.Extensions
+{
+	using Microsoft.Practices.ServiceLocation;
+	using Uno.Conversion;
+
+	public static class ConversionExtensions
+	{
+		private static readonly IConversionExtensions _defaultConversions = new DefaultConversionExtensions(useInvariantCulture: true);
+
+		/// <summary>Conversions of the value through the container's <see cref="IConversionExtensions"/> (when a locator is set and holds one), else the default ones.</summary>
+		public static ConversionExtensionPoint Conversion(this object value) => new ConversionExtensionPoint(value);
+
+		internal static IConversionExtensions Current
+		{
+			get
+			{
+				if (CommonServiceLocator.ServiceLocator.IsLocationProviderSet)
+				{
+					try
+					{
+						if (ServiceLocator.Current.GetInstance(typeof(IConversionExtensions)) is IConversionExtensions registered)
+						{
+							return registered;
+						}
+					}
+					catch (CommonServiceLocator.ActivationException)
+					{
+					}
+				}
+				return _defaultConversions;
+			}
+		}
+	}
+
+	public readonly struct ConversionExtensionPoint
+	{
+		private readonly object _value;
+
+		public ConversionExtensionPoint(object value)
+		{
+			_value = value;
+		}
+
+		public T To<T>() => (T)ConversionExtensions.Current.Convert(_value, typeof(T));
+
+		public object To(Type toType) => ConversionExtensions.Current.Convert(_value, toType);
+	}
+}

@@ -160,7 +160,7 @@ namespace LearnEnglish.Business
         /// </summary>
         public State<ImmutableList<Progress>> Progress { get; } = GetState((that) => that.ProgressPersister
 			.StateFromState(appSettings => appSettings.Map(x => x.Progress), async (ct, currentSettings, progessList) =>
-                new ProgressSettings(currentSettings) { Progress = progessList, LastUpdate = DateTimeOffset.UtcNow }, UnsortedCollectionEqualityComparer<ImmutableList<Data.Entity.Progress>, Data.Entity.Progress>.Default));
+                new ProgressSettings(currentSettings) { Progress = progessList, LastUpdate = DateTimeOffset.UtcNow }, UnsortedCollectionEqualityComparer<ImmutableList<Progress>, Progress>.Default));
        
         public State<string> LastLessonId { get; } = GetState((that) => that.ProgressPersister
 			.StateFromState(appSettings => appSettings.Map(x => x.LastLessonId), async (ct, currentSettings, currentLessonId) =>

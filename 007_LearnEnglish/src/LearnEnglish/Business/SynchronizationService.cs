@@ -124,7 +124,7 @@ namespace LearnEnglish.Business
                         items.Add("wifi_only", $"{wifiOnlyDownload}");
                         items.Add("download_quality", downloadQuality);
                         items.Add("surveys_enabled", $"{surveysEnabled}");
-                        return ProfileData
+                        return (ProfileData)ProfileData
                             .Default
                             .WithPreferences(items.ToImmutableDictionary())
                            .WithProgress(ToProgressItems(progress));

@@ -20,7 +20,7 @@ namespace LearnEnglish.Client
     /// Immutable sign-in record: the derived properties below are computed from the stored tokens
     /// and are left out of equality; the key is AccessJwt alone.
     /// </summary>
-    [Bindable]
+    [Windows.UI.Xaml.Data.Bindable]
     [global::Uno.GeneratedImmutableAttribute()]
     [global::Uno.ImmutableAttribute()]
     [global::Uno.GeneratedEqualityAttribute()]

@@ -31,7 +31,7 @@ namespace LearnEnglish.Client
 		public Feed<ApiEndpointConfiguration> Configuration => _configurationType.Invoke().Select(ToEndpointConfiguration);
 
 		[LazyFeed]
-		private Feed<NetworkStatus> NetworkStatus => _networkService.Select(s => s.IsAvailable).Select(isAvailable => new NetworkStatus(isAvailable));
+		private Feed<NetworkStatus> NetworkStatus => this.FeedFromObservable(() => _networkService().GetAndObserveIsNetworkAvailable()).Select(isAvailable => new NetworkStatus(isAvailable));
 
 		public ConfigurationService(
 			Func<Feed<ConfigurationType>> configurationType,

@@ -1,3 +1,4 @@
+using velneNex.Umbrella.Web.Query;
 namespace LearnEnglish.Client;
 
 [global::Umbrella.Feeds.GeneratedFeedsAttribute()]

@@ -65,16 +65,16 @@ namespace velneNex.Umbrella.Patterns.Feeds
 		}
 
 		/// <summary>
-		/// Projects each value of a feed.
-		/// </summary>
-		public static Feed<TResult> Select<T, TResult>(this Feed<T> feed, Func<T, TResult> selector, [CallerMemberName] string name = null, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
-			=> SelectFeed<TResult>.Create(FeedMetadata.Capture(fileName, lineNumber, name), feed, selector);
-
-		/// <summary>
 		/// Keeps the values of a feed which match the predicate; the others give None.
 		/// </summary>
 		public static Feed<T> Where<T>(this Feed<T> feed, Func<T, bool> predicate, [CallerMemberName] string name = null, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
 			=> new WhereFeed<T>(FeedMetadata.Capture(fileName, lineNumber, name), feed, predicate);
+
+		/// <summary>
+		/// Passes the values of a feed on, but not the refreshes asked of it (its sources are not refreshed with it).
+		/// </summary>
+		public static Feed<T> BlockRefresh<T>(this Feed<T> feed, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
+			=> new LegacyBlockRefreshFeed<T>(feed, fileName, lineNumber);
 
 		/// <summary>
 		/// Refreshes the feed (and the feeds it comes from) each time the signal has a value, when the feed can be refreshed.

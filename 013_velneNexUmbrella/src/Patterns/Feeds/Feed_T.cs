@@ -4,6 +4,7 @@ using System.Collections.Immutable;
 using System.Linq;
 using System.Reactive.Concurrency;
 using System.Reactive.Disposables;
+using System.Runtime.CompilerServices;
 using velneNex.Umbrella.Concurrency;
 using velneNex.Umbrella.Patterns.Feeds.Diagnostics;
 using Umbrella.Feeds.Diagnostics;
@@ -86,6 +87,12 @@ namespace velneNex.Umbrella.Patterns.Feeds
 			}
 			return this;
 		}
+
+		/// <summary>
+		/// Projects each value of this feed.
+		/// </summary>
+		public Feed<TResult> Select<TResult>(Func<T, TResult> selector, [CallerMemberName] string name = null, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
+			=> SelectFeed<TResult>.Create(FeedMetadata.Capture(fileName, lineNumber, name), this, selector);
 
 		FeedRelatedStore IFeed.Related => Related;
 
@@ -256,6 +263,11 @@ namespace velneNex.Umbrella.Patterns.Feeds
 		/// Tells if the notification carries data (some or none).
 		/// </summary>
 		public static bool HasData(this IFeedNotification notification) => notification.Data is not null;
+
+		/// <summary>
+		/// Indicates if the notification carries an error.
+		/// </summary>
+		public static bool HasError(this IFeedNotification notification) => notification.Error != null;
 
 		/// <summary>
 		/// Tells if the notification is not authoritative yet (its feed is still running).

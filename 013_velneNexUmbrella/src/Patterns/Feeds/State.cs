@@ -1,14 +1,19 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Immutable;
+using System.Reactive;
 using System.Reactive.Concurrency;
 using System.Reactive.Disposables;
 using System.Reactive.Linq;
 using System.Reactive.Subjects;
+using System.Runtime.CompilerServices;
 using System.Threading;
 using System.Threading.Tasks;
 using Uno;
 using velneNex.Umbrella.Concurrency;
+using velneNex.Umbrella.Patterns.Feeds.Building;
+using velneNex.Umbrella.Patterns.Feeds.Diagnostics;
+using velneNex.Umbrella.Patterns.Feeds.Mutators;
 using velneNex.Umbrella.Patterns.Feeds.States;
 
 namespace velneNex.Umbrella.Patterns.Feeds
@@ -57,6 +62,51 @@ namespace velneNex.Umbrella.Patterns.Feeds
 		public abstract IDisposable Bind(Feed<T> source, string name = null, string fileName = null, int lineNumber = 0);
 
 		public abstract void Dispose();
+
+		/// <summary>
+		/// An intent which changes the value of the state with the selector (from the current value).
+		/// </summary>
+		public Intent<Unit> CreateIntent(Func<Option<T>, Option<T>> update, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
+			=> CreateIntent(ct => Update(ct, update, (current, u) => u(current)), fileName, lineNumber);
+
+		/// <summary>
+		/// An intent which changes the value of the state with the asynchronous selector (from the current value).
+		/// </summary>
+		public Intent<Unit> CreateIntent(FuncAsync<Option<T>, Option<T>> update, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
+			=> CreateIntent(async ct => await Set(ct, await update(ct, await GetValue(ct))), fileName, lineNumber);
+
+		/// <summary>
+		/// An intent which changes the value of the state with the selector (from the current value and the parameter).
+		/// </summary>
+		public Intent<TParam, Unit> CreateIntent<TParam>(Func<Option<T>, TParam, Option<T>> update, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
+			=> CreateIntent<TParam>((ct, param) => Update(ct, param, update), fileName, lineNumber);
+
+		/// <summary>
+		/// An intent which changes the value of the state with the asynchronous selector (from the current value and the parameter).
+		/// </summary>
+		public Intent<TParam, Unit> CreateIntent<TParam>(FuncAsync<Option<T>, TParam, Option<T>> update, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
+			=> CreateIntent<TParam>(async (ct, param) => await Set(ct, await update(ct, await GetValue(ct), param)), fileName, lineNumber);
+
+		private Intent<Unit> CreateIntent(Func<CancellationToken, Task> change, string fileName, int lineNumber)
+		{
+			var meta = FeedMetadata.Capture(fileName, lineNumber, FeedPropertyInfo.FindCurrent()?.Name ?? Name);
+			return new IntentImplementation<Unit>(meta.Name, ClosedFeed.Empty(Scheduler), async (ct, _) =>
+			{
+				await change(ct);
+				return Unit.Default;
+			}, ImmutableList<IMutator>.Empty, Scheduler, fileName, lineNumber);
+		}
+
+		private Intent<TParam, Unit> CreateIntent<TParam>(Func<CancellationToken, TParam, Task> change, string fileName, int lineNumber)
+		{
+			var meta = FeedMetadata.Capture(fileName, lineNumber, FeedPropertyInfo.FindCurrent()?.Name ?? Name);
+			var parameter = OpenedFeed<TParam>.Create(Scheduler);
+			return new IntentImplementation<TParam, Unit>(meta.Name, parameter, async (ct, root) =>
+			{
+				await change(ct, parameter.Parse(root));
+				return Unit.Default;
+			}, ImmutableList<IMutator>.Empty, Scheduler, fileName, lineNumber);
+		}
 	}
 
 	/// <summary>
@@ -64,6 +114,25 @@ namespace velneNex.Umbrella.Patterns.Feeds
 	/// </summary>
 	public static class StateSetterExtensions
 	{
+		/// <summary>
+		/// Sets the value of the state of this setter.
+		/// </summary>
+		public static Task Execute<T>(this StateSetter<T> setter, CancellationToken ct, Option<T> value) => setter(ct, value);
+
+		/// <summary>
+		/// An intent which sets the given value to the state of this setter.
+		/// </summary>
+		public static Intent<Unit> Capture<T>(this StateSetter<T> setter, Option<T> value, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
+		{
+			var scheduler = (setter.Target as State<T>)?.Scheduler ?? Schedulers.Default;
+			var meta = FeedMetadata.Capture(fileName, lineNumber, FeedPropertyInfo.FindCurrent()?.Name ?? nameof(Capture));
+			return new IntentImplementation<Unit>(meta.Name, ClosedFeed.Empty(scheduler), async (ct, _) =>
+			{
+				await setter(ct, value);
+				return Unit.Default;
+			}, ImmutableList<IMutator>.Empty, scheduler, fileName, lineNumber);
+		}
+
 		/// <summary>
 		/// Sets the values of the state of this setter from the values of a feed.
 		/// </summary>

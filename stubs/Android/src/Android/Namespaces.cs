@@ -1,5 +1,5 @@
 // Stand-in types that give the namespaces some parts import (with `using`) and use nothing of: Android.Net.Wifi,
-// Android.Security.Keystore, Javax.Crypto, Android.Text, Android.Text.Style. Each holds one empty type named after a
+// Android.Security.Keystore, Javax.Crypto, Android.Text, Android.Text.Style, Android.Appwidget. Each holds one empty type named after a
 // class of that namespace. Also the small graphics, animation and input method types the views name.
 namespace Android.Net.Wifi
 {
@@ -114,5 +114,50 @@ namespace Android.Views.InputMethods
 		Send = 4,
 		Next = 5,
 		Done = 6,
+	}
+}
+
+namespace Android.Text
+{
+	[System.Flags]
+	public enum InputTypes
+	{
+		Null = 0,
+		ClassText = 1,
+		ClassNumber = 2,
+		ClassPhone = 3,
+		TextVariationEmailAddress = 32,
+		TextVariationPassword = 128,
+	}
+}
+
+namespace Android.Views
+{
+	[System.Flags]
+	public enum GravityFlags
+	{
+		NoGravity = 0,
+		Top = 48,
+		Bottom = 80,
+		Left = 3,
+		Right = 5,
+		CenterVertical = 16,
+		CenterHorizontal = 1,
+		Center = 17,
+	}
+
+	public abstract class LayoutInflater : Java.Lang.Object
+	{
+	}
+
+	public class GestureDetector : Java.Lang.Object
+	{
+	}
+}
+
+namespace Android.Appwidget
+{
+	public class AppWidgetManager : Java.Lang.Object
+	{
 	}
 }

@@ -136,6 +136,7 @@ namespace Java.Interop
 		public bool GetBooleanValue(string encodedMember, IJavaPeerable self) => Get<bool>(encodedMember, self);
 		public int GetInt32Value(string encodedMember, IJavaPeerable self) => Get<int>(encodedMember, self);
 		public long GetInt64Value(string encodedMember, IJavaPeerable self) => Get<long>(encodedMember, self);
+		public float GetSingleValue(string encodedMember, IJavaPeerable self) => Get<float>(encodedMember, self);
 		public JniObjectReference GetObjectValue(string encodedMember, IJavaPeerable self) => Get<JniObjectReference>(encodedMember, self);
 
 		public void SetValue(string encodedMember, IJavaPeerable self, bool value) => Set(encodedMember, self, value);

@@ -1,5 +1,6 @@
 // Stand-in for the Java object peer of the Xamarin bindings (Java.Lang.Object and the Java.Lang interfaces the
-// parts use). There is no Java VM: a peer gets a made-up handle, kept in a table so that GetObject finds it again.
+// parts use). There is no Java VM: a peer gets a made-up handle, kept in a table (weakly, so peers still die) so that
+// GetObject finds it again.
 using System;
 using System.Collections.Concurrent;
 using System.Threading;
@@ -14,7 +15,7 @@ namespace Java.Lang
 	public partial class Object : IObject, IJavaPeerable, IDisposable
 	{
 		static long _lastHandle;
-		static readonly ConcurrentDictionary<IntPtr, Object> _peers = new ConcurrentDictionary<IntPtr, Object>();
+		static readonly ConcurrentDictionary<IntPtr, WeakReference<Object>> _peers = new ConcurrentDictionary<IntPtr, WeakReference<Object>>();
 		static readonly Java.Interop.JniPeerMembers _objectMembers = new Java.Interop.JniPeerMembers("java/lang/Object", typeof(Object));
 
 		IntPtr _handle;
@@ -51,7 +52,7 @@ namespace Java.Lang
 			_handle = value;
 			if (value != IntPtr.Zero)
 			{
-				_peers[value] = this;
+				_peers[value] = new WeakReference<Object>(this);
 			}
 		}
 
@@ -70,7 +71,7 @@ namespace Java.Lang
 		}
 
 		static Object Find(IntPtr handle)
-			=> handle != IntPtr.Zero && _peers.TryGetValue(handle, out var peer) ? peer : null;
+			=> handle != IntPtr.Zero && _peers.TryGetValue(handle, out var peer) && peer.TryGetTarget(out var target) ? target : null;
 
 		public void Dispose()
 		{

@@ -42,6 +42,7 @@ namespace Android.Support.V4.View
 {
 	public abstract class PagerAdapter : Java.Lang.Object
 	{
+		public virtual int Count { get; }
 	}
 
 	public class ViewPager : Android.Views.ViewGroup

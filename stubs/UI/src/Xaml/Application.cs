@@ -31,7 +31,7 @@ namespace Windows.UI.Core
 
 		public bool HasThreadAccess => Looper == null || Android.OS.Looper.MyLooper() == Looper;
 
-		public IScheduler Scheduler => System.Reactive.Concurrency.CoreDispatcherScheduler.MainNormal;
+		public IScheduler Scheduler => global::System.Reactive.Concurrency.CoreDispatcherScheduler.MainNormal;
 
 		public Task RunAsync(CoreDispatcherPriority priority, DispatchedHandler agileCallback)
 		{
@@ -208,10 +208,13 @@ namespace Windows.UI.Xaml
 		}
 
 		public Application App { get; }
+
+		/// <summary>The UI application (the app's own Application class shadows the UI one by name, and reads this).</summary>
+		public static Application Current => Application.Current;
 	}
 
 	/// <summary>The Android activity that shows the UI application: its first creation launches the application.</summary>
-	public class ApplicationActivity : Android.App.Activity
+	public class ApplicationActivity : Uno.UI.BaseActivity
 	{
 		private static bool _launched;
 
@@ -450,7 +453,7 @@ namespace Windows.UI.Xaml.Controls
 			}
 			catch (Exception error)
 			{
-				var failed = new Navigation.NavigationFailedEventArgs(sourcePageType, (error as System.Reflection.TargetInvocationException)?.InnerException ?? error);
+				var failed = new Navigation.NavigationFailedEventArgs(sourcePageType, (error as global::System.Reflection.TargetInvocationException)?.InnerException ?? error);
 				NavigationFailed?.Invoke(this, failed);
 				if (failed.Handled)
 				{

@@ -329,7 +329,7 @@ namespace Windows.UI.Xaml
 				last = now;
 				callback(s, new DependencyPropertyChangedEventArgs(property, before, now));
 			});
-			return System.Reactive.Disposables.Disposable.Create(() => UnregisterPropertyChangedCallback(property, token));
+			return global::System.Reactive.Disposables.Disposable.Create(() => UnregisterPropertyChangedCallback(property, token));
 		}
 
 		// Bindings

@@ -156,7 +156,7 @@ namespace Windows.UI.Xaml
 		{
 			for (var t = type; t != null; t = t.BaseType)
 			{
-				System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(t.TypeHandle);
+				global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(t.TypeHandle);
 				lock (_lock)
 				{
 					if (_byOwner.TryGetValue(t, out var list))
@@ -181,7 +181,7 @@ namespace Windows.UI.Xaml
 				// The owner's static fields may not have run yet: run them, then look again.
 				foreach (var type in AppDomain.CurrentDomain.GetAssemblies().SelectMany(SafeTypes).Where(t => t.Name == ownerName))
 				{
-					System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(type.TypeHandle);
+					global::System.Runtime.CompilerServices.RuntimeHelpers.RunClassConstructor(type.TypeHandle);
 				}
 				found = FindRegistered(ownerName, name);
 			}
@@ -196,13 +196,13 @@ namespace Windows.UI.Xaml
 			}
 		}
 
-		private static IEnumerable<Type> SafeTypes(System.Reflection.Assembly assembly)
+		private static IEnumerable<Type> SafeTypes(global::System.Reflection.Assembly assembly)
 		{
 			try
 			{
 				return assembly.GetTypes();
 			}
-			catch (System.Reflection.ReflectionTypeLoadException e)
+			catch (global::System.Reflection.ReflectionTypeLoadException e)
 			{
 				return e.Types.Where(t => t != null);
 			}

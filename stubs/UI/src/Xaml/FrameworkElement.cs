@@ -67,6 +67,9 @@ namespace Windows.UI.Xaml
 		public ElementTheme RequestedTheme { get => (ElementTheme)GetValue(RequestedThemeProperty); set => SetValue(RequestedThemeProperty, value); }
 		public Style Style { get => (Style)GetValue(StyleProperty); set => SetValue(StyleProperty, value); }
 
+		/// <summary>Layout hint: the element's size does not follow its content.</summary>
+		public bool? AreDimensionsConstrained { get; set; }
+
 		public double ActualWidth => _actualSize.Width;
 		public double ActualHeight => _actualSize.Height;
 
@@ -165,7 +168,7 @@ namespace Windows.UI.Xaml
 		{
 			if (!IsLoaded && Style == null)
 			{
-				var implicitStyle = ResourceResolver.FindImplicitStyle(this);
+				var implicitStyle = Uno.UI.ResourceResolver.FindImplicitStyle(this);
 				implicitStyle?.ApplyTo(this, DependencyPropertyValuePrecedences.ImplicitStyle);
 			}
 			base.RaiseLoaded();
@@ -176,8 +179,14 @@ namespace Windows.UI.Xaml
 		protected virtual void OnIsEnabledChangedCore() { }
 	}
 
+}
+
+namespace Uno.UI
+{
+	using Windows.UI.Xaml;
+
 	/// <summary>Looks resources up from an element through its parents to the application.</summary>
-	internal static class ResourceResolver
+	public static class ResourceResolver
 	{
 		public static object Find(DependencyObject start, object key)
 		{

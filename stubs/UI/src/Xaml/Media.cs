@@ -21,9 +21,16 @@ namespace Windows.UI.Xaml.Media
 		public override string ToString() => Color.ToString();
 	}
 
+	/// <summary>An image: from a URI, or the stream, bitmap or drawable it keeps.</summary>
 	public class ImageSource : DependencyObject
 	{
+		internal object Data { get; private set; }
+
 		public static implicit operator ImageSource(string uri) => new Imaging.BitmapImage(new Uri(uri, UriKind.RelativeOrAbsolute));
+		public static implicit operator ImageSource(Uri uri) => new Imaging.BitmapImage(uri);
+		public static implicit operator ImageSource(global::System.IO.Stream stream) => new ImageSource { Data = stream };
+		public static implicit operator ImageSource(Android.Graphics.Bitmap bitmap) => new ImageSource { Data = bitmap };
+		public static implicit operator ImageSource(Android.Graphics.Drawables.BitmapDrawable drawable) => new ImageSource { Data = drawable };
 	}
 
 	public class FontFamily
@@ -212,7 +219,7 @@ namespace Windows.UI.Xaml.Media
 			public static readonly DependencyProperty TargetNameProperty = DependencyProperty.RegisterAttached("TargetName", typeof(string), typeof(Storyboard), new PropertyMetadata(null));
 			public static readonly DependencyProperty TargetPropertyProperty = DependencyProperty.RegisterAttached("TargetProperty", typeof(string), typeof(Storyboard), new PropertyMetadata(null));
 
-			private static readonly System.Runtime.CompilerServices.ConditionalWeakTable<Timeline, TargetInfo> _targets = new System.Runtime.CompilerServices.ConditionalWeakTable<Timeline, TargetInfo>();
+			private static readonly global::System.Runtime.CompilerServices.ConditionalWeakTable<Timeline, TargetInfo> _targets = new global::System.Runtime.CompilerServices.ConditionalWeakTable<Timeline, TargetInfo>();
 
 			private sealed class TargetInfo
 			{
@@ -234,6 +241,9 @@ namespace Windows.UI.Xaml.Media
 			public static void SetTargetProperty(Timeline element, string path) => Info(element).Property = path;
 			public static string GetTargetProperty(Timeline element) => Info(element).Property;
 			public static void SetTarget(Timeline timeline, DependencyObject target) => Info(timeline).Target = target;
+
+			/// <summary>Targets the element the subject holds when the storyboard runs.</summary>
+			public static void SetTarget(Timeline timeline, Data.ElementNameSubject target) => Info(timeline).Target = target;
 
 			/// <summary>Finds the dependency property named by a path such as "Opacity", "(UIElement.Opacity)" or "(Grid.Row)".</summary>
 			internal static DependencyProperty FindProperty(object target, string path)
@@ -275,7 +285,7 @@ namespace Windows.UI.Xaml.Media
 				foreach (var child in Children)
 				{
 					var info = Info(child);
-					var target = info.Target ?? (info.Name != null && scope != null ? NameScope.FindInNamescopes(scope, info.Name) : null);
+					var target = (info.Target is Data.ElementNameSubject subject ? subject.ElementInstance : info.Target) ?? (info.Name != null && scope != null ? NameScope.FindInNamescopes(scope, info.Name) : null);
 					var property = FindProperty(target, info.Property);
 					var value = child.EndValue;
 					if (property != null && value != DependencyProperty.UnsetValue && target is IDependencyObjectStoreProvider provider)
@@ -331,10 +341,20 @@ namespace Windows.UI.Xaml.Input
 
 namespace Uno.UI.Controls
 {
-	/// <summary>Stand-in for the bindable Android view group that every UI element stands on.</summary>
-	public partial class BindableView : Android.Views.ViewGroup
+	using Windows.UI.Xaml;
+
+	/// <summary>Stand-in for the bindable Android view group that every UI element stands on: it keeps the dependency property store.</summary>
+	public partial class BindableView : Android.Views.ViewGroup, DependencyObject, IDependencyObjectStoreProvider
 	{
+		public static readonly DependencyProperty DataContextProperty = UIElement.DataContextProperty;
+
+		private DependencyObjectStore _store;
+
 		public BindableView(Android.Content.Context context) : base(context) { }
 		public BindableView(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+		public DependencyObjectStore Store => _store ?? (_store = new DependencyObjectStore(this, UIElement.DataContextProperty, UIElement.TemplatedParentProperty));
+
+		public bool IsStoreInitialized => _store != null;
 	}
 }

@@ -20,7 +20,11 @@ namespace Windows.UI.Xaml
 		public bool IsSealed { get; internal set; }
 	}
 
-	public class SetterBaseCollection : List<SetterBase>
+	public class DependencyObjectCollection<T> : List<T>, DependencyObject
+	{
+	}
+
+	public class SetterBaseCollection : DependencyObjectCollection<SetterBase>
 	{
 		public bool IsSealed { get; internal set; }
 	}
@@ -382,7 +386,7 @@ namespace Windows.UI.Xaml
 		public static readonly DependencyProperty VisualStateGroupsProperty = DependencyProperty.RegisterAttached(
 			"VisualStateGroups", typeof(IList<VisualStateGroup>), typeof(VisualStateManager), new PropertyMetadata(null));
 
-		public static IList<VisualStateGroup> GetVisualStateGroups(FrameworkElement element)
+		public static IList<VisualStateGroup> GetVisualStateGroups(IFrameworkElement element)
 		{
 			var groups = (IList<VisualStateGroup>)element.GetValue(VisualStateGroupsProperty);
 			if (groups == null)
@@ -393,7 +397,7 @@ namespace Windows.UI.Xaml
 			return groups;
 		}
 
-		public static void SetVisualStateGroups(FrameworkElement element, IList<VisualStateGroup> groups)
+		public static void SetVisualStateGroups(IFrameworkElement element, IList<VisualStateGroup> groups)
 			=> element.SetValue(VisualStateGroupsProperty, groups is List<VisualStateGroup> list ? list : groups.ToList());
 
 		/// <summary>Finds the state in the groups of the control's template root (or the control itself) and applies it.</summary>

@@ -6,11 +6,25 @@ using System.Linq;
 using Windows.UI.Xaml.Data;
 using Windows.UI.Xaml.Media;
 
+/// <summary>
+/// Binds a dependency property of any element or dependency object and gives the object back, so that element
+/// initializers can chain it. Generated views call it with no namespace imported, so it stands in the global namespace.
+/// </summary>
+public static class DependencyObjectBindingExtensions
+{
+	public static T SetBinding<T>(this T instance, Windows.UI.Xaml.DependencyProperty property, Windows.UI.Xaml.Data.BindingBase binding)
+		where T : Windows.UI.Xaml.DependencyObject
+	{
+		Windows.UI.Xaml.DependencyObjectExtensions.StoreOf(instance).SetBinding(property, binding);
+		return instance;
+	}
+}
+
 namespace Windows.UI.Xaml
 {
 	public static class DependencyObjectExtensions
 	{
-		private static DependencyObjectStore StoreOf(object instance)
+		internal static DependencyObjectStore StoreOf(object instance)
 			=> (instance as IDependencyObjectStoreProvider)?.Store
 				?? throw new InvalidOperationException($"{instance?.GetType()} holds no dependency property store");
 
@@ -31,9 +45,6 @@ namespace Windows.UI.Xaml
 
 		public static long RegisterPropertyChangedCallback(this DependencyObject instance, DependencyProperty property, DependencyPropertyChangedCallback callback)
 			=> StoreOf(instance).RegisterPropertyChangedCallback(property, callback);
-
-		public static void SetBinding(this DependencyObject instance, DependencyProperty property, BindingBase binding)
-			=> StoreOf(instance).SetBinding(property, binding);
 
 		public static void SetBinding(this DependencyObject instance, string propertyName, BindingBase binding)
 			=> StoreOf(instance).SetBinding(propertyName, binding);
@@ -84,15 +95,9 @@ namespace Windows.UI.Xaml
 	/// <summary>The lowest element: an Android view group holding the element's dependency property values.</summary>
 	public partial class UIElement : Uno.UI.Controls.BindableView, DependencyObject, IDependencyObjectStoreProvider, IDependencyPropertyChangedListener
 	{
-		private DependencyObjectStore _store;
-
 		public UIElement() : base((Android.Content.Context)null) { }
 
 		public UIElement(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
-
-		public DependencyObjectStore Store => _store ?? (_store = new DependencyObjectStore(this, DataContextProperty, TemplatedParentProperty));
-
-		public bool IsStoreInitialized => _store != null;
 
 		public Core.CoreDispatcher Dispatcher => Core.CoreDispatcher.Main;
 
@@ -126,7 +131,6 @@ namespace Windows.UI.Xaml
 		public object GetAnimationBaseValue(DependencyProperty property) => Store.GetAnimationBaseValue(property);
 		public long RegisterPropertyChangedCallback(DependencyProperty property, DependencyPropertyChangedCallback callback) => Store.RegisterPropertyChangedCallback(property, callback);
 		public void UnregisterPropertyChangedCallback(DependencyProperty property, long token) => Store.UnregisterPropertyChangedCallback(property, token);
-		public void SetBinding(DependencyProperty property, BindingBase binding) => Store.SetBinding(property, binding);
 		public void SetBinding(string propertyName, BindingBase binding) => Store.SetBinding(propertyName, binding);
 		public void SetBinding(object target, string propertyName, BindingBase binding) => Store.SetBinding(target, propertyName, binding);
 		public BindingExpression GetBindingExpression(DependencyProperty property) => Store.GetBindingExpression(property);

@@ -113,3 +113,6 @@ namespace Microsoft.Extensions.Logging
 		}
 	}
 }
+
+// The 1.x filter package's namespace, which the app's logging set-up imports; its types are above.
+namespace Microsoft.Extensions.Logging.Filter { internal static class NamespaceMarker { } }

@@ -4,6 +4,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
+using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
@@ -76,7 +77,22 @@ namespace Uno.Extensions
 	{
 		public static string InvariantCultureFormat(this string format, params object[] args) => string.Format(CultureInfo.InvariantCulture, format, args);
 
+		public static string InvariantFormat(this string format, params object[] args) => string.Format(CultureInfo.InvariantCulture, format, args);
+
+		public static string CurrentCultureFormat(this string format, params object[] args) => string.Format(CultureInfo.CurrentCulture, format, args);
+
 		public static bool HasValue(this string value) => !string.IsNullOrEmpty(value);
+
+		public static bool IsNullOrEmpty(this string value) => string.IsNullOrEmpty(value);
+
+		/// <summary>True when the string holds something other than white space.</summary>
+		public static bool HasValueTrimmed(this string value) => !string.IsNullOrWhiteSpace(value);
+
+		/// <summary>Ordinal equality that accepts null on either side (two nulls are equal).</summary>
+		public static bool SafeEquals(this string value, string other) => string.Equals(value, other, StringComparison.Ordinal);
+
+		/// <summary>The string escaped as a URI data component (RFC 3986: a space becomes %20).</summary>
+		public static string EscapeDataString(this string value) => Uri.EscapeDataString(value);
 
 		public static string JoinBy(this IEnumerable<string> values, string separator) => string.Join(separator, values);
 	}
@@ -99,6 +115,22 @@ namespace Uno.Extensions
 		public static bool None<T>(this IEnumerable<T> source, Func<T, bool> predicate) => !source.Any(predicate);
 
 		public static bool None(this IEnumerable source) => !source.GetEnumerator().MoveNext();
+
+		/// <summary>The sequence without its null items.</summary>
+		public static IEnumerable<T> Trim<T>(this IEnumerable<T> source)
+			where T : class =>
+			source.Where(item => item != null);
+
+		/// <summary>Removes every item that matches the predicate; gives the number removed.</summary>
+		public static int Remove<T>(this ICollection<T> collection, Func<T, bool> predicate)
+		{
+			var removed = collection.Where(predicate).ToList();
+			foreach (var item in removed)
+			{
+				collection.Remove(item);
+			}
+			return removed.Count;
+		}
 	}
 
 	public static class ExceptionExtensions
@@ -123,6 +155,15 @@ namespace Uno.Extensions
 
 	public static class DisposableExtensions
 	{
+		/// <summary>Disposes every item of the sequence (nulls skipped).</summary>
+		public static void DisposeAll(this IEnumerable<IDisposable> disposables)
+		{
+			foreach (var disposable in disposables.ToArray())
+			{
+				disposable?.Dispose();
+			}
+		}
+
 		/// <summary>Disposes the instance when it is disposable; false when it was not, or when disposing threw.</summary>
 		public static bool TryDispose(this object instance)
 		{
@@ -147,6 +188,32 @@ namespace Uno.Extensions
 		{
 			collection.Add(item);
 			return Disposables.Disposable.Create(() => collection.Remove(item));
+		}
+	}
+
+	public static class StreamExtensions
+	{
+		/// <summary>The rest of the stream, read to its end.</summary>
+		public static byte[] ReadBytes(this Stream stream)
+		{
+			if (stream is MemoryStream memory && memory.Position == 0)
+			{
+				return memory.ToArray();
+			}
+			using (var copy = new MemoryStream())
+			{
+				stream.CopyTo(copy);
+				return copy.ToArray();
+			}
+		}
+
+		/// <summary>A copy of the rest of the stream in memory, positioned at its start (readable after the source is closed).</summary>
+		public static MemoryStream ToMemoryStream(this Stream stream)
+		{
+			var copy = new MemoryStream();
+			stream.CopyTo(copy);
+			copy.Position = 0;
+			return copy;
 		}
 	}
 

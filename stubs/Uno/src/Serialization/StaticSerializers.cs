@@ -75,4 +75,16 @@ namespace Uno.Serialization.Json
 
 		void IStaticSerializer.Serialize(JsonWriter writer, object value) => SerializeCore(writer, (T)value);
 	}
+
+	/// <summary>Names the custom serializer (an <see cref="ICustomTypeSerializer{T}"/>) that reads a member's value (the generated serializers call it).</summary>
+	[AttributeUsage(AttributeTargets.Property | AttributeTargets.Field)]
+	public sealed class CustomDeserializerAttribute : Attribute
+	{
+		public CustomDeserializerAttribute(Type deserializerType)
+		{
+			DeserializerType = deserializerType;
+		}
+
+		public Type DeserializerType { get; }
+	}
 }

@@ -1,3 +1,4 @@
+using Uno.Extensions;
 namespace Umbrella.Modules.Serialization
 {
 	/// <summary>

@@ -88,6 +88,9 @@ namespace Android.App
 
 	public class Activity : Android.Views.ContextThemeWrapper
 	{
+		/// <summary>The application the activity was made in, as the system attaches it.</summary>
+		readonly Application _application = Application.Context as Application;
+
 		public Activity()
 			: base((Context)null)
 		{
@@ -100,7 +103,7 @@ namespace Android.App
 
 		public Intent Intent { get; set; }
 
-		public Application Application => Application.Context as Application;
+		public Application Application => _application;
 
 		/// <summary>The class name without the package, as the system names activities.</summary>
 		public string LocalClassName => GetType().FullName;

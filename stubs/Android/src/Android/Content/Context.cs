@@ -7,7 +7,7 @@ using Android.Runtime;
 
 namespace Android.Content
 {
-	public abstract class Context : Java.Lang.Object
+	public abstract partial class Context : Java.Lang.Object
 	{
 		public const string ConnectivityService = "connectivity";
 		public const string DownloadService = "download";

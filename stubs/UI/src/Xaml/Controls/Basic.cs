@@ -26,6 +26,7 @@ namespace Windows.UI.Xaml.Controls
 		public static readonly DependencyProperty TextTrimmingProperty = Reg<TextTrimming>("TextTrimming");
 		public static readonly DependencyProperty MaxLinesProperty = Reg<int>("MaxLines");
 		public static readonly DependencyProperty LineHeightProperty = Reg<double>("LineHeight");
+		public static readonly DependencyProperty LineStackingStrategyProperty = Reg<LineStackingStrategy>("LineStackingStrategy");
 		public static readonly DependencyProperty PaddingProperty = Reg<Thickness>("Padding");
 		public static readonly DependencyProperty CharacterSpacingProperty = Reg<int>("CharacterSpacing");
 		public static readonly DependencyProperty IsTextSelectionEnabledProperty = Reg<bool>("IsTextSelectionEnabled");
@@ -46,6 +47,7 @@ namespace Windows.UI.Xaml.Controls
 		public TextTrimming TextTrimming { get => (TextTrimming)GetValue(TextTrimmingProperty); set => SetValue(TextTrimmingProperty, value); }
 		public int MaxLines { get => (int)GetValue(MaxLinesProperty); set => SetValue(MaxLinesProperty, value); }
 		public double LineHeight { get => (double)GetValue(LineHeightProperty); set => SetValue(LineHeightProperty, value); }
+		public LineStackingStrategy LineStackingStrategy { get => (LineStackingStrategy)GetValue(LineStackingStrategyProperty); set => SetValue(LineStackingStrategyProperty, value); }
 		public Thickness Padding { get => (Thickness)GetValue(PaddingProperty); set => SetValue(PaddingProperty, value); }
 		public int CharacterSpacing { get => (int)GetValue(CharacterSpacingProperty); set => SetValue(CharacterSpacingProperty, value); }
 		public bool IsTextSelectionEnabled { get => (bool)GetValue(IsTextSelectionEnabledProperty); set => SetValue(IsTextSelectionEnabledProperty, value); }
@@ -254,11 +256,18 @@ namespace Windows.UI.Xaml.Controls
 
 namespace Windows.UI.Xaml.Documents
 {
-	public class TextElement : DependencyObject
+	/// <summary>A piece of text; it keeps a store (its DataContext comes from the text block holding it), so it can be bound.</summary>
+	public class TextElement : DependencyObject, IDependencyObjectStoreProvider
 	{
+		private DependencyObjectStore _store;
+
+		public DependencyObjectStore Store => _store ?? (_store = new DependencyObjectStore(this, UIElement.DataContextProperty, UIElement.TemplatedParentProperty));
+
 		public Media.Brush Foreground { get; set; }
 		public double FontSize { get; set; }
 		public FontWeight FontWeight { get; set; }
+		public FontStyle FontStyle { get; set; }
+		public Media.FontFamily FontFamily { get; set; }
 		public string Name { get; set; }
 	}
 
@@ -268,7 +277,13 @@ namespace Windows.UI.Xaml.Documents
 
 	public class Run : Inline
 	{
-		public string Text { get; set; }
+		/// <summary>A change of the text shows in the text block holding the run.</summary>
+		public static readonly DependencyProperty TextProperty = DependencyProperty.Register("Text", typeof(string), typeof(Run),
+			new PropertyMetadata("", (s, e) => ((Run)s).Owner?.Inlines.Refresh()));
+
+		public string Text { get => (string)Store.GetValue(TextProperty); set => Store.SetValue(TextProperty, value); }
+
+		internal Controls.TextBlock Owner => Store.Parent as Controls.TextBlock ?? ((Store.Parent as TextElement)?.Store.Parent as Controls.TextBlock);
 	}
 
 	public class LineBreak : Inline
@@ -277,7 +292,12 @@ namespace Windows.UI.Xaml.Documents
 
 	public class Span : Inline
 	{
-		public InlineCollection Inlines { get; } = new InlineCollection(null);
+		public InlineCollection Inlines { get; }
+
+		public Span()
+		{
+			Inlines = new InlineCollection(this);
+		}
 	}
 
 	public class Bold : Span
@@ -292,29 +312,53 @@ namespace Windows.UI.Xaml.Documents
 	{
 	}
 
+	public enum UnderlineStyle { None = 0, Single = 1 }
+
+	public sealed class HyperlinkClickEventArgs : RoutedEventArgs
+	{
+		public HyperlinkClickEventArgs(object originalSource) : base(originalSource) { }
+	}
+
 	public class Hyperlink : Span
 	{
 		public Uri NavigateUri { get; set; }
+		public UnderlineStyle UnderlineStyle { get; set; } = UnderlineStyle.Single;
+
+		public event Foundation.TypedEventHandler<Hyperlink, HyperlinkClickEventArgs> Click;
+
+		/// <summary>What a tap on the link does.</summary>
+		public void PerformClick() => Click?.Invoke(this, new HyperlinkClickEventArgs(this));
 	}
 
 	public class InlineCollection : Collection<Inline>
 	{
-		private readonly Controls.TextBlock _owner;
+		private readonly DependencyObject _owner;
 
-		internal InlineCollection(Controls.TextBlock owner) { _owner = owner; }
+		internal InlineCollection(DependencyObject owner) { _owner = owner; }
 
 		protected override void InsertItem(int index, Inline item)
 		{
 			base.InsertItem(index, item);
-			if (_owner != null)
+			item.Store.Parent = _owner;
+			Refresh();
+		}
+
+		/// <summary>The text block shows the text of its inlines.</summary>
+		internal void Refresh()
+		{
+			if (_owner is Controls.TextBlock block)
 			{
-				_owner.Text = Text(this);
+				block.Text = Text(block.Inlines);
+			}
+			else if (_owner is TextElement element && element.Store.Parent is Controls.TextBlock outer)
+			{
+				outer.Inlines.Refresh();
 			}
 		}
 
 		private static string Text(IEnumerable<Inline> inlines)
 		{
-			var text = new System.Text.StringBuilder();
+			var text = new global::System.Text.StringBuilder();
 			foreach (var inline in inlines)
 			{
 				if (inline is Run run) text.Append(run.Text);

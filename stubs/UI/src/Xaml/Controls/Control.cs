@@ -87,6 +87,9 @@ namespace Windows.UI.Xaml.Controls
 		/// <summary>The root of the applied template, or null.</summary>
 		public UIElement TemplateRoot { get; private set; }
 
+		/// <summary>A template root that is a native view (not a UI element), such as a bindable Android widget.</summary>
+		private Android.Views.View _nativeTemplateRoot;
+
 		private void OnTemplateChanged()
 		{
 			if (TemplateRoot != null)
@@ -94,24 +97,38 @@ namespace Windows.UI.Xaml.Controls
 				RemoveChild(TemplateRoot);
 				TemplateRoot = null;
 			}
+			if (_nativeTemplateRoot != null)
+			{
+				RemoveView(_nativeTemplateRoot);
+				_nativeTemplateRoot = null;
+			}
 			ApplyTemplate();
 		}
 
 		/// <summary>Builds the template's tree as the only child, with this control as its templated parent.</summary>
 		public bool ApplyTemplate()
 		{
-			if (TemplateRoot != null || Template == null)
+			if (TemplateRoot != null || _nativeTemplateRoot != null || Template == null)
 			{
 				return false;
 			}
-			var root = Template.LoadContent() as UIElement;
-			if (root == null)
+			var content = Template.LoadContent();
+			if (content is UIElement root)
+			{
+				TemplateRoot = root;
+				root.TemplatedParent = this;
+				AddChild(root);
+			}
+			else if (content != null)
+			{
+				_nativeTemplateRoot = content;
+				(content as IDependencyObjectStoreProvider)?.Store.SetValue(TemplatedParentProperty, this);
+				AddView(content);
+			}
+			else
 			{
 				return false;
 			}
-			TemplateRoot = root;
-			root.TemplatedParent = this;
-			AddChild(root);
 			OnApplyTemplate();
 			return true;
 		}
@@ -170,6 +187,17 @@ namespace Windows.UI.Xaml.Controls
 		public UIElement ContentTemplateRoot => _contentView;
 
 		protected virtual void OnContentChanged(object oldValue, object newValue) => UpdateContentView();
+
+		/// <summary>Once a template is applied, a ContentPresenter in it shows the content instead of the control itself.</summary>
+		protected override void OnApplyTemplate()
+		{
+			if (_contentView != null && TemplateRoot != null)
+			{
+				RemoveChild(_contentView);
+				_contentView = null;
+			}
+			base.OnApplyTemplate();
+		}
 
 		protected virtual void OnContentTemplateChanged(DataTemplate oldContentTemplate, DataTemplate newContentTemplate) => UpdateContentView();
 

@@ -326,8 +326,8 @@ namespace Windows.UI.Xaml.Data
 				return new string[0];
 			}
 			// "A[B].C" becomes "A", "[B]", "C"; "(Grid.Row)" stays one step.
-			var steps = new System.Collections.Generic.List<string>();
-			var current = new System.Text.StringBuilder();
+			var steps = new global::System.Collections.Generic.List<string>();
+			var current = new global::System.Text.StringBuilder();
 			var depth = 0;
 			foreach (var c in path)
 			{
@@ -447,7 +447,7 @@ namespace Windows.UI.Xaml.Data
 			var key = IndexKey(step);
 			if (key != null)
 			{
-				if (obj is System.Collections.IList list && int.TryParse(key, out var i))
+				if (obj is global::System.Collections.IList list && int.TryParse(key, out var i))
 				{
 					value = i >= 0 && i < list.Count ? list[i] : null;
 					return i >= 0 && i < list.Count;
@@ -533,7 +533,7 @@ namespace Windows.UI.Xaml.Data
 			{
 				var store = ((IDependencyObjectStoreProvider)obj).Store;
 				var token = store.RegisterPropertyChangedCallback(dp, (s, p) => onChanged());
-				return System.Reactive.Disposables.Disposable.Create(() => store.UnregisterPropertyChangedCallback(dp, token));
+				return global::System.Reactive.Disposables.Disposable.Create(() => store.UnregisterPropertyChangedCallback(dp, token));
 			}
 			if (obj is INotifyPropertyChanged npc)
 			{
@@ -547,9 +547,9 @@ namespace Windows.UI.Xaml.Data
 					}
 				};
 				npc.PropertyChanged += handler;
-				return System.Reactive.Disposables.Disposable.Create(() => npc.PropertyChanged -= handler);
+				return global::System.Reactive.Disposables.Disposable.Create(() => npc.PropertyChanged -= handler);
 			}
-			return System.Reactive.Disposables.Disposable.Empty;
+			return global::System.Reactive.Disposables.Disposable.Empty;
 		}
 	}
 }

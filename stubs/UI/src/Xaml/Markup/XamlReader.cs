@@ -120,8 +120,8 @@ namespace Windows.UI.Xaml.Markup
 				switch (element.Name.LocalName)
 				{
 					case "String": return element.Value;
-					case "Double": return double.Parse(element.Value, System.Globalization.CultureInfo.InvariantCulture);
-					case "Int32": return int.Parse(element.Value, System.Globalization.CultureInfo.InvariantCulture);
+					case "Double": return double.Parse(element.Value, global::System.Globalization.CultureInfo.InvariantCulture);
+					case "Int32": return int.Parse(element.Value, global::System.Globalization.CultureInfo.InvariantCulture);
 					case "Boolean": return bool.Parse(element.Value);
 					case "Null": return null;
 				}
@@ -444,7 +444,7 @@ namespace Windows.UI.Xaml.Markup
 						return Create(entry, null);
 					}
 				}
-				return ResourceResolver.Find(null, key) ?? ResourceDictionary.DefaultResolver?.Invoke(key);
+				return Uno.UI.ResourceResolver.Find(null, key) ?? ResourceDictionary.DefaultResolver?.Invoke(key);
 			}
 
 			private Binding ReadBinding(string text, XElement element)

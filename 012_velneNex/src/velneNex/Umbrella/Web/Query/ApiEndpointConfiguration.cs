@@ -3,6 +3,7 @@ using System.Collections.Immutable;
 using System.Net.Http;
 using System.Reactive;
 using System.Reactive.Concurrency;
+using Umbrella.Persistence.Legacy.Abstractions;
 using Microsoft.Practices.ServiceLocation;
 using velneNex.Umbrella.Patterns;
 using velneNex.Umbrella.Patterns.Feeds;

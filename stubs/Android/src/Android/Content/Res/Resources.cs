@@ -13,7 +13,7 @@ namespace Android.Content.Res
 		TypeWatch = 6,
 	}
 
-	public class Resources : Java.Lang.Object
+	public partial class Resources : Java.Lang.Object
 	{
 		public Android.Util.DisplayMetrics DisplayMetrics { get; } = new Android.Util.DisplayMetrics();
 

@@ -1,0 +1,33 @@
+// Stand-in for the UI platform's easing functions and theme transitions (Windows.UI.Xaml.Media.Animation): they keep
+// their settings; storyboards here end at once, so no easing is computed.
+namespace Windows.UI.Xaml.Media.Animation
+{
+	public class QuadraticEase : EasingFunctionBase
+	{
+	}
+
+	public class CubicEase : EasingFunctionBase
+	{
+	}
+
+	public class AddDeleteThemeTransition : Transition
+	{
+	}
+
+	public class ContentThemeTransition : Transition
+	{
+		public double HorizontalOffset { get; set; }
+		public double VerticalOffset { get; set; }
+	}
+
+	public class EntranceThemeTransition : Transition
+	{
+		public bool IsStaggeringEnabled { get; set; } = true;
+		public double FromHorizontalOffset { get; set; }
+		public double FromVerticalOffset { get; set; }
+	}
+
+	public class ReorderThemeTransition : Transition
+	{
+	}
+}
