@@ -115,11 +115,10 @@ public class ReviewService : IReviewService
 
             // Conditions are started together and awaited as a group; each sees the same data
             // snapshot and the same time.
-            var conditions = await _reviewRequestConditions
+            var conditions = await Task.WhenAll(_reviewRequestConditions
                 .Safe()
                 .Trim()
-                .Select(condition => condition(ct, data, now))
-                .Apply(conditions => Task.WhenAll(conditions));
+                .Select(condition => condition(ct, data, now)));
 
             // With no conditions the array is empty and AllTrue holds, so the user is prompted
             // every time this is called.

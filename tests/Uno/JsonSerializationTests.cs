@@ -4,7 +4,7 @@ using System.Text.Json;
 using Uno.Serialization.Json;
 using Xunit;
 
-namespace Tests.Uno
+namespace Tests.UnoUtilities
 {
 	public class JsonSerializationTests
 	{

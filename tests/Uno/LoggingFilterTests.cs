@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using Microsoft.Extensions.Logging;
 using Xunit;
 
-namespace Tests.Uno
+namespace Tests.UnoUtilities
 {
 	public class LoggingFilterTests
 	{

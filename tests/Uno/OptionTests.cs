@@ -1,7 +1,7 @@
 using Uno;
 using Xunit;
 
-namespace Tests.Uno
+namespace Tests.UnoUtilities
 {
 	public class OptionTests
 	{

@@ -1,5 +1,7 @@
 using System;
 using System.Reactive;
+using System.Reactive.Concurrency;
+using System.Reactive.Disposables;
 using System.Reactive.Linq;
 
 namespace velneNex.Umbrella.Extensions
@@ -19,5 +21,39 @@ namespace velneNex.Umbrella.Extensions
 		/// Drops the null values.
 		/// </summary>
 		public static IObservable<T> Trim<T>(this IObservable<T> source) where T : class => source.Where(value => value != null);
+	
+		/// <summary>
+		/// The sequence, preceded by <paramref name="value"/> (given on <paramref name="scheduler"/>) unless the source
+		/// gives a value first. The source is subscribed at once, so no value of a hot source is lost meanwhile.
+		/// </summary>
+		public static IObservable<T> TryStartWith<T>(this IObservable<T> source, T value, IScheduler scheduler)
+			=> Observable.Create<T>(observer =>
+			{
+				var gate = new object();
+				var started = false;
+				var subscription = source.Subscribe(
+					item =>
+					{
+						lock (gate)
+						{
+							started = true;
+							observer.OnNext(item);
+						}
+					},
+					observer.OnError,
+					observer.OnCompleted);
+				var initial = scheduler.Schedule(() =>
+				{
+					lock (gate)
+					{
+						if (!started)
+						{
+							started = true;
+							observer.OnNext(value);
+						}
+					}
+				});
+				return new CompositeDisposable(initial, subscription);
+			});
 	}
 }

@@ -1,6 +1,7 @@
 using System.Linq.Expressions;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
+using Uno.UI.Controls;
 using Umbrella.View.Controls;
 using Uno.Extensions;
 using Uno.Logging;

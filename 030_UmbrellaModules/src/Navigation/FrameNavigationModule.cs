@@ -10,6 +10,7 @@ using System.Reactive.Linq;
 using System.Reflection;
 using Umbrella.Modules.ViewModel;
 using Umbrella.Navigation.View;
+using velneNex.Umbrella.Presentation.Light;
 
 namespace Umbrella.Modules.Navigation
 {

@@ -97,5 +97,11 @@ namespace System.Reactive.Linq
 		/// </summary>
 		public static Task<T> FirstAsync<T>(this IObservable<T> source, CancellationToken ct)
 			=> source.FirstAsync().ToTask(ct);
+
+		/// <summary>
+		/// Awaits the first value of the sequence (default when it ends empty); a cancelled token cancels the wait.
+		/// </summary>
+		public static Task<T> FirstOrDefaultAsync<T>(this IObservable<T> source, CancellationToken ct)
+			=> source.FirstOrDefaultAsync().ToTask(ct);
 	}
 }

@@ -56,6 +56,9 @@ namespace Uno
 
 		public T SomeOrDefault(T defaultValue = default(T)) => HasValue ? _value : defaultValue;
 
+		/// <summary>Some of the selected value when this is Some; None otherwise.</summary>
+		public Option<TResult> Map<TResult>(Func<T, TResult> selector) => HasValue ? Option<TResult>.Some(selector(_value)) : Option<TResult>.None();
+
 		private protected override object GetValue() => _value;
 
 		public bool Equals(Option<T> other) =>
@@ -71,7 +74,7 @@ namespace Uno
 
 		public static implicit operator Option<T>(T value) => Some(value);
 
-		/// <summary>Reads the value; None gives default(T).</summary>
-		public static explicit operator T(Option<T> option) => option is null ? default(T) : option.SomeOrDefault();
+		/// <summary>Reads the value; None gives default(T) (callers hand an Option on where the value is expected).</summary>
+		public static implicit operator T(Option<T> option) => option is null ? default(T) : option.SomeOrDefault();
 	}
 }

@@ -79,7 +79,7 @@ namespace LearnEnglish.Business
 		);
 
 		public Intent<(string username, string password), AuthData> Authenticate { get; } = GetIntent((that) =>
-			that.IntentFromAsync(async (ct, input) =>
+			that.IntentFromAsync<(string username, string password), AuthData>(async (ct, input) =>
 			{
 				var deviceId = await that._environmentService.Invoke().GetDeviceIdentifier(ct);
 				var token = await that._authenticationEndpoint.Invoke().Authenticate.Execute(ct, (deviceId, input.username, input.password));
@@ -90,7 +90,7 @@ namespace LearnEnglish.Business
 		);
 
 		public Intent<Uri, AuthData> AuthenticateFromDeeplink { get; } = GetIntent((that) =>
-			that.IntentFromAsync(async (ct, uri) =>
+			that.IntentFromAsync<Uri, AuthData>(async (ct, uri) =>
 			{
 				var queryParameters = uri.ParseQueryString();
 				// A missing parameter becomes empty, and the check below then returns null without
@@ -115,7 +115,7 @@ namespace LearnEnglish.Business
 		);
 
 		public Intent<AuthData> Logout { get; } = GetIntent((that) =>
-			that.IntentFromAsync(async ct =>
+			that.IntentFromAsync<AuthData>(async ct =>
 			{
 				await that.CancelExpirationNotifications(ct);
 				await that._cacheService.Invoke().ClearAsync().ToTask(ct);
@@ -290,7 +290,7 @@ namespace LearnEnglish.Business
 				}
 				try
 				{
-					await TryRefreshAsync(ct);
+					await Refresh.Execute(ct);
 				}
 				catch (NoNetworkException)
 				{
@@ -330,7 +330,7 @@ namespace LearnEnglish.Business
 					// one-second delay that follows limits how often refreshes can run when many
 					// requests fail together.
 					await _unauthorizedResponseObservable.FirstAsync().ToTask(ct);
-					await TryRefreshAsync(ct);
+					await Refresh.Execute(ct);
 				}
 				catch (Exception ex)
 				{

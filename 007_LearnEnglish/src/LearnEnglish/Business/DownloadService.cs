@@ -27,7 +27,7 @@ namespace LearnEnglish.Business
 		/// <summary>
 		/// Intent to download an asset
 		/// </summary>
-		public global::velneNex.Umbrella.Patterns.Feeds.Intent<global::LearnEnglish.Client.AssetData, global::System.Reactive.Unit> Download { get; } = GetIntent<global::LearnEnglish.Client.AssetData, global::System.Reactive.Unit>(that => that.IntentFromAsync(
+		public global::velneNex.Umbrella.Patterns.Feeds.Intent<global::LearnEnglish.Client.AssetData, global::System.Reactive.Unit> Download { get; } = GetIntent<global::LearnEnglish.Client.AssetData, global::System.Reactive.Unit>(that => that.IntentFromAsync<global::LearnEnglish.Client.AssetData, global::System.Reactive.Unit>(
 				async (ct, asset) =>
 				{
 					// When permission is refused the user is told why and the intent ends without
@@ -71,7 +71,7 @@ namespace LearnEnglish.Business
 		/// <summary>
 		/// Get the local file absolute uri for the downloaded asset
 		/// </summary>
-		public global::velneNex.Umbrella.Patterns.Feeds.Feed<string, string> DownloadedAssetAbsoluteUri { get; } = GetFeed<string, string>(that => that.FeedFromAsync(
+		public global::velneNex.Umbrella.Patterns.Feeds.Feed<string, string> DownloadedAssetAbsoluteUri { get; } = GetFeed<string, string>(that => that.FeedFromAsync<string, string>(
 				async (ct, lessonId) =>
 				{
 					// Only the id is set on the default asset, so lookups by lesson id rely on the
@@ -103,7 +103,7 @@ namespace LearnEnglish.Business
 		/// <summary>
 		/// Intent to remove an asset download
 		/// </summary>
-		public global::velneNex.Umbrella.Patterns.Feeds.Intent<global::LearnEnglish.Client.AssetData, global::System.Reactive.Unit> RemoveDownload { get; } = GetIntent<global::LearnEnglish.Client.AssetData, global::System.Reactive.Unit>(that => that.IntentFromAsync(
+		public global::velneNex.Umbrella.Patterns.Feeds.Intent<global::LearnEnglish.Client.AssetData, global::System.Reactive.Unit> RemoveDownload { get; } = GetIntent<global::LearnEnglish.Client.AssetData, global::System.Reactive.Unit>(that => that.IntentFromAsync<global::LearnEnglish.Client.AssetData, global::System.Reactive.Unit>(
 				async (ct, asset) =>
 				{
 					await that._downloadManager.Invoke().Remove(ct, asset);
@@ -113,7 +113,7 @@ namespace LearnEnglish.Business
 		/// <summary>
 		/// Question asset by lesson id if the media is downloaded
 		/// </summary>
-		public global::velneNex.Umbrella.Patterns.Feeds.Feed<string, bool> IsDownloaded { get; } = GetFeed<string, bool>(that => that.FeedFromAsync(
+		public global::velneNex.Umbrella.Patterns.Feeds.Feed<string, bool> IsDownloaded { get; } = GetFeed<string, bool>(that => that.FeedFromAsync<string, bool>(
 				async (ct, lessonId) =>
 				{
 					// Any failure while looking up the download, including no download for this
@@ -155,7 +155,7 @@ namespace LearnEnglish.Business
 		/// <summary>
 		/// Intent to cancel active downloads
 		/// </summary>
-		public global::velneNex.Umbrella.Patterns.Feeds.Intent<global::Umbrella.Web.Transfer.IDownload<global::LearnEnglish.Client.AssetData>[], global::System.Reactive.Unit> CancelActiveDownloads { get; } = GetIntent<global::Umbrella.Web.Transfer.IDownload<global::LearnEnglish.Client.AssetData>[], global::System.Reactive.Unit>(that => that.IntentFromAsync(
+		public global::velneNex.Umbrella.Patterns.Feeds.Intent<global::Umbrella.Web.Transfer.IDownload<global::LearnEnglish.Client.AssetData>[], global::System.Reactive.Unit> CancelActiveDownloads { get; } = GetIntent<global::Umbrella.Web.Transfer.IDownload<global::LearnEnglish.Client.AssetData>[], global::System.Reactive.Unit>(that => that.IntentFromAsync<global::Umbrella.Web.Transfer.IDownload<global::LearnEnglish.Client.AssetData>[], global::System.Reactive.Unit>(
 				async (ct, downloads) =>
 				{
 					// Takes the downloads given by the caller, usually the CurrentDownloads
@@ -187,7 +187,7 @@ namespace LearnEnglish.Business
 		/// </summary>
 		public global::velneNex.Umbrella.Patterns.Feeds.Intent<global::System.Reactive.Unit> ClearAllDownloads { get; } = GetIntent<global::System.Reactive.Unit>(that =>
 		that
-			.IntentFromAsync<global::Umbrella.Web.Transfer.IDownload<global::LearnEnglish.Client.AssetData>[]>(
+			.IntentFromAsync<global::Umbrella.Web.Transfer.IDownload<global::LearnEnglish.Client.AssetData>[], global::System.Reactive.Unit>(
 				async (ct, downloads) =>
 				{
 					// Removals run one after another and each goes through RemoveDownload, so

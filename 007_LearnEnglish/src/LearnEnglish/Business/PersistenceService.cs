@@ -66,7 +66,7 @@ namespace LearnEnglish.Business
 			}));
 
 		public Intent<string, Unit> SetCurrentUser { get; } = GetIntent((that) => ((IFeedStore)that)
-			.IntentFromAsync(async (ct, input) =>
+			.IntentFromAsync<(string, string), Unit>(async (ct, input) =>
 			{
 				// Item1 is the user captured from UserPersister when the intent runs, and Item2 is
 				// the requested user. A null, empty or whitespace input, or the same user again,

@@ -121,7 +121,7 @@ public class UserEndpoint : global::velneNex.Umbrella.Web.Query.ApiEndpointBase,
 		[global::System.Runtime.CompilerServices.CallerFilePath] string? filePath = default,
 		[global::System.Runtime.CompilerServices.CallerLineNumber] int lineNumber = -1
 	)
-		=> new global::velneNex.Umbrella.Patterns.Feeds.Building.LazyState<global::LearnEnglish.Client.UserEndpoint, T>(new global::velneNex.Umbrella.Patterns.Feeds.Building.LazyFeedProperty<global::LearnEnglish.Client.UserEndpoint, global::velneNex.Umbrella.Patterns.Feeds.State<T>>(name, filePath, lineNumber, global::velneNex.Umbrella.Patterns.Feeds.Building.FeedKind.State, factory));
+		=> new global::velneNex.Umbrella.Patterns.Feeds.Building.LazyState<global::LearnEnglish.Client.UserEndpoint, T>(new global::velneNex.Umbrella.Patterns.Feeds.Building.LazyFeedProperty<global::LearnEnglish.Client.UserEndpoint, global::velneNex.Umbrella.Patterns.Feeds.State<T>>(name, global::velneNex.Umbrella.Patterns.Feeds.Building.FeedKind.State, factory, filePath, lineNumber));
 
 	/// <inheritdoc />
 	long global::velneNex.Umbrella.Patterns.Feeds.Building.IFeedStore.Id { get => __feedStoreId; }

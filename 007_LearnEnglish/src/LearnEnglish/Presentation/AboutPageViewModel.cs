@@ -15,7 +15,7 @@ namespace LearnEnglish.Presentation
 {
 	[GeneratedFeeds]
 	[Bindable]
-	public class AboutPageViewModel : ViewModelBase
+	public partial class AboutPageViewModel : ViewModelBase
 	{
 		Func<IEnvironmentService> _environmentService;
 		Func<IDiagnosticsService> _diagnosticsService;
@@ -26,7 +26,7 @@ namespace LearnEnglish.Presentation
 		/// Maps the configured environment to a regional marker: "(C)" for the China builds, "(G)"
 		/// for the global builds, and an empty string for any other configuration.
 		/// </summary>
-		Feed<string> Env => GetFeed(that => that._diagnosticsService().Environment.Get.Select(e =>
+		Feed<string> Env { get; } = GetFeed(that => that._diagnosticsService().Environment.Get.Select(e =>
 		{
 			switch (e)
 			{
@@ -40,13 +40,13 @@ namespace LearnEnglish.Presentation
 			return string.Empty;
 		}));
 
-		Intent<Unit> NavigateToCredits => GetIntent(that => that.IntentFromAsync(async ct =>
+		Intent<Unit> NavigateToCredits { get; } = GetIntent(that => that.IntentFromAsync(async ct =>
 		{
 			var nav = that._navigationController();
 			await nav.NavigateToAsync(ct, () => new CreditsPageViewModel());
 		}));
 
-		Intent<Unit> ShowTermsOfService => GetIntent(that => that.IntentFromAsync<ConfigurationType, Unit>(async (ct, env) =>
+		Intent<Unit> ShowTermsOfService { get; } = GetIntent(that => that.IntentFromAsync<ConfigurationType, Unit>(async (ct, env) =>
 		{
 			string url = "https://portal.example/#/terms-and-conditions";
 			// China configurations (production and QA) open the China portal; every other
@@ -59,7 +59,7 @@ namespace LearnEnglish.Presentation
 			return Unit.Default;
 		}).Capture(that._diagnosticsService().Environment.Get));
 
-		Intent<Unit> ShowPrivacyPolicy => GetIntent(that => that.IntentFromAsync<ConfigurationType, Unit>(async (ct, env) =>
+		Intent<Unit> ShowPrivacyPolicy { get; } = GetIntent(that => that.IntentFromAsync<ConfigurationType, Unit>(async (ct, env) =>
 		{
 			string url = "https://portal.example/#/privacy-policy";
 			if (env == ConfigurationType.ProductionChina || env == ConfigurationType.QaChina)

@@ -20,7 +20,7 @@ namespace LearnEnglish.Presentation;
 /// </summary>
 [GeneratedFeeds]
 [Bindable]
-public class BookmarkingViewModel : ViewModelBase
+public partial class BookmarkingViewModel : ViewModelBase
 {
 	private Func<IToastNotificationService> _toastService;
 	private Func<IBookmarkService> _bookmarkService;

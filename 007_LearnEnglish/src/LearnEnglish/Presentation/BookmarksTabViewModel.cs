@@ -19,7 +19,7 @@ using Umbrella.Navigation.Presentation;
 namespace LearnEnglish.Presentation
 {
 	[Umbrella.Feeds.GeneratedFeedsAttribute]
-	[Bindable]
+	[Windows.UI.Xaml.Data.Bindable]
 	public partial class BookmarksTabViewModel : LibraryTabViewModelBase
 	{
 		#region Services

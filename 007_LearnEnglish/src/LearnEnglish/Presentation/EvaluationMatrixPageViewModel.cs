@@ -20,7 +20,7 @@ using Windows.UI.Xaml.Data;
 namespace LearnEnglish.Presentation
 {
 	[Bindable]
-	public class EvaluationMatrixPageViewModel : ActivityPageBaseViewModel
+	public partial class EvaluationMatrixPageViewModel : ActivityPageBaseViewModel
 	{
 		private Func<IProgressService> _progressService;
 		private Func<IGoogleAnalyticsService> _analyticsService;

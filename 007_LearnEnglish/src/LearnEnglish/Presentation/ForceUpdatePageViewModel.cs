@@ -22,7 +22,7 @@ namespace LearnEnglish.Presentation
 	/// Holds the feed store for the force-update page. Its lifecycle moves one way only: New, then
 	/// Initialized, then Disposed.
 	/// </summary>
-	[Bindable]
+	[Windows.UI.Xaml.Data.Bindable]
 	[global::Umbrella.Feeds.GeneratedFeeds]
 	public class ForceUpdatePageViewModel : global::velneNex.Umbrella.Presentation.Light.ViewModelBase, global::velneNex.Umbrella.Patterns.Feeds.Building.IFeedStore
 	{

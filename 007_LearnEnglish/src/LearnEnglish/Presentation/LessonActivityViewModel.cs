@@ -4,6 +4,7 @@ using System.Linq;
 using LearnEnglish.Business;
 using LearnEnglish.Client;
 using velneNex.Umbrella.Patterns.Feeds;
+using velneNex.Umbrella.Patterns.Feeds.Building;
 using velneNex.Umbrella.Presentation.Light;
 using velneNex.Umbrella.Presentation.Light.Extensions.DynamicProperties;
 using Uno;
@@ -11,7 +12,7 @@ using Windows.UI.Xaml.Data;
 
 namespace LearnEnglish.Presentation
 {
-    [Bindable, GeneratedFeeds]
+    [Bindable, global::Umbrella.Feeds.GeneratedFeeds]
     public partial class LessonActivityViewModel : AbstractLessonActivityViewModel
     {
         public ActivityData Activity { get; private set; }

@@ -29,7 +29,7 @@ using Windows.UI.Xaml.Data;
 namespace LearnEnglish.Presentation
 {
 	[Feeds]
-	[Bindable]
+	[Windows.UI.Xaml.Data.Bindable]
 	public partial class LessonPageViewModel : ViewModelBase
 	{
         [Feed] private Feed<double> DownloadProgress { get; }

@@ -2,6 +2,7 @@ using System;
 using System.Linq;
 using LearnEnglish.Client;
 using velneNex.Umbrella.Patterns.Feeds;
+using velneNex.Umbrella.Patterns.Feeds.Building;
 using velneNex.Umbrella.Presentation.Light;
 using velneNex.Umbrella.Presentation.Light.Extensions.DynamicProperties;
 using Uno;
@@ -9,7 +10,7 @@ using Windows.UI.Xaml.Data;
 
 namespace LearnEnglish.Presentation
 {
-    [Bindable, GeneratedFeeds]
+    [Bindable, global::Umbrella.Feeds.GeneratedFeeds]
     public partial class LessonVideoViewModel : AbstractLessonActivityViewModel
     {
         /// <summary>

@@ -155,7 +155,7 @@ namespace LearnEnglish.Presentation
 
             // The lesson page gets the progress feed keyed by this summary, so progress made there
             // flows back to this page's feeds.
-            await nav.NavigateToAsync(ct, () => new LessonPageViewModel(summary, LessonProgress.With(summary), showFirstUnansweredQuestion: showFirstUnansweredQuestion));
+            await nav.NavigateToAsync(ct, () => new LessonPageViewModel(summary, LessonProgress.With(summary), navigateToActivity: showFirstUnansweredQuestion));
             // The banner is dismissed only after navigation has been awaited, so the lesson just
             // opened is not offered again when the user comes back.
             await DismissLessonInProgress(ct);

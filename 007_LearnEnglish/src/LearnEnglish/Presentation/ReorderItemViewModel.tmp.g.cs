@@ -54,7 +54,7 @@ namespace LearnEnglish.Presentation
 	/// <summary>
 	/// The ReorderItemViewModel view model
 	/// </summary>
-	[Bindable]
+	[Windows.UI.Xaml.Data.Bindable]
 	[global::Umbrella.Feeds.GeneratedFeedsAttribute]
 	[GeneratedEquality]
 	public class ReorderItemViewModel : ViewModelBase, IFeedStore, IEquatable<ReorderItemViewModel>, IKeyEquatable<ReorderItemViewModel>, IKeyEquatable, IDisposable

@@ -4,7 +4,7 @@ using velneNex.Umbrella.Presentation.Light;
 
 namespace LearnEnglish.Presentation
 {
-	[GeneratedFeeds]
+	[global::Umbrella.Feeds.GeneratedFeeds]
 	public partial class ResolutionPageViewModel:ViewModelBase
 	{
 		/// <summary>

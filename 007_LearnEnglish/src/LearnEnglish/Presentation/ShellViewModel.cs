@@ -3,7 +3,7 @@ using velneNex.Umbrella.Patterns.Feeds;
 
 namespace LearnEnglish.Presentation
 {
-	[GeneratedFeeds]
+	[global::Umbrella.Feeds.GeneratedFeeds]
 	public partial class ShellViewModel : ViewModelBase
 	{
 		/// <summary>

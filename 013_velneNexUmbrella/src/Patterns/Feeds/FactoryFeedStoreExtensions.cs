@@ -51,6 +51,16 @@ namespace velneNex.Umbrella.Patterns.Feeds
 			=> new ObservableFeed<T>(Meta(fileName, lineNumber, nameof(FeedFromObservable)), observable);
 
 		/// <summary>
+		/// A feed of the values of the observable sequence made from the value of its input (the sequence of the latest input value is followed).
+		/// </summary>
+		public static Feed<TIn, TOut> FeedFromObservable<TIn, TOut>(this IFeedStore store, Func<TIn, IObservable<Option<TOut>>> observable, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
+		{
+			var meta = Meta(fileName, lineNumber, nameof(FeedFromObservable));
+			var input = OpenedFeed<TIn>.Create(meta.Property.Scheduler);
+			return new Feed<TIn, TOut>(input, parameters => new SwitchObservableFeed<TIn, TOut>(meta, SelectFeed<TIn>.Create(meta, parameters, input.Parse), observable));
+		}
+
+		/// <summary>
 		/// A feed of a constant value.
 		/// </summary>
 		public static Feed<T> FeedFromValue<T>(this IFeedStore store, T value, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
@@ -109,6 +119,29 @@ namespace velneNex.Umbrella.Patterns.Feeds
 			var scheduler = meta.Property.Scheduler;
 			var parameter = OpenedFeed<TParam>.Create(scheduler);
 			return new IntentImplementation<TParam, TResult>(meta.Name, parameter, (ct, root) => operation(ct, parameter.Parse(root)), ImmutableList<IMutator>.Empty, scheduler, fileName, lineNumber);
+		}
+
+		private sealed class SwitchObservableFeed<TIn, TOut> : OperatorFeed<TOut>
+		{
+			private readonly Feed<TIn> _input;
+			private readonly Func<TIn, IObservable<Option<TOut>>> _observable;
+
+			public SwitchObservableFeed(FeedMetadata meta, Feed<TIn> input, Func<TIn, IObservable<Option<TOut>>> observable)
+				: base(meta, ImmutableList.Create<IFeed>(input))
+			{
+				_input = input;
+				_observable = observable;
+			}
+
+			protected override IObservable<IFeedNotification<TOut>> BuildNotifications()
+				=> _input.GetAndObserveNotifications(this)
+					.Select(n => n.Data is null || !n.Data.MatchSome(out var value)
+						? Observable.Return(Derive(n, n.Data is null ? null : Option.None<TOut>()))
+						: Observable.Defer(() => _observable(value))
+							.Select(data => Derive(n, data ?? Option.None<TOut>(), null, FeedProgress.Completed))
+							.Catch<IFeedNotification<TOut>, Exception>(error => Observable.Return(Derive(n, null, error, FeedProgress.Completed)))
+							.StartWith(Derive(n, null, null, FeedProgress.Indeterminate)))
+					.Switch();
 		}
 
 		private sealed class ObservableFeed<T> : OperatorFeed<T>

@@ -108,13 +108,6 @@ namespace velneNex.Umbrella.Patterns.Feeds
 		}
 
         /// <summary>
-        /// Creates a new <see cref="Feed{T}"/> of the output for a fixed input value.
-        /// </summary>
-        public Feed<TOut> With(TIn value, [CallerMemberName]string name = null,
-				[CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
-			=> With(Sources.ConstantFeed.Create(value, Input.Scheduler, fileName, lineNumber), RefreshMode.Default, name, fileName, lineNumber);
-
-        /// <summary>
         /// Creates a new <see cref="Feed{TIn, TOut}"/> that can be stored.
         /// </summary>
         /// <typeparam name="TState">The type of the new <see cref="Feed{TIn, TOut}"/> state.</typeparam>

@@ -11,6 +11,17 @@ using velneNex.Umbrella.Patterns.Feeds.Diagnostics;
 namespace velneNex.Umbrella.Patterns.Feeds
 {
 	/// <summary>
+	/// How a feed is read as an observable sequence.
+	/// </summary>
+	public enum FeedAccessMode
+	{
+		/// <summary>
+		/// Each value the feed settles on (its transient values skipped), for as long as the subscription lasts.
+		/// </summary>
+		ContinuousReadingFromNonVolatile,
+	}
+
+	/// <summary>
 	/// The operators of the feeds of a single value.
 	/// </summary>
 	public static class FeedExtensions
@@ -33,6 +44,12 @@ namespace velneNex.Umbrella.Patterns.Feeds
 		}
 
 		/// <summary>
+		/// The values of a feed read with the given access mode; errors are given to <paramref name="onError"/> and skipped.
+		/// </summary>
+		public static IObservable<T> ToObservable<T>(this Feed<T> feed, FeedAccessMode mode, Action<Exception> onError = null)
+			=> feed.ToObservable(FeedToObservableOptions.SkipLatestInitialOrUpdate, onError);
+
+		/// <summary>
 		/// Subscribes to the notifications of a feed.
 		/// </summary>
 		public static IObservable<IFeedNotification<T>> GetAndObserveNotifications<T>(this Feed<T> feed, IProgressReporter progressReporter = null)
@@ -49,26 +66,16 @@ namespace velneNex.Umbrella.Patterns.Feeds
 				.Select(n => n.Data.SomeOrDefault());
 
 		/// <summary>
-		/// Gets the current authoritative value of a feed (default when it has none); throws the error of the feed, if any.
-		/// </summary>
-		public static async Task<T> ToTask<T>(this Feed<T> feed, CancellationToken ct)
-		{
-			var notification = await ((IFeed<T>)feed)
-				.GetAndObserveNotifications(null)
-				.FirstAsync(n => !n.IsTransient() && (n.Data != null || n.Error != null))
-				.ToTask(ct);
-			if (notification.Error != null)
-			{
-				throw notification.Error;
-			}
-			return notification.Data.SomeOrDefault();
-		}
-
-		/// <summary>
 		/// Keeps the values of a feed which match the predicate; the others give None.
 		/// </summary>
 		public static Feed<T> Where<T>(this Feed<T> feed, Func<T, bool> predicate, [CallerMemberName] string name = null, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
 			=> new WhereFeed<T>(FeedMetadata.Capture(fileName, lineNumber, name), feed, predicate);
+
+		/// <summary>
+		/// The feed of the output for a fixed input value.
+		/// </summary>
+		public static Feed<TOut> With<TIn, TOut>(this Feed<TIn, TOut> feed, TIn value, [CallerMemberName] string name = null, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
+			=> feed.With(Sources.ConstantFeed.Create(value, feed.Input.Scheduler, fileName, lineNumber), RefreshMode.Default, name, fileName, lineNumber);
 
 		/// <summary>
 		/// Passes the values of a feed on, but not the refreshes asked of it (its sources are not refreshed with it).

@@ -4,7 +4,11 @@ using System.Collections.Immutable;
 using System.Linq;
 using System.Reactive.Concurrency;
 using System.Reactive.Disposables;
+using System.Reactive.Linq;
+using System.Reactive.Threading.Tasks;
 using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Threading.Tasks;
 using velneNex.Umbrella.Concurrency;
 using velneNex.Umbrella.Patterns.Feeds.Diagnostics;
 using Umbrella.Feeds.Diagnostics;
@@ -93,6 +97,21 @@ namespace velneNex.Umbrella.Patterns.Feeds
 		/// </summary>
 		public Feed<TResult> Select<TResult>(Func<T, TResult> selector, [CallerMemberName] string name = null, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
 			=> SelectFeed<TResult>.Create(FeedMetadata.Capture(fileName, lineNumber, name), this, selector);
+
+		/// <summary>
+		/// Gets the current authoritative value of this feed (default when it has none); throws the error of the feed, if any.
+		/// </summary>
+		public async Task<T> ToTask(CancellationToken ct)
+		{
+			var notification = await GetAndObserveNotifications(null)
+				.FirstAsync(n => !n.IsTransient() && (n.Data != null || n.Error != null))
+				.ToTask(ct);
+			if (notification.Error != null)
+			{
+				throw notification.Error;
+			}
+			return notification.Data.SomeOrDefault();
+		}
 
 		FeedRelatedStore IFeed.Related => Related;
 

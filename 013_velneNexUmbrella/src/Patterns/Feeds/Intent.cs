@@ -61,6 +61,17 @@ namespace velneNex.Umbrella.Patterns.Feeds
 		public IIntentSubscription<TResult> GetSubscription(Feed<Unit> signal, [CallerMemberName] string name = null, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
 			=> new IntentSubscription<Unit, TResult>(this, signal, (ct, _, tracker) => Executor.Execute(ct, async ct2 => Parameter.ToRoot(await IntentExecutor<TResult>.GetValues(ct2, Parameter.Inputs)), tracker));
 
+		/// <summary>
+		/// Executes the intent each time the signal has a value, until the intent is disposed.
+		/// </summary>
+		public IDisposable Bind(Feed<Unit> signal, [CallerMemberName] string name = null, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
+		{
+			var subscription = GetSubscription(signal, name, fileName, lineNumber);
+			AttachRelated(subscription);
+			subscription.Connect();
+			return subscription;
+		}
+
 		public IEnumerable<IMutator> GetMutators<T>(params MutatorKind[] kinds) => Mutators.Where(m => m.CanMutate(typeof(T)));
 
 		/// <summary>
@@ -124,6 +135,17 @@ namespace velneNex.Umbrella.Patterns.Feeds
 		/// </summary>
 		public IIntentSubscription<TResult> GetSubscription(Feed<TParam> parameter, [CallerMemberName] string name = null, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
 			=> new IntentSubscription<TParam, TResult>(this, parameter, (ct, value, tracker) => Execute(ct, value, tracker));
+
+		/// <summary>
+		/// Executes the intent with each value of the parameter feed, until the intent is disposed.
+		/// </summary>
+		public IDisposable Bind(Feed<TParam> parameter, [CallerMemberName] string name = null, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
+		{
+			var subscription = GetSubscription(parameter, name, fileName, lineNumber);
+			AttachRelated(subscription);
+			subscription.Connect();
+			return subscription;
+		}
 
 		public IEnumerable<IMutator> GetMutators<T>(params MutatorKind[] kinds) => Mutators.Where(m => m.CanMutate(typeof(T)));
 

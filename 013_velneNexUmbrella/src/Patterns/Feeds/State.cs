@@ -120,6 +120,11 @@ namespace velneNex.Umbrella.Patterns.Feeds
 		public static Task Execute<T>(this StateSetter<T> setter, CancellationToken ct, Option<T> value) => setter(ct, value);
 
 		/// <summary>
+		/// Sets the current value of the feed to the state of this setter.
+		/// </summary>
+		public static async Task Execute<T>(this StateSetter<T> setter, CancellationToken ct, Feed<T> value) => await setter(ct, await value.ToTask(ct));
+
+		/// <summary>
 		/// An intent which sets the given value to the state of this setter.
 		/// </summary>
 		public static Intent<Unit> Capture<T>(this StateSetter<T> setter, Option<T> value, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)

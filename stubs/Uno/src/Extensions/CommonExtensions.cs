@@ -116,6 +116,9 @@ namespace Uno.Extensions
 
 		public static bool None(this IEnumerable source) => !source.GetEnumerator().MoveNext();
 
+		/// <summary>True when every item is true (so also for an empty sequence).</summary>
+		public static bool AllTrue(this IEnumerable<bool> source) => source.All(value => value);
+
 		/// <summary>The sequence without its null items.</summary>
 		public static IEnumerable<T> Trim<T>(this IEnumerable<T> source)
 			where T : class =>

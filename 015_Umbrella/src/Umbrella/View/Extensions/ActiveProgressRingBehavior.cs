@@ -7,6 +7,7 @@ using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Data;
 using velneNex.Umbrella.Presentation.Light.Extensions;
+using velneNex.Umbrella.Views;
 using velneNex.Umbrella.Views.Converters;
 using velneNex.Umbrella.Views.Extensions;
 using Uno.Extensions;

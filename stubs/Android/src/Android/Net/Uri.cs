@@ -136,31 +136,32 @@ namespace Android.Net
 
 	public class LinkAddress : Java.Lang.Object
 	{
-		readonly System.Net.IPAddress _address;
 		readonly int _prefixLength;
 
 		internal LinkAddress(System.Net.IPAddress address, int prefixLength)
 		{
-			_address = address;
+			Address = new Java.Net.InetAddress(address);
 			_prefixLength = prefixLength;
 		}
 
-		public override string ToString() => _address + "/" + _prefixLength;
+		public Java.Net.InetAddress Address { get; }
+
+		public override string ToString() => Address.HostAddress + "/" + _prefixLength;
 	}
 
 	/// <summary>A route through a gateway; the routes known here are the default routes of the interface.</summary>
 	public class RouteInfo : Java.Lang.Object
 	{
-		readonly System.Net.IPAddress _gateway;
-
 		internal RouteInfo(System.Net.IPAddress gateway)
 		{
-			_gateway = gateway;
+			Gateway = new Java.Net.InetAddress(gateway);
 		}
+
+		public Java.Net.InetAddress Gateway { get; }
 
 		public bool IsDefaultRoute => true;
 
-		public override string ToString() => (_gateway.AddressFamily == System.Net.Sockets.AddressFamily.InterNetworkV6 ? "::/0" : "0.0.0.0/0") + " -> " + _gateway;
+		public override string ToString() => (Gateway.HostAddress.Contains(':') ? "::/0" : "0.0.0.0/0") + " -> " + Gateway.HostAddress;
 	}
 
 	public partial class ConnectivityManager
@@ -173,13 +174,14 @@ namespace Java.Net
 {
 	public class InetAddress : Java.Lang.Object
 	{
-		readonly System.Net.IPAddress _address;
-
 		internal InetAddress(System.Net.IPAddress address)
 		{
-			_address = address;
+			HostAddress = address.ToString();
 		}
 
-		public override string ToString() => "/" + _address;
+		/// <summary>The address in text form (IPv6 scope ids included).</summary>
+		public string HostAddress { get; }
+
+		public override string ToString() => "/" + HostAddress;
 	}
 }

@@ -1,5 +1,5 @@
 // Stand-in for Android.OS: Bundle (a key/value bag), Build (the values of this machine), Looper and Handler (a main
-// loop the host may run; with no loop, posted work runs on the thread pool), StatFs and Environment (real folders).
+// loop the host may run; with no main looper, posted work runs on the thread pool), StatFs and Environment (real folders).
 using System;
 using System.Collections.Generic;
 using System.Threading;
@@ -27,9 +27,6 @@ namespace Android.OS
 	public enum BuildVersionCodes
 	{
 		M = 23,
-		N = 24,
-		O = 26,
-		P = 28,
 		Q = 29,
 	}
 
@@ -49,8 +46,8 @@ namespace Android.OS
 	}
 
 	/// <summary>
-	/// A message loop. The main looper belongs to the thread that calls Prepare (or PrepareMainLooper), which then
-	/// runs Loop; until a main loop runs, work posted to the main looper runs on the thread pool.
+	/// A message loop. The main looper belongs to the thread that calls PrepareMainLooper and then runs Loop; work
+	/// posted to it waits until Loop runs it. Without a main looper, posted work runs on the thread pool.
 	/// </summary>
 	public sealed class Looper : Java.Lang.Object
 	{
@@ -101,8 +98,6 @@ namespace Android.OS
 		{
 			_looper = looper;
 		}
-
-		public Looper Looper => _looper;
 
 		public bool Post(Action action)
 		{

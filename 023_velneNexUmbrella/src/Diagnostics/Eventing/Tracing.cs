@@ -33,8 +33,12 @@ namespace velneNex.Umbrella.Diagnostics.Eventing
 			public void WriteEvent(int eventId, params object[] payload)
 				=> Write(eventId, null, null, payload);
 
-			public EventActivity WriteEventActivity(int eventId, int opcode, params object[] payload)
-				=> WriteEventActivity(eventId, (EventOpcode)opcode, null, payload);
+			public EventActivity WriteEventActivity(int startEventId, int stopEventId, params object[] payload)
+			{
+				var activity = new EventActivity(null, () => Write(stopEventId, EventOpcode.Stop, null, payload));
+				Write(startEventId, EventOpcode.Start, activity, payload);
+				return activity;
+			}
 
 			public EventActivity WriteEventActivity(int eventId, EventOpcode opcode, params object[] payload)
 				=> WriteEventActivity(eventId, opcode, null, payload);
@@ -62,7 +66,10 @@ namespace velneNex.Umbrella.Diagnostics.Eventing
 
 		void WriteEvent(int eventId, params object[] payload);
 
-		EventActivity WriteEventActivity(int eventId, int opcode, params object[] payload);
+		/// <summary>
+		/// Writes the start event now; disposing the activity writes the stop event (with the same payload).
+		/// </summary>
+		EventActivity WriteEventActivity(int startEventId, int stopEventId, params object[] payload);
 
 		EventActivity WriteEventActivity(int eventId, EventOpcode opcode, params object[] payload);
 
@@ -82,20 +89,29 @@ namespace velneNex.Umbrella.Diagnostics.Eventing
 	}
 
 	/// <summary>
-	/// A span of work in a trace, numbered in order of creation.
+	/// A span of work in a trace, numbered in order of creation; disposing it ends it (once).
 	/// </summary>
-	public sealed class EventActivity
+	public sealed class EventActivity : IDisposable
 	{
 		private static long _lastId;
+		private Action _onStop;
 
 		public EventActivity(EventActivity parent = null)
+			: this(parent, null)
+		{
+		}
+
+		internal EventActivity(EventActivity parent, Action onStop)
 		{
 			Id = Interlocked.Increment(ref _lastId);
 			Parent = parent;
+			_onStop = onStop;
 		}
 
 		public long Id { get; }
 
 		public EventActivity Parent { get; }
+
+		public void Dispose() => Interlocked.Exchange(ref _onStop, null)?.Invoke();
 	}
 }

@@ -1,0 +1,149 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using velneNex.Umbrella.Patterns.Feeds;
+using velneNex.Umbrella.Patterns.Feeds.Building;
+using Uno.Extensions;
+using Uno.Logging;
+
+namespace LearnEnglish.Presentation
+{
+	public partial class ActivityPageBaseViewModel : IFeedStore, IDisposable
+	{
+		#region Helpers
+
+		[return: LazyFeed]
+		private static Feed<T> GetFeed<T>(LazyFeedProperty<ActivityPageBaseViewModel, Feed<T>>.Factory factory, [CallerMemberName]string name = default, [CallerFilePath]string filePath = default, [CallerLineNumber]int lineNumber = -1)
+		{
+			return new LazyFeed<ActivityPageBaseViewModel, T>(new LazyFeedProperty<ActivityPageBaseViewModel, Feed<T>>(name, FeedKind.Feed, factory, filePath, lineNumber));
+		}
+
+		[return: LazyFeed]
+		private static Feed<TIn, TOut> GetFeed<TIn, TOut>(LazyFeedProperty<ActivityPageBaseViewModel, Feed<TIn, TOut>>.Factory factory, [CallerMemberName]string name = default, [CallerFilePath]string filePath = default, [CallerLineNumber]int lineNumber = -1)
+		{
+			return new LazyFeed<ActivityPageBaseViewModel, TIn, TOut>(new LazyFeedProperty<ActivityPageBaseViewModel, Feed<TIn, TOut>>(name, FeedKind.FeedWithInput, factory, filePath, lineNumber));
+		}
+
+		[return: LazyFeed]
+		private static CollectionFeed<T> GetCollectionFeed<T>(LazyFeedProperty<ActivityPageBaseViewModel, CollectionFeed<T>>.Factory factory, [CallerMemberName]string name = default, [CallerFilePath]string filePath = default, [CallerLineNumber]int lineNumber = -1) where T : class, Uno.Equality.IKeyEquatable<T>
+		{
+			return new LazyCollectionFeed<ActivityPageBaseViewModel, T>(new LazyFeedProperty<ActivityPageBaseViewModel, CollectionFeed<T>>(name, FeedKind.CollectionFeed, factory, filePath, lineNumber));
+		}
+
+		[return: LazyFeed]
+		private static CollectionFeed<TIn, TOutItem> GetCollectionFeed<TIn, TOutItem>(LazyFeedProperty<ActivityPageBaseViewModel, CollectionFeed<TIn, TOutItem>>.Factory factory, [CallerMemberName]string name = default, [CallerFilePath]string filePath = default, [CallerLineNumber]int lineNumber = -1) where TOutItem : class, Uno.Equality.IKeyEquatable<TOutItem>
+		{
+			return new LazyCollectionFeed<ActivityPageBaseViewModel, TIn, TOutItem>(new LazyFeedProperty<ActivityPageBaseViewModel, CollectionFeed<TIn, TOutItem>>(name, FeedKind.CollectionFeedWithInput, factory, filePath, lineNumber));
+		}
+
+		[return: LazyFeed]
+		private static Intent<TResult> GetIntent<TResult>(LazyFeedProperty<ActivityPageBaseViewModel, Intent<TResult>>.Factory factory, [CallerMemberName]string name = default, [CallerFilePath]string filePath = default, [CallerLineNumber]int lineNumber = -1)
+		{
+			return new LazyIntent<ActivityPageBaseViewModel, TResult>(new LazyFeedProperty<ActivityPageBaseViewModel, Intent<TResult>>(name, FeedKind.Intent, factory, filePath, lineNumber));
+		}
+
+		[return: LazyFeed]
+		private static Intent<TParam, TResult> GetIntent<TParam, TResult>(LazyFeedProperty<ActivityPageBaseViewModel, Intent<TParam, TResult>>.Factory factory, [CallerMemberName]string name = default, [CallerFilePath]string filePath = default, [CallerLineNumber]int lineNumber = -1)
+		{
+			return new LazyIntent<ActivityPageBaseViewModel, TParam, TResult>(new LazyFeedProperty<ActivityPageBaseViewModel, Intent<TParam, TResult>>(name, FeedKind.IntentWithParameter, factory, filePath, lineNumber));
+		}
+
+		[return: LazyFeed]
+		private static State<T> GetState<T>(LazyFeedProperty<ActivityPageBaseViewModel, State<T>>.Factory factory, [CallerMemberName]string name = default, [CallerFilePath]string filePath = default, [CallerLineNumber]int lineNumber = -1)
+		{
+			return new LazyState<ActivityPageBaseViewModel, T>(new LazyFeedProperty<ActivityPageBaseViewModel, State<T>>(name, FeedKind.State, factory, filePath, lineNumber));
+		}
+
+		#endregion
+
+		#region IFeedStore
+
+		long IFeedStore.Id => __feedStoreId;
+
+		System.Reactive.Concurrency.IScheduler IFeedStore.Scheduler => __feedStoreScheduler;
+
+		[Uno.ConstructorMethodAttribute]
+		private void InitializeFeeds(System.Reactive.Concurrency.IScheduler scheduler = null)
+		{
+			var state = System.Threading.Interlocked.CompareExchange(ref __feedStoreState, __FeedStoreState.Initialized, __FeedStoreState.New);
+			if (state == __FeedStoreState.New)
+			{
+				__feedStoreScheduler = scheduler ?? velneNex.Umbrella.Concurrency.Schedulers.Default;
+				this.InitializeFeedsOverride();
+			}
+			else
+			{
+				this.Log().Info($"The feed store is in an invalid state ({state}). The 'InitializeFeeds' is being ignored.");
+			}
+		}
+
+		[Uno.DisposeMethodAttribute]
+		private void DisposeFeeds()
+		{
+			if (System.Threading.Interlocked.Exchange(ref __feedStoreState, __FeedStoreState.Disposed) != __FeedStoreState.Disposed)
+			{
+				this.DisposeFeedsOverride();
+			}
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		private static class __FeedStoreState
+		{
+			public const System.Int32 New = 0;
+			public const System.Int32 Initialized = 1;
+			public const System.Int32 Disposed = 2;
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		private readonly System.Int64 __feedStoreId = global::Umbrella.Feeds.Building.FeedStoreId.Next();
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		private System.Int32 __feedStoreState;
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		private System.Reactive.Concurrency.IScheduler __feedStoreScheduler;
+		#endregion
+
+		#region Lifecycle
+
+		private void Initialize(global::System.Reactive.Concurrency.IScheduler scheduler = null)
+		{
+			if (System.Threading.Interlocked.Exchange(ref __lifecycleIsInitialized, 1) == 0)
+			{
+				this.InitializeFeeds(scheduler);
+			}
+		}
+
+		public override void Dispose(bool isDisposing)
+		{
+			base.Dispose(isDisposing);
+			if (System.Threading.Interlocked.Exchange(ref __lifecycleIsDisposed, 1) == 0)
+			{
+				this.DisposeFeeds();
+			}
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		private System.Int32 __lifecycleIsInitialized;
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		private System.Int32 __lifecycleIsDisposed;
+
+		#endregion
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		protected virtual void InitializeFeedsOverride()
+		{
+			((global::Umbrella.Patterns.Laziness.ISupportLazyOwnership<ActivityPageBaseViewModel>)(object)NextActivity).SetOwner(this);
+			((global::Umbrella.Patterns.Laziness.ISupportLazyOwnership<ActivityPageBaseViewModel>)(object)BackToLesson).SetOwner(this);
+			((global::Umbrella.Patterns.Laziness.ISupportLazyOwnership<ActivityPageBaseViewModel>)(object)SkipSurvey).SetOwner(this);
+			((global::Umbrella.Patterns.Laziness.ISupportLazyOwnership<ActivityPageBaseViewModel>)(object)AnswerSurvey).SetOwner(this);
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		protected virtual void DisposeFeedsOverride()
+		{
+			((object)NextActivity as IDisposable)?.Dispose();
+			((object)BackToLesson as IDisposable)?.Dispose();
+			((object)SkipSurvey as IDisposable)?.Dispose();
+			((object)AnswerSurvey as IDisposable)?.Dispose();
+		}
+	}
+}

@@ -1,0 +1,151 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using velneNex.Umbrella.Patterns.Feeds;
+using velneNex.Umbrella.Patterns.Feeds.Building;
+using Uno.Extensions;
+using Uno.Logging;
+
+namespace LearnEnglish.Presentation
+{
+	public partial class EvaluationMatrixAnswerViewModel : IFeedStore, IDisposable
+	{
+		#region Helpers
+
+		[return: LazyFeed]
+		private static Feed<T> GetFeed<T>(LazyFeedProperty<EvaluationMatrixAnswerViewModel, Feed<T>>.Factory factory, [CallerMemberName]string name = default, [CallerFilePath]string filePath = default, [CallerLineNumber]int lineNumber = -1)
+		{
+			return new LazyFeed<EvaluationMatrixAnswerViewModel, T>(new LazyFeedProperty<EvaluationMatrixAnswerViewModel, Feed<T>>(name, FeedKind.Feed, factory, filePath, lineNumber));
+		}
+
+		[return: LazyFeed]
+		private static Feed<TIn, TOut> GetFeed<TIn, TOut>(LazyFeedProperty<EvaluationMatrixAnswerViewModel, Feed<TIn, TOut>>.Factory factory, [CallerMemberName]string name = default, [CallerFilePath]string filePath = default, [CallerLineNumber]int lineNumber = -1)
+		{
+			return new LazyFeed<EvaluationMatrixAnswerViewModel, TIn, TOut>(new LazyFeedProperty<EvaluationMatrixAnswerViewModel, Feed<TIn, TOut>>(name, FeedKind.FeedWithInput, factory, filePath, lineNumber));
+		}
+
+		[return: LazyFeed]
+		private static CollectionFeed<T> GetCollectionFeed<T>(LazyFeedProperty<EvaluationMatrixAnswerViewModel, CollectionFeed<T>>.Factory factory, [CallerMemberName]string name = default, [CallerFilePath]string filePath = default, [CallerLineNumber]int lineNumber = -1) where T : class, Uno.Equality.IKeyEquatable<T>
+		{
+			return new LazyCollectionFeed<EvaluationMatrixAnswerViewModel, T>(new LazyFeedProperty<EvaluationMatrixAnswerViewModel, CollectionFeed<T>>(name, FeedKind.CollectionFeed, factory, filePath, lineNumber));
+		}
+
+		[return: LazyFeed]
+		private static CollectionFeed<TIn, TOutItem> GetCollectionFeed<TIn, TOutItem>(LazyFeedProperty<EvaluationMatrixAnswerViewModel, CollectionFeed<TIn, TOutItem>>.Factory factory, [CallerMemberName]string name = default, [CallerFilePath]string filePath = default, [CallerLineNumber]int lineNumber = -1) where TOutItem : class, Uno.Equality.IKeyEquatable<TOutItem>
+		{
+			return new LazyCollectionFeed<EvaluationMatrixAnswerViewModel, TIn, TOutItem>(new LazyFeedProperty<EvaluationMatrixAnswerViewModel, CollectionFeed<TIn, TOutItem>>(name, FeedKind.CollectionFeedWithInput, factory, filePath, lineNumber));
+		}
+
+		[return: LazyFeed]
+		private static Intent<TResult> GetIntent<TResult>(LazyFeedProperty<EvaluationMatrixAnswerViewModel, Intent<TResult>>.Factory factory, [CallerMemberName]string name = default, [CallerFilePath]string filePath = default, [CallerLineNumber]int lineNumber = -1)
+		{
+			return new LazyIntent<EvaluationMatrixAnswerViewModel, TResult>(new LazyFeedProperty<EvaluationMatrixAnswerViewModel, Intent<TResult>>(name, FeedKind.Intent, factory, filePath, lineNumber));
+		}
+
+		[return: LazyFeed]
+		private static Intent<TParam, TResult> GetIntent<TParam, TResult>(LazyFeedProperty<EvaluationMatrixAnswerViewModel, Intent<TParam, TResult>>.Factory factory, [CallerMemberName]string name = default, [CallerFilePath]string filePath = default, [CallerLineNumber]int lineNumber = -1)
+		{
+			return new LazyIntent<EvaluationMatrixAnswerViewModel, TParam, TResult>(new LazyFeedProperty<EvaluationMatrixAnswerViewModel, Intent<TParam, TResult>>(name, FeedKind.IntentWithParameter, factory, filePath, lineNumber));
+		}
+
+		[return: LazyFeed]
+		private static State<T> GetState<T>(LazyFeedProperty<EvaluationMatrixAnswerViewModel, State<T>>.Factory factory, [CallerMemberName]string name = default, [CallerFilePath]string filePath = default, [CallerLineNumber]int lineNumber = -1)
+		{
+			return new LazyState<EvaluationMatrixAnswerViewModel, T>(new LazyFeedProperty<EvaluationMatrixAnswerViewModel, State<T>>(name, FeedKind.State, factory, filePath, lineNumber));
+		}
+
+		#endregion
+
+		#region IFeedStore
+
+		long IFeedStore.Id => __feedStoreId;
+
+		System.Reactive.Concurrency.IScheduler IFeedStore.Scheduler => __feedStoreScheduler;
+
+		[Uno.ConstructorMethodAttribute]
+		private void InitializeFeeds(System.Reactive.Concurrency.IScheduler scheduler = null)
+		{
+			var state = System.Threading.Interlocked.CompareExchange(ref __feedStoreState, __FeedStoreState.Initialized, __FeedStoreState.New);
+			if (state == __FeedStoreState.New)
+			{
+				__feedStoreScheduler = scheduler ?? velneNex.Umbrella.Concurrency.Schedulers.Default;
+				this.InitializeFeedsOverride();
+			}
+			else
+			{
+				this.Log().Info($"The feed store is in an invalid state ({state}). The 'InitializeFeeds' is being ignored.");
+			}
+		}
+
+		[Uno.DisposeMethodAttribute]
+		private void DisposeFeeds()
+		{
+			if (System.Threading.Interlocked.Exchange(ref __feedStoreState, __FeedStoreState.Disposed) != __FeedStoreState.Disposed)
+			{
+				this.DisposeFeedsOverride();
+			}
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		private static class __FeedStoreState
+		{
+			public const System.Int32 New = 0;
+			public const System.Int32 Initialized = 1;
+			public const System.Int32 Disposed = 2;
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		private readonly System.Int64 __feedStoreId = global::Umbrella.Feeds.Building.FeedStoreId.Next();
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		private System.Int32 __feedStoreState;
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		private System.Reactive.Concurrency.IScheduler __feedStoreScheduler;
+		#endregion
+
+		#region Lifecycle
+
+		private void Initialize(global::System.Reactive.Concurrency.IScheduler scheduler = null)
+		{
+			if (System.Threading.Interlocked.Exchange(ref __lifecycleIsInitialized, 1) == 0)
+			{
+				this.InitializeFeeds(scheduler);
+			}
+		}
+
+		public override void Dispose(bool isDisposing)
+		{
+			base.Dispose(isDisposing);
+			if (System.Threading.Interlocked.Exchange(ref __lifecycleIsDisposed, 1) == 0)
+			{
+				this.DisposeFeeds();
+			}
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		private System.Int32 __lifecycleIsInitialized;
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		private System.Int32 __lifecycleIsDisposed;
+
+		#endregion
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		protected virtual void InitializeFeedsOverride()
+		{
+			((global::Umbrella.Patterns.Laziness.ISupportLazyOwnership<EvaluationMatrixAnswerViewModel>)(object)IsSelected).SetOwner(this);
+			((global::Umbrella.Patterns.Laziness.ISupportLazyOwnership<EvaluationMatrixAnswerViewModel>)(object)IsDisabled).SetOwner(this);
+			((global::Umbrella.Patterns.Laziness.ISupportLazyOwnership<EvaluationMatrixAnswerViewModel>)(object)IsCorrect).SetOwner(this);
+			((global::Umbrella.Patterns.Laziness.ISupportLazyOwnership<EvaluationMatrixAnswerViewModel>)(object)FeedbackTitle).SetOwner(this);
+			((global::Umbrella.Patterns.Laziness.ISupportLazyOwnership<EvaluationMatrixAnswerViewModel>)(object)FeedbackContent).SetOwner(this);
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		protected virtual void DisposeFeedsOverride()
+		{
+			((object)IsSelected as IDisposable)?.Dispose();
+			((object)IsDisabled as IDisposable)?.Dispose();
+			((object)IsCorrect as IDisposable)?.Dispose();
+			((object)FeedbackTitle as IDisposable)?.Dispose();
+			((object)FeedbackContent as IDisposable)?.Dispose();
+		}
+	}
+}

@@ -1,0 +1,35 @@
+// Namespaces that files of Presentation import (`using`) but use nothing from, and that no part declares.
+// A namespace exists only through a type declared in it, so each gets one internal, empty marker; nothing outside sees it.
+namespace LearnEnglish.Client.Extensions { internal static class PresentationNamespaceMarker { } }
+namespace LearnEnglish.Collections { internal static class PresentationNamespaceMarker { } }
+namespace LearnEnglish.Data { internal static class PresentationNamespaceMarker { } }
+namespace LearnEnglish.UWP { internal static class PresentationNamespaceMarker { } }
+namespace Umbrella.ActiveCommands { internal static class PresentationNamespaceMarker { } }
+namespace Umbrella.Collections { internal static class PresentationNamespaceMarker { } }
+namespace Umbrella.Feeds.Alpha { internal static class PresentationNamespaceMarker { } }
+namespace Umbrella.Navigation.Feeds { internal static class PresentationNamespaceMarker { } }
+namespace Umbrella.Patterns.Criteria { internal static class PresentationNamespaceMarker { } }
+namespace Umbrella.Presentation.Commands { internal static class PresentationNamespaceMarker { } }
+namespace UmbrellaApp.Merge { internal static class PresentationNamespaceMarker { } }
+namespace UmbrellaApp.Presentation { internal static class PresentationNamespaceMarker { } }
+namespace UmbrellaApp.ViewModels { internal static class PresentationNamespaceMarker { } }
+namespace Uno.UI.Converters { internal static class PresentationNamespaceMarker { } }
+namespace Windows.UI.Notifications { internal static class PresentationNamespaceMarker { } }
+namespace velneNex.Umbrella.Extensions.Navigation { internal static class PresentationNamespaceMarker { } }
+namespace velneNex.Umbrella.Feeds { internal static class PresentationNamespaceMarker { } }
+namespace velneNex.Umbrella.Patterns.Activities { internal static class PresentationNamespaceMarker { } }
+namespace velneNex.Umbrella.Patterns.Feeds.List { internal static class PresentationNamespaceMarker { } }
+namespace velneNex.Umbrella.Patterns.Feeds.Presentation { internal static class PresentationNamespaceMarker { } }
+namespace velneNex.Umbrella.Patterns.Feeds.Selectors { internal static class PresentationNamespaceMarker { } }
+namespace velneNex.Umbrella.Presentation.Converters { internal static class PresentationNamespaceMarker { } }
+namespace velneNex.Umbrella.Presentation.Extensions.ActiveCommands { internal static class PresentationNamespaceMarker { } }
+namespace velneNex.Umbrella.Presentation.Extensions.DynamicProperties { internal static class PresentationNamespaceMarker { } }
+namespace velneNex.Umbrella.Presentation.Extensions.IoC { internal static class PresentationNamespaceMarker { } }
+namespace velneNex.Umbrella.Presentation.Light.Extensions.ActiveCommands { internal static class PresentationNamespaceMarker { } }
+namespace velneNex.Umbrella.Presentation.Light.Extensions.Avvm { internal static class PresentationNamespaceMarker { } }
+namespace velneNex.Umbrella.Presentation.Light.Extensions.Services { internal static class PresentationNamespaceMarker { } }
+namespace velneNex.Umbrella.Presentation.Navigation { internal static class PresentationNamespaceMarker { } }
+namespace velneNex.Umbrella.Presentation.TestingGenerator { internal static class PresentationNamespaceMarker { } }
+namespace velneNex.Umbrella.Presentation.UWP { internal static class PresentationNamespaceMarker { } }
+namespace velneNex.Umbrella.Query { internal static class PresentationNamespaceMarker { } }
+namespace velneNex.Umbrella.View.RepeaterView { internal static class PresentationNamespaceMarker { } }

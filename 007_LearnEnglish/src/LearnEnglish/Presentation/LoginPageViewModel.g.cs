@@ -1,0 +1,147 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+using velneNex.Umbrella.Patterns.Feeds;
+using velneNex.Umbrella.Patterns.Feeds.Building;
+using Uno.Extensions;
+using Uno.Logging;
+
+namespace LearnEnglish.Presentation
+{
+	public partial class LoginPageViewModel : IFeedStore, IDisposable
+	{
+		#region Helpers
+
+		[return: LazyFeed]
+		private static Feed<T> GetFeed<T>(LazyFeedProperty<LoginPageViewModel, Feed<T>>.Factory factory, [CallerMemberName]string name = default, [CallerFilePath]string filePath = default, [CallerLineNumber]int lineNumber = -1)
+		{
+			return new LazyFeed<LoginPageViewModel, T>(new LazyFeedProperty<LoginPageViewModel, Feed<T>>(name, FeedKind.Feed, factory, filePath, lineNumber));
+		}
+
+		[return: LazyFeed]
+		private static Feed<TIn, TOut> GetFeed<TIn, TOut>(LazyFeedProperty<LoginPageViewModel, Feed<TIn, TOut>>.Factory factory, [CallerMemberName]string name = default, [CallerFilePath]string filePath = default, [CallerLineNumber]int lineNumber = -1)
+		{
+			return new LazyFeed<LoginPageViewModel, TIn, TOut>(new LazyFeedProperty<LoginPageViewModel, Feed<TIn, TOut>>(name, FeedKind.FeedWithInput, factory, filePath, lineNumber));
+		}
+
+		[return: LazyFeed]
+		private static CollectionFeed<T> GetCollectionFeed<T>(LazyFeedProperty<LoginPageViewModel, CollectionFeed<T>>.Factory factory, [CallerMemberName]string name = default, [CallerFilePath]string filePath = default, [CallerLineNumber]int lineNumber = -1) where T : class, Uno.Equality.IKeyEquatable<T>
+		{
+			return new LazyCollectionFeed<LoginPageViewModel, T>(new LazyFeedProperty<LoginPageViewModel, CollectionFeed<T>>(name, FeedKind.CollectionFeed, factory, filePath, lineNumber));
+		}
+
+		[return: LazyFeed]
+		private static CollectionFeed<TIn, TOutItem> GetCollectionFeed<TIn, TOutItem>(LazyFeedProperty<LoginPageViewModel, CollectionFeed<TIn, TOutItem>>.Factory factory, [CallerMemberName]string name = default, [CallerFilePath]string filePath = default, [CallerLineNumber]int lineNumber = -1) where TOutItem : class, Uno.Equality.IKeyEquatable<TOutItem>
+		{
+			return new LazyCollectionFeed<LoginPageViewModel, TIn, TOutItem>(new LazyFeedProperty<LoginPageViewModel, CollectionFeed<TIn, TOutItem>>(name, FeedKind.CollectionFeedWithInput, factory, filePath, lineNumber));
+		}
+
+		[return: LazyFeed]
+		private static Intent<TResult> GetIntent<TResult>(LazyFeedProperty<LoginPageViewModel, Intent<TResult>>.Factory factory, [CallerMemberName]string name = default, [CallerFilePath]string filePath = default, [CallerLineNumber]int lineNumber = -1)
+		{
+			return new LazyIntent<LoginPageViewModel, TResult>(new LazyFeedProperty<LoginPageViewModel, Intent<TResult>>(name, FeedKind.Intent, factory, filePath, lineNumber));
+		}
+
+		[return: LazyFeed]
+		private static Intent<TParam, TResult> GetIntent<TParam, TResult>(LazyFeedProperty<LoginPageViewModel, Intent<TParam, TResult>>.Factory factory, [CallerMemberName]string name = default, [CallerFilePath]string filePath = default, [CallerLineNumber]int lineNumber = -1)
+		{
+			return new LazyIntent<LoginPageViewModel, TParam, TResult>(new LazyFeedProperty<LoginPageViewModel, Intent<TParam, TResult>>(name, FeedKind.IntentWithParameter, factory, filePath, lineNumber));
+		}
+
+		[return: LazyFeed]
+		private static State<T> GetState<T>(LazyFeedProperty<LoginPageViewModel, State<T>>.Factory factory, [CallerMemberName]string name = default, [CallerFilePath]string filePath = default, [CallerLineNumber]int lineNumber = -1)
+		{
+			return new LazyState<LoginPageViewModel, T>(new LazyFeedProperty<LoginPageViewModel, State<T>>(name, FeedKind.State, factory, filePath, lineNumber));
+		}
+
+		#endregion
+
+		#region IFeedStore
+
+		long IFeedStore.Id => __feedStoreId;
+
+		System.Reactive.Concurrency.IScheduler IFeedStore.Scheduler => __feedStoreScheduler;
+
+		[Uno.ConstructorMethodAttribute]
+		private void InitializeFeeds(System.Reactive.Concurrency.IScheduler scheduler = null)
+		{
+			var state = System.Threading.Interlocked.CompareExchange(ref __feedStoreState, __FeedStoreState.Initialized, __FeedStoreState.New);
+			if (state == __FeedStoreState.New)
+			{
+				__feedStoreScheduler = scheduler ?? velneNex.Umbrella.Concurrency.Schedulers.Default;
+				this.InitializeFeedsOverride();
+			}
+			else
+			{
+				this.Log().Info($"The feed store is in an invalid state ({state}). The 'InitializeFeeds' is being ignored.");
+			}
+		}
+
+		[Uno.DisposeMethodAttribute]
+		private void DisposeFeeds()
+		{
+			if (System.Threading.Interlocked.Exchange(ref __feedStoreState, __FeedStoreState.Disposed) != __FeedStoreState.Disposed)
+			{
+				this.DisposeFeedsOverride();
+			}
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		private static class __FeedStoreState
+		{
+			public const System.Int32 New = 0;
+			public const System.Int32 Initialized = 1;
+			public const System.Int32 Disposed = 2;
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		private readonly System.Int64 __feedStoreId = global::Umbrella.Feeds.Building.FeedStoreId.Next();
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		private System.Int32 __feedStoreState;
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		private System.Reactive.Concurrency.IScheduler __feedStoreScheduler;
+		#endregion
+
+		#region Lifecycle
+
+		private void Initialize(global::System.Reactive.Concurrency.IScheduler scheduler = null)
+		{
+			if (System.Threading.Interlocked.Exchange(ref __lifecycleIsInitialized, 1) == 0)
+			{
+				this.InitializeFeeds(scheduler);
+			}
+		}
+
+		public override void Dispose(bool isDisposing)
+		{
+			base.Dispose(isDisposing);
+			if (System.Threading.Interlocked.Exchange(ref __lifecycleIsDisposed, 1) == 0)
+			{
+				this.DisposeFeeds();
+			}
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		private System.Int32 __lifecycleIsInitialized;
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		private System.Int32 __lifecycleIsDisposed;
+
+		#endregion
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		protected virtual void InitializeFeedsOverride()
+		{
+			((global::Umbrella.Patterns.Laziness.ISupportLazyOwnership<LoginPageViewModel>)(object)Email).SetOwner(this);
+			((global::Umbrella.Patterns.Laziness.ISupportLazyOwnership<LoginPageViewModel>)(object)Password).SetOwner(this);
+			((global::Umbrella.Patterns.Laziness.ISupportLazyOwnership<LoginPageViewModel>)(object)Login).SetOwner(this);
+		}
+
+		[EditorBrowsable(EditorBrowsableState.Never)]
+		protected virtual void DisposeFeedsOverride()
+		{
+			((object)Email as IDisposable)?.Dispose();
+			((object)Password as IDisposable)?.Dispose();
+			((object)Login as IDisposable)?.Dispose();
+		}
+	}
+}
