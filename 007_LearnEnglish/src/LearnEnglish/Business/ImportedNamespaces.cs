@@ -10,16 +10,14 @@ namespace LearnEnglish.Validation { internal static class AppNamespaceMarker { }
 namespace Umbrella.Extensions { internal static class AppNamespaceMarker { } }
 namespace Umbrella.Patterns.Feeds { internal static class AppNamespaceMarker { } }
 namespace Umbrella.Query { internal static class AppNamespaceMarker { } }
-namespace Umbrella.View.MessageDialog { internal static class AppNamespaceMarker { } }
 namespace Uno.UI.Core { internal static class AppNamespaceMarker { } }
-namespace Uno.UI.Data { internal static class AppNamespaceMarker { } }
 namespace Uno.UI.Extensions { internal static class AppNamespaceMarker { } }
+namespace Uno.UI.Data { internal static class AppNamespaceMarker { } }
 namespace Uno.UI.Helpers.Xaml { internal static class AppNamespaceMarker { } }
 namespace Uno.UI.Runtime { internal static class AppNamespaceMarker { } }
 namespace Uno.UI.Xaml { internal static class AppNamespaceMarker { } }
 namespace Windows.ApplicationModel.Contacts { internal static class AppNamespaceMarker { } }
 namespace Windows.Storage.Streams { internal static class AppNamespaceMarker { } }
-namespace Windows.System { internal static class AppNamespaceMarker { } }
 namespace velneNex.Umbrella.Activities { internal static class AppNamespaceMarker { } }
 namespace velneNex.Umbrella.AsyncMessaging { internal static class AppNamespaceMarker { } }
 namespace velneNex.Umbrella.AsyncMessaging.Registration { internal static class AppNamespaceMarker { } }

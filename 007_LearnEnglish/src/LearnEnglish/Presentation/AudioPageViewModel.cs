@@ -268,7 +268,7 @@ namespace LearnEnglish.Presentation
                 }
                 // Interlocked.Exchange stores the wrapper once per instance; later calls return
                 // the stored feed. Calling this outside a feed property factory throws.
-                global::System.Threading.Interlocked.Exchange(ref this.__feedStore_OnLoaded_feed, this.FeedFromAsync(async (ct, firstLoad) => { await this.OnLoaded(ct, firstLoad); return Unit.Default; }, filePath: @"C:\__w\468\s\LearnEnglish.Android\obj\Release\90\g\FeedsGenerator\Presentation\AudioPageViewModel.g.cs", lineNumber: 230));
+                global::System.Threading.Interlocked.Exchange(ref this.__feedStore_OnLoaded_feed, this.FeedFromAsync(async (ct, firstLoad) => { await this.OnLoaded(ct, firstLoad); return Unit.Default; }, @"C:\__w\468\s\LearnEnglish.Android\obj\Release\90\g\FeedsGenerator\Presentation\AudioPageViewModel.g.cs", lineNumber: 230));
             }
 
             return this.__feedStore_OnLoaded_feed;
@@ -284,7 +284,7 @@ namespace LearnEnglish.Presentation
                 {
                     throw new InvalidOperationException("You cannot use the method OnLoadedAsIntent() directly from your application code. You have to declare an intent property that wraps it, for instance: \r\nprivate Intent<bool, global::System.Reactive.Unit> OnLoaded { get; } = GetIntent(that => that.OnLoadedAsIntent());");
                 }
-                global::System.Threading.Interlocked.Exchange(ref this.__feedStore_OnLoaded_intent, this.IntentFromAsync(async (ct, firstLoad) => { await this.OnLoaded(ct, firstLoad); return Unit.Default; }, filePath: @"C:\__w\468\s\LearnEnglish.Android\obj\Release\90\g\FeedsGenerator\Presentation\AudioPageViewModel.g.cs", lineNumber: 259));
+                global::System.Threading.Interlocked.Exchange(ref this.__feedStore_OnLoaded_intent, this.IntentFromAsync(async (ct, firstLoad) => { await this.OnLoaded(ct, firstLoad); return Unit.Default; }, @"C:\__w\468\s\LearnEnglish.Android\obj\Release\90\g\FeedsGenerator\Presentation\AudioPageViewModel.g.cs", lineNumber: 259));
             }
 
             return this.__feedStore_OnLoaded_intent;
@@ -300,7 +300,7 @@ namespace LearnEnglish.Presentation
                 {
                     throw new InvalidOperationException("You cannot use the method StopAudioAsFeed() directly from your application code. You have to declare a feed property that wraps it, for instance: \r\nprivate Feed<global::System.Reactive.Unit> StopAudio { get; } = GetFeed(that => that.StopAudioAsFeed());");
                 }
-                global::System.Threading.Interlocked.Exchange(ref this.__feedStore_StopAudio_feed, this.FeedFromAsync(async (ct) => { await this.StopAudio(ct); return Unit.Default; }, filePath: @"C:\__w\468\s\LearnEnglish.Android\obj\Release\90\g\FeedsGenerator\Presentation\AudioPageViewModel.g.cs", lineNumber: 288));
+                global::System.Threading.Interlocked.Exchange(ref this.__feedStore_StopAudio_feed, this.FeedFromAsync(async (ct) => { await this.StopAudio(ct); return Unit.Default; }, @"C:\__w\468\s\LearnEnglish.Android\obj\Release\90\g\FeedsGenerator\Presentation\AudioPageViewModel.g.cs", lineNumber: 288));
             }
 
             return this.__feedStore_StopAudio_feed;
@@ -316,7 +316,7 @@ namespace LearnEnglish.Presentation
                 {
                     throw new InvalidOperationException("You cannot use the method StopAudioAsIntent() directly from your application code. You have to declare an intent property that wraps it, for instance: \r\nprivate Intent<global::System.Reactive.Unit> StopAudio { get; } = GetIntent(that => that.StopAudioAsIntent());");
                 }
-                global::System.Threading.Interlocked.Exchange(ref this.__feedStore_StopAudio_intent, this.IntentFromAsync(async (ct) => { await this.StopAudio(ct); return Unit.Default; }, filePath: @"C:\__w\468\s\LearnEnglish.Android\obj\Release\90\g\FeedsGenerator\Presentation\AudioPageViewModel.g.cs", lineNumber: 317));
+                global::System.Threading.Interlocked.Exchange(ref this.__feedStore_StopAudio_intent, this.IntentFromAsync(async (ct) => { await this.StopAudio(ct); return Unit.Default; }, @"C:\__w\468\s\LearnEnglish.Android\obj\Release\90\g\FeedsGenerator\Presentation\AudioPageViewModel.g.cs", lineNumber: 317));
             }
 
             return this.__feedStore_StopAudio_intent;

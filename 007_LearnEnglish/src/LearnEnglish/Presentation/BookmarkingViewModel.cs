@@ -45,8 +45,8 @@ public partial class BookmarkingViewModel : ViewModelBase
 						.Attach(RemoveBookmark)
 						.Attach(RemoveDownload)
 					)
-			)
-			.Initialize();
+			);
+			Initialize();
 	}
 
 	private Feed<LessonSummaryData, AssetData> DownloadableAsset { get; }

@@ -43,7 +43,7 @@ namespace LearnEnglish.Presentation
 					.Resolve(out _analyticsService))
 			    .Properties(pb => pb
 					.AttachAvvm(Lessons, new FeedToAvvmAdapterOptions { OverrideOptions = FeedToAvvmAdapterOverrideOptions.All })
-					.AttachNavigationCommand<LessonItemViewModel>(nameof(LessonItemViewModel.ShowLesson), (ct, vm, nav) => NavigateToLesson(ct, nav, vm.Lesson)))
+					.AttachNavigationCommand<LessonItemViewModel>("ShowLesson", (ct, vm, nav) => NavigateToLesson(ct, nav, vm.Lesson)))
 			    .Children(cb => cb
 			        .Add(nameof(BookmarkingViewModel), () => new BookmarkingViewModel()))
 			);

@@ -41,7 +41,7 @@ namespace LearnEnglish.Presentation
 						.Resolve(out _analyticsService))
 					.Properties(pb => pb
 						.AttachAvvm(Lessons, new FeedToAvvmAdapterOptions { OverrideOptions = FeedToAvvmAdapterOverrideOptions.KeepExisting })
-						.AttachNavigationCommand(
+						.AttachNavigationCommand<LessonItemViewModel>(
 							"ShowLesson",
 							(ct, vm, nav) => NavigateToLesson(ct, nav, vm.Lesson)))
 					.Children(cb => cb

@@ -29,9 +29,9 @@ namespace LearnEnglish.Presentation
         /// Services are resolved lazily through factories filled in by Build, so the feeds must not
         /// run before Build completes.
         /// </summary>
-        private readonly Func<ILessonService> _lessonService;
-        private readonly Func<IProgressService> _progressService;
-        private readonly Func<IGoogleAnalyticsService> _analyticsService;
+        private Func<ILessonService> _lessonService;
+        private Func<IProgressService> _progressService;
+        private Func<IGoogleAnalyticsService> _analyticsService;
 
         private readonly string _level;
 
@@ -51,7 +51,7 @@ namespace LearnEnglish.Presentation
 
                     .AttachAvvm(Lessons, new FeedToAvvmAdapterOptions { OverrideOptions = FeedToAvvmAdapterOverrideOptions.All })
 
-                    .Attach("Title", () => this.Resources().GetString(nameof(AppResources.FilteredLessonsPage_Title), _level))
+                    .Attach("Title", () => this.Resources().GetString("FilteredLessonsPage_Title", _level))
 
                     .AttachNavigationCommand<LessonItemViewModel>(
                         "ShowLesson",
@@ -104,9 +104,9 @@ namespace LearnEnglish.Presentation
             // Dimensions are global, so they stay on every later hit until overwritten; they are
             // set before navigating so the lesson page's hits carry this lesson's title, level and
             // speakers.
-            _analyticsService().AddOrUpdateGlobalDimension(GADimension.Heading, summary.Title);
-            _analyticsService().AddOrUpdateGlobalDimension(GADimension.Category, summary.Level);
-            _analyticsService().AddOrUpdateGlobalDimension(GADimension.Author, summary.SpeakersNames);
+            _analyticsService().AddOrUpdateGlobalDimension(GoogleAnalyticsGlobalDimensions.LessonTitle, summary.Title);
+            _analyticsService().AddOrUpdateGlobalDimension(GoogleAnalyticsGlobalDimensions.LessonLevel, summary.Level);
+            _analyticsService().AddOrUpdateGlobalDimension(GoogleAnalyticsGlobalDimensions.LessonSpeakers, summary.SpeakersNames);
 
             await nav.NavigateToAsync(
                 ct,

@@ -55,7 +55,7 @@ namespace LearnEnglish.Presentation
 		);
 
 		private Feed<string> PrivacyPolicyUri { get; } = GetFeed<string>(that => that
-			.FeedFromAsync(async (ct, env) =>
+			.FeedFromAsync<LearnEnglish.Client.ConfigurationType, string>(async (ct, env) =>
 			{
 				var domain = "https://portal.example/";
 				// Only the two China configurations switch to the China portal; every other
@@ -70,7 +70,7 @@ namespace LearnEnglish.Presentation
 		);
 
 		private Feed<string> TermsOfServiceUri { get; } = GetFeed<string>(that => that
-			.FeedFromAsync(async (ct, env) =>
+			.FeedFromAsync<LearnEnglish.Client.ConfigurationType, string>(async (ct, env) =>
 			{
 				var domain = "https://portal.example/";
 				if (env == LearnEnglish.Client.ConfigurationType.ProductionChina || env == LearnEnglish.Client.ConfigurationType.QaChina)
@@ -100,8 +100,8 @@ namespace LearnEnglish.Presentation
 					.Attach(PrivacyPolicyUri)
 					.Attach(TermsOfServiceUri)
 					.Attach(Env)
-					.Attach(nameof(AppVersion), () => _environmentService().AppVersionWithBuildNumber)
-					.AttachNavigationCommand(nameof(NavigateToSignIn), (ct, nav) => nav
+					.Attach("AppVersion", () => _environmentService().AppVersionWithBuildNumber)
+					.AttachNavigationCommand("NavigateToSignIn", (ct, nav) => nav
 						.NavigateToAsync(ct, () => new LoginPageViewModel())
 					)
 					.AttachUserCommand(nameof(IncrementImageTapCount), IncrementImageTapCount)

@@ -19,7 +19,7 @@ namespace LearnEnglish.Presentation
 	[GeneratedFeeds]
 	public partial class ReorderPageViewModel : ActivityPageBaseViewModel
 	{
-		private Func<INavigationController> _navigationController;
+		private Func<global::Umbrella.Navigation.Presentation.INavigationController> _navigationController;
 		private Func<IProgressService> _progressService;
 
 		public ReorderPageViewModel(LessonData lesson, ActivityData activity, Feed<Progress[]> progress) : base(lesson, activity, progress)

@@ -30,7 +30,7 @@ namespace LearnEnglish.Presentation
 			}
 			else
 			{
-				var log = this.Log();
+				var log = global::Uno.Extensions.LogExtensionPoint.Log(this);
 				if(log.IsEnabled(global::Microsoft.Extensions.Logging.LogLevel.Information))
 				{
 					log.Info($"The feed store is in an invalid state ({wasNew}). The 'InitializeFeeds' is being ignored.");

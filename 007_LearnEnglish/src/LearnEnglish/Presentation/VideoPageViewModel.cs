@@ -246,7 +246,7 @@ namespace LearnEnglish.Presentation
 
         private Intent<Unit> HideViewingPoint { get; } = GetIntent(that => that.IntentFromAsync(async ct =>
         {
-            await that.SelectedViewingPoint.Set.Execute(ct, null);
+            await that.SelectedViewingPoint.Set.Execute(ct, (ViewingPointData)null);
             // This restores the playing state that was saved when the learning point opened.
             await that.IsPlaying.Set.Execute(ct, that._playerStateBeforeViewingPoint);
         }));

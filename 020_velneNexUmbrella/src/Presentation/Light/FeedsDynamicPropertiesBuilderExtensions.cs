@@ -104,7 +104,7 @@ namespace velneNex.Umbrella.Presentation.Light
 						state.Set.Bind(updateSource, "Attach", fileName, lineNumber);
 
 						// Disposing the property ends both directions of the binding.
-						return new CompositeDisposable(stateToProperty, propertyToState);
+						return new System.Reactive.Disposables.CompositeDisposable(stateToProperty, propertyToState);
 					})
 					.AppendBuilder(innerBuilder);
 			});
