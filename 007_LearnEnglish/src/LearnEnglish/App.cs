@@ -17,6 +17,7 @@ using LearnEnglish.Presentation;
 using velneNex.Umbrella.Concurrency;
 using LearnEnglish.Services.Extensions;
 using System.Threading.Tasks;
+using Umbrella.Navigation.Presentation;
 
 namespace LearnEnglish
 {
@@ -115,7 +116,7 @@ namespace LearnEnglish
             global::Windows.ApplicationModel.Resources.ResourceLoader.AddLookupAssembly(Assembly.Load("Uno.UI, Version=255.255.255.255, Culture=neutral, PublicKeyToken=null"));
             GlobalStaticResources.Initialize();
             global::Uno.UI.DataBinding.BindableMetadata.Provider = new BindableMetadataProvider();
-            global::Uno.Helpers.DrawableHelper.Drawables = typeof(global::Resource.Drawable);
+            global::Uno.Helpers.DrawableHelper.Drawables = typeof(global::LearnEnglish.Resource.Drawable);
 
             Uno.Extensions.ObjectExtensions.Apply(this, (c0) =>
             {

@@ -447,61 +447,42 @@ namespace LearnEnglish
 		private static global::Windows.UI.Xaml.Style __SlowdownOnIconBackingField;
 
 		private static bool _SlowdownOffIconInitialized;
-		private static global::Windows.UI.Xaml.Style __SlowdownOffIconBackingField;
 
 		private static bool _ShowPasswordIconInitialized;
-		private static global::Windows.UI.Xaml.Style __ShowPasswordIconBackingField;
 
 		private static bool _BookmarkIconInitialized;
-		private static global::Windows.UI.Xaml.Style __BookmarkIconBackingField;
 
 		private static bool _BookmarkedIconInitialized;
-		private static global::Windows.UI.Xaml.Style __BookmarkedIconBackingField;
 
 		private static bool _LessonBookmarkedIconInitialized;
-		private static global::Windows.UI.Xaml.Style __LessonBookmarkedIconBackingField;
 
 		private static bool _BookmarkedItemIconInitialized;
-		private static global::Windows.UI.Xaml.Style __BookmarkedItemIconBackingField;
 
 		private static bool _BookmarkListEmptyIconInitialized;
-		private static global::Windows.UI.Xaml.Style __BookmarkListEmptyIconBackingField;
 
 		private static bool _DownloadIconInitialized;
-		private static global::Windows.UI.Xaml.Style __DownloadIconBackingField;
 
 		private static bool _DownloadedIconInitialized;
-		private static global::Windows.UI.Xaml.Style __DownloadedIconBackingField;
 
 		private static bool _LessonDownloadedIconInitialized;
-		private static global::Windows.UI.Xaml.Style __LessonDownloadedIconBackingField;
 
 		private static bool _DownloadedItemIconInitialized;
-		private static global::Windows.UI.Xaml.Style __DownloadedItemIconBackingField;
 
 		private static bool _DownloadListEmptyIconInitialized;
-		private static global::Windows.UI.Xaml.Style __DownloadListEmptyIconBackingField;
 
 		private static bool _OfflineIconInitialized;
-		private static global::Windows.UI.Xaml.Style __OfflineIconBackingField;
 
 		private static bool _LoadingIconInitialized;
-		private static global::Windows.UI.Xaml.Style __LoadingIconBackingField;
 
 		private static bool _EmptyStateIconInitialized;
-		private static global::Windows.UI.Xaml.Style __EmptyStateIconBackingField;
 
 		private static bool _ErrorIconInitialized;
-		private static global::Windows.UI.Xaml.Style __ErrorIconBackingField;
 
 		private static bool _FeedbackBackgroundIconInitialized;
-		private static global::Windows.UI.Xaml.Style __FeedbackBackgroundIconBackingField;
 
 		private static bool _ClearFieldsIconInitialized;
-		private static global::Windows.UI.Xaml.Style __ClearFieldsIconBackingField;
 
 		private static bool _SettingsIconInitialized;
-		private static global::Windows.UI.Xaml.Style __SettingsIconBackingField;
 
 		private static bool _HelpIconInitialized;
 		private static global::Windows.UI.Xaml.Style __HelpIconBackingField;
@@ -790,48 +771,22 @@ namespace LearnEnglish
 		private static bool _Color13BrushInitialized;
 		private static global::Windows.UI.Xaml.Media.SolidColorBrush __Color13BrushBackingField;
 
-		private static bool _Color14BrushInitialized;
-		private static global::Windows.UI.Xaml.Media.SolidColorBrush __Color14BrushBackingField;
 
-		private static bool _SecondaryColor01BrushInitialized;
-		private static global::Windows.UI.Xaml.Media.SolidColorBrush __SecondaryColor01BrushBackingField;
 
-		private static bool _SecondaryColor02BrushInitialized;
-		private static global::Windows.UI.Xaml.Media.SolidColorBrush __SecondaryColor02BrushBackingField;
 
-		private static bool _SecondaryColor03BrushInitialized;
-		private static global::Windows.UI.Xaml.Media.SolidColorBrush __SecondaryColor03BrushBackingField;
 
-		private static bool _SecondaryColor04BrushInitialized;
-		private static global::Windows.UI.Xaml.Media.SolidColorBrush __SecondaryColor04BrushBackingField;
 
-		private static bool _SecondaryColor05BrushInitialized;
-		private static global::Windows.UI.Xaml.Media.SolidColorBrush __SecondaryColor05BrushBackingField;
 
-		private static bool _SecondaryColor06BrushInitialized;
-		private static global::Windows.UI.Xaml.Media.SolidColorBrush __SecondaryColor06BrushBackingField;
 
-		private static bool _SplashscreenColorBrushInitialized;
-		private static global::Windows.UI.Xaml.Media.SolidColorBrush __SplashscreenColorBrushBackingField;
 
 		/// <summary>
 		/// These entries are gradient brushes, not solid brushes, and code that expects a
 		/// SolidColorBrush cannot read them.
 		/// </summary>
-		private static bool _LessonImageGradientInitialized;
-		private static global::Windows.UI.Xaml.Media.LinearGradientBrush __LessonImageGradientBackingField;
 
-		private static bool _PlayerControlsGradientOverlayInitialized;
-		private static global::Windows.UI.Xaml.Media.LinearGradientBrush __PlayerControlsGradientOverlayBackingField;
 
-		private static bool _HiddenButtonStyleInitialized;
-		private static global::Windows.UI.Xaml.Style __HiddenButtonStyleBackingField;
 
-		private static bool _TransparentYellowButtonStyleInitialized;
-		private static global::Windows.UI.Xaml.Style __TransparentYellowButtonStyleBackingField;
 
-		private static bool _MainHubButtonStyleInitialized;
-		private static global::Windows.UI.Xaml.Style __MainHubButtonStyleBackingField;
 
 		private static bool _BottomPageButtonStyleInitialized;
 		private static global::Windows.UI.Xaml.Style __BottomPageButtonStyleBackingField;
@@ -866,91 +821,43 @@ namespace LearnEnglish
 		private static bool _ProfileButtonStyleInitialized;
 		private static global::Windows.UI.Xaml.Style __ProfileButtonStyleBackingField;
 
-		private static bool ___ImplicitStyle_LearnEnglish_Views_Controls_BottomFlyoutControlInitialized;
-		private static global::Windows.UI.Xaml.Style ____ImplicitStyle_LearnEnglish_Views_Controls_BottomFlyoutControlBackingField;
 
-		private static bool _DefaultAudioPlayerStyleInitialized;
-		private static global::Windows.UI.Xaml.Style __DefaultAudioPlayerStyleBackingField;
 
-		private static bool ___ImplicitStyle_LearnEnglish_Views_Controls_AudioPlayerInitialized;
-		private static global::Windows.UI.Xaml.Style ____ImplicitStyle_LearnEnglish_Views_Controls_AudioPlayerBackingField;
 
 		/// <summary>
 		/// This entry is a ControlTemplate, which is different from the DataTemplate entries below.
 		/// It defines the presenter's own visual structure, while the AVP DataTemplates fill its
 		/// state views: waiting, empty, error and no network.
 		/// </summary>
-		private static bool _AsyncValuePresenterTemplateInitialized;
-		private static global::Windows.UI.Xaml.Controls.ControlTemplate __AsyncValuePresenterTemplateBackingField;
 
-		private static bool _AVPWaitingTemplateInitialized;
-		private static global::Windows.UI.Xaml.DataTemplate __AVPWaitingTemplateBackingField;
 
-		private static bool _AVPDarkBackgroundWaitingTemplateInitialized;
-		private static global::Windows.UI.Xaml.DataTemplate __AVPDarkBackgroundWaitingTemplateBackingField;
 
-		private static bool _AVPEmptyTemplateInitialized;
-		private static global::Windows.UI.Xaml.DataTemplate __AVPEmptyTemplateBackingField;
 
-		private static bool _AVPErrorTemplateInitialized;
-		private static global::Windows.UI.Xaml.DataTemplate __AVPErrorTemplateBackingField;
 
-		private static bool _AVPNoNetworkErrorTemplateInitialized;
-		private static global::Windows.UI.Xaml.DataTemplate __AVPNoNetworkErrorTemplateBackingField;
 
 		/// <summary>
 		/// These are named variants of the presenter style for offline and dark-background use. The
 		/// implicit presenter style follows them.
 		/// </summary>
-		private static bool _OfflineModeAVPStyleInitialized;
-		private static global::Windows.UI.Xaml.Style __OfflineModeAVPStyleBackingField;
 
-		private static bool _DefaultAVPStyleInitialized;
-		private static global::Windows.UI.Xaml.Style __DefaultAVPStyleBackingField;
 
-		private static bool _DarkBackgroundAVPStyleInitialized;
-		private static global::Windows.UI.Xaml.Style __DarkBackgroundAVPStyleBackingField;
 
-		private static bool ___ImplicitStyle_Umbrella_View_Controls_AsyncValuePresenterInitialized;
-		private static global::Windows.UI.Xaml.Style ____ImplicitStyle_Umbrella_View_Controls_AsyncValuePresenterBackingField;
 
-		private static bool _DefaultAppBarButtonStyleInitialized;
-		private static global::Windows.UI.Xaml.Style __DefaultAppBarButtonStyleBackingField;
 
-		private static bool _MenuAppBarButtonStyleInitialized;
-		private static global::Windows.UI.Xaml.Style __MenuAppBarButtonStyleBackingField;
 
-		private static bool ___ImplicitStyle_Windows_UI_Xaml_Controls_AppBarButtonInitialized;
-		private static global::Windows.UI.Xaml.Style ____ImplicitStyle_Windows_UI_Xaml_Controls_AppBarButtonBackingField;
 
 		/// <summary>
 		/// The item templates come in plain and Selected pairs for the default, skipped and
 		/// completed states. A view picks one of the six by state and selection, so every state
 		/// needs both entries.
 		/// </summary>
-		private static bool _DefaultItemTemplateInitialized;
-		private static global::Windows.UI.Xaml.DataTemplate __DefaultItemTemplateBackingField;
 
-		private static bool _DefaultSelectedItemTemplateInitialized;
-		private static global::Windows.UI.Xaml.DataTemplate __DefaultSelectedItemTemplateBackingField;
 
-		private static bool _SkippedItemTemplateInitialized;
-		private static global::Windows.UI.Xaml.DataTemplate __SkippedItemTemplateBackingField;
 
-		private static bool _SkippedSelectedItemTemplateInitialized;
-		private static global::Windows.UI.Xaml.DataTemplate __SkippedSelectedItemTemplateBackingField;
 
-		private static bool _CompletedItemTemplateInitialized;
-		private static global::Windows.UI.Xaml.DataTemplate __CompletedItemTemplateBackingField;
 
-		private static bool _CompletedSelectedItemTemplateInitialized;
-		private static global::Windows.UI.Xaml.DataTemplate __CompletedSelectedItemTemplateBackingField;
 
-		private static bool ___ImplicitStyle_LearnEnglish_Views_Controls_ActivityProgressIndicatorInitialized;
-		private static global::Windows.UI.Xaml.Style ____ImplicitStyle_LearnEnglish_Views_Controls_ActivityProgressIndicatorBackingField;
 
-		private static bool ___ImplicitStyle_LearnEnglish_Views_Controls_ActivityNavigationButtonsInitialized;
-		private static global::Windows.UI.Xaml.Style ____ImplicitStyle_LearnEnglish_Views_Controls_ActivityNavigationButtonsBackingField;
 
 		/// <summary>
 		/// The ActiveButton styles are named variants for login, submit, survey and a variant with

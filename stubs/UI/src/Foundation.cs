@@ -106,6 +106,7 @@ namespace Windows.UI.Xaml
 	public struct Thickness
 	{
 		public Thickness(double uniform) : this(uniform, uniform, uniform, uniform) { }
+		public Thickness(double horizontal, double vertical) : this(horizontal, vertical, horizontal, vertical) { }
 		public Thickness(double left, double top, double right, double bottom) { Left = left; Top = top; Right = right; Bottom = bottom; }
 		public double Left { get; set; }
 		public double Top { get; set; }

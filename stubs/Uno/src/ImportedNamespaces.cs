@@ -11,7 +11,6 @@ namespace Uno.Extensions.Equality { internal static class NamespaceMarker { } }
 namespace Uno.Collections.Extensions { internal static class NamespaceMarker { } }
 namespace Uno.Reactive { internal static class NamespaceMarker { } }
 namespace Uno.ValueType { internal static class NamespaceMarker { } }
-namespace Uno.Validation { internal static class NamespaceMarker { } }
 namespace Uno.Resources { internal static class NamespaceMarker { } }
 namespace Uno.DataBinding { internal static class NamespaceMarker { } }
 namespace Uno.Client { internal static class NamespaceMarker { } }

@@ -58,7 +58,7 @@ namespace LearnEnglish.Presentation
 									.LogAndDisplayError(
 										ct,
 										ex, 
-										localeKey: resourceKey
+										resourceKey: resourceKey
 									);
 				   };
 		}

@@ -268,7 +268,7 @@ namespace LearnEnglish.Presentation
                 }
                 // Interlocked.Exchange stores the wrapper once per instance; later calls return
                 // the stored feed. Calling this outside a feed property factory throws.
-                global::System.Threading.Interlocked.Exchange(ref this.__feedStore_OnLoaded_feed, this.FeedFromAsync(async (ct, firstLoad) => { await this.OnLoaded(ct, firstLoad); return Unit.Default; }, @"C:\__w\468\s\LearnEnglish.Android\obj\Release\90\g\FeedsGenerator\Presentation\AudioPageViewModel.g.cs", lineNumber: 230));
+                global::System.Threading.Interlocked.Exchange(ref this.__feedStore_OnLoaded_feed, this.FeedFromAsync<bool, Unit>(async (ct, firstLoad) => { await this.OnLoaded(ct, firstLoad); return Unit.Default; }, @"C:\__w\468\s\LearnEnglish.Android\obj\Release\90\g\FeedsGenerator\Presentation\AudioPageViewModel.g.cs", lineNumber: 230));
             }
 
             return this.__feedStore_OnLoaded_feed;
@@ -284,7 +284,7 @@ namespace LearnEnglish.Presentation
                 {
                     throw new InvalidOperationException("You cannot use the method OnLoadedAsIntent() directly from your application code. You have to declare an intent property that wraps it, for instance: \r\nprivate Intent<bool, global::System.Reactive.Unit> OnLoaded { get; } = GetIntent(that => that.OnLoadedAsIntent());");
                 }
-                global::System.Threading.Interlocked.Exchange(ref this.__feedStore_OnLoaded_intent, this.IntentFromAsync(async (ct, firstLoad) => { await this.OnLoaded(ct, firstLoad); return Unit.Default; }, @"C:\__w\468\s\LearnEnglish.Android\obj\Release\90\g\FeedsGenerator\Presentation\AudioPageViewModel.g.cs", lineNumber: 259));
+                global::System.Threading.Interlocked.Exchange(ref this.__feedStore_OnLoaded_intent, this.IntentFromAsync<bool, Unit>(async (ct, firstLoad) => { await this.OnLoaded(ct, firstLoad); return Unit.Default; }, @"C:\__w\468\s\LearnEnglish.Android\obj\Release\90\g\FeedsGenerator\Presentation\AudioPageViewModel.g.cs", lineNumber: 259));
             }
 
             return this.__feedStore_OnLoaded_intent;

@@ -23,7 +23,7 @@ namespace LearnEnglish.Presentation
 		/// Selecting an environment writes straight into the shared state, so SelectedEnvironment
 		/// reflects the new value.
 		/// </summary>
-		private Intent<ConfigurationType, Unit> SelectEnvironment { get; } = GetIntent(that => that._currentOption.Set);
+		private Intent<ConfigurationType, Unit> SelectEnvironment { get; } = GetIntent<ConfigurationType, Unit>(that => that._currentOption.Set);
 
 		public EnvironmentPageViewModel(State<ConfigurationType> currentOption)
 		{

@@ -51,7 +51,7 @@ namespace LearnEnglish.Presentation
 
                     .AttachAvvm(Lessons, new FeedToAvvmAdapterOptions { OverrideOptions = FeedToAvvmAdapterOverrideOptions.All })
 
-                    .Attach("Title", () => this.Resources().GetString("FilteredLessonsPage_Title", _level))
+                    .Attach("Title", () => string.Format(this.Resources().GetString(null, "FilteredLessonsPage_Title"), _level))
 
                     .AttachNavigationCommand<LessonItemViewModel>(
                         "ShowLesson",

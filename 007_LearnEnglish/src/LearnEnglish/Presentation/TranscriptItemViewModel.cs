@@ -1,3 +1,5 @@
+using Uno.Extensions;
+using Uno.Logging;
 namespace LearnEnglish.Presentation
 {
 	[global::Windows.UI.Xaml.Data.Bindable]
@@ -30,7 +32,7 @@ namespace LearnEnglish.Presentation
 			}
 			else
 			{
-				var log = global::Uno.Extensions.LogExtensionPoint.Log(this);
+				var log = this.Log();
 				if(log.IsEnabled(global::Microsoft.Extensions.Logging.LogLevel.Information))
 				{
 					log.Info($"The feed store is in an invalid state ({wasNew}). The 'InitializeFeeds' is being ignored.");

@@ -130,8 +130,8 @@ namespace LearnEnglish.Presentation
                 await that._messageDialogService().ShowMessage(
                     ct,
                     mb => mb
-                        .Title(that.Resources().GetString("NoNetwork_Error_Title"))
-                        .Content(that.Resources().GetString("NoNetwork_Error_Body"))
+                        .Title(that.Resources().GetString(null, "NoNetwork_Error_Title"))
+                        .Content(that.Resources().GetString(null, "NoNetwork_Error_Body"))
                         .OkCommand());
             }
         }));

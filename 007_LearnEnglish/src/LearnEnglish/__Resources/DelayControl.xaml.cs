@@ -65,11 +65,11 @@ namespace LearnEnglish.__Resources
 				{
                     nameScope.RegisterName("ProgressRing", ring);
                     this.ProgressRing = ring;
-                    ring.Foreground = (global::Windows.UI.Xaml.Media.Brush)GlobalStaticResources.Color05Brush;
+                    ring.Foreground = (global::Windows.UI.Xaml.Media.Brush)global::LearnEnglish.GlobalStaticResources.Color05Brush;
                 }) // DelayControl_93e9914bc59fa66f49efe3aa39dad923_XamlApply
             );
             loadingPanel.Children.Add(
-                new global::Windows.UI.Xaml.Controls.TextBlock{ Style = GlobalStaticResources.Typo18,
+                new global::Windows.UI.Xaml.Controls.TextBlock{ Style = global::LearnEnglish.GlobalStaticResources.Typo18,
                 Text = global::Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("AVP_Loading/Text"),Margin = new global::Windows.UI.Xaml.Thickness(0,12,0,0),HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Center,TextAlignment = global::Windows.UI.Xaml.TextAlignment.Center }.DelayControl_93e9914bc59fa66f49efe3aa39dad923_XamlApply(text =>
 				{
                     // Tagging the caption with this x:Uid ties it to the same localized resource

@@ -39,9 +39,9 @@ namespace LearnEnglish.__Resources
 
 						// The close button takes no Grid.Row or Grid.Column, so it sits in row 0,
 						// column 0, the top-left cell.
-						Style = global::GlobalStaticResources.HiddenButtonStyle,
+						Style = global::LearnEnglish.GlobalStaticResources.HiddenButtonStyle,
 						Content =						new global::Umbrella.View.Controls.PathControl() {
-							Style = global::GlobalStaticResources.SmallCloseIcon,
+							Style = global::LearnEnglish.GlobalStaticResources.SmallCloseIcon,
 						},
 						},
 		(ctx) => {ctx.SetBinding(global::Umbrella.View.Controls.ActiveButton.ActiveCommandProperty, new global::Windows.UI.Xaml.Data.Binding(){Path = "SkipCommand", RelativeSource = new global::Windows.UI.Xaml.Data.RelativeSource(Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent)});
@@ -51,7 +51,7 @@ namespace LearnEnglish.__Resources
 				SurveyControl_f355760b39817275aa7b94ff950c34b2_XamlApply(
 					new global::Windows.UI.Xaml.Controls.TextBlock() {
 
-						Style = global::GlobalStaticResources.Typo01,
+						Style = global::LearnEnglish.GlobalStaticResources.Typo01,
 						HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Center,
 						TextAlignment = global::Windows.UI.Xaml.TextAlignment.Center,
 						Margin = new global::Windows.UI.Xaml.Thickness(10, 0, 10, 8),
@@ -67,7 +67,7 @@ namespace LearnEnglish.__Resources
 				SurveyControl_f355760b39817275aa7b94ff950c34b2_XamlApply(
 					new global::Windows.UI.Xaml.Controls.TextBlock() {
 
-						Style = global::GlobalStaticResources.Typo18,
+						Style = global::LearnEnglish.GlobalStaticResources.Typo18,
 						HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Center,
 						TextAlignment = global::Windows.UI.Xaml.TextAlignment.Center,
 						Margin = new global::Windows.UI.Xaml.Thickness(10, 0, 10, 8),
@@ -81,7 +81,7 @@ namespace LearnEnglish.__Resources
 				SurveyControl_f355760b39817275aa7b94ff950c34b2_XamlApply(
 					new global::Umbrella.View.Controls.ActiveButton() {
 
-						Style = global::GlobalStaticResources.SurveyActiveButtonStyle,
+						Style = global::LearnEnglish.GlobalStaticResources.SurveyActiveButtonStyle,
 						Margin = new global::Windows.UI.Xaml.Thickness(16, 16, 8, 16),
 						Height = 48,
 						},
@@ -96,7 +96,7 @@ namespace LearnEnglish.__Resources
 				SurveyControl_f355760b39817275aa7b94ff950c34b2_XamlApply(
 					new global::Umbrella.View.Controls.ActiveButton() {
 
-						Style = global::GlobalStaticResources.SurveyActiveButtonStyle,
+						Style = global::LearnEnglish.GlobalStaticResources.SurveyActiveButtonStyle,
 						Margin = new global::Windows.UI.Xaml.Thickness(8, 16, 16, 16),
 						Height = 48,
 						},
@@ -112,7 +112,7 @@ namespace LearnEnglish.__Resources
 							},						},
 					},
 	(ctx) => {
-						ctx.Background = (global::Windows.UI.Xaml.Media.Brush)global::GlobalStaticResources.Color04Brush;
+						ctx.Background = (global::Windows.UI.Xaml.Media.Brush)global::LearnEnglish.GlobalStaticResources.Color04Brush;
 	}
 	)
 						} ,
@@ -124,7 +124,7 @@ namespace LearnEnglish.__Resources
 		LayoutRoot = rootCtx;
 		// The root background is set to SecondaryColor01Brush, while the card's Border uses
 		// Color04Brush.
-		rootCtx.Background = (global::Windows.UI.Xaml.Media.Brush)global::GlobalStaticResources.SecondaryColor01Brush;
+		rootCtx.Background = (global::Windows.UI.Xaml.Media.Brush)global::LearnEnglish.GlobalStaticResources.SecondaryColor01Brush;
 		global::Windows.UI.Xaml.VisualStateManager.SetVisualStateGroups(rootCtx, new global::Windows.UI.Xaml.VisualStateGroup[]
 						{
 								SurveyControl_f355760b39817275aa7b94ff950c34b2XamlApplyExtensions.

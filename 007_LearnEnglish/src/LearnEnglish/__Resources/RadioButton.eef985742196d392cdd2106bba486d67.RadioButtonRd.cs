@@ -69,7 +69,7 @@ namespace LearnEnglish.__Resources
 						PART_Indicator = c1;
 						// Fill comes from a shared static brush rather than a binding, so a
 						// Foreground or Background set on the button does not recolour the bar.
-						c1.Fill = global::LearnEnglish.__Resources.GlobalStaticResources.Color09Brush;
+						c1.Fill = global::LearnEnglish.GlobalStaticResources.Color09Brush;
 					})
 				}
 			}.RadioButton_eef985742196d392cdd2106bba486d67_XamlApply(c3 =>

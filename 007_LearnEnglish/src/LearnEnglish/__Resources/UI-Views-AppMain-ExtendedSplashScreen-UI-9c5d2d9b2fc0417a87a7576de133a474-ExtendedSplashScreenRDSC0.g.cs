@@ -47,7 +47,7 @@ namespace LearnEnglish.__Resources {
             progressRing.HorizontalAlignment = Windows.UI.Xaml.HorizontalAlignment.Center;
             nameScope.RegisterName("ProgressRing", progressRing);
             ProgressRing = progressRing;
-            progressRing.Foreground = (Windows.UI.Xaml.Media.Brush)GlobalStaticResources.Color05Brush;
+            progressRing.Foreground = (Windows.UI.Xaml.Media.Brush)global::LearnEnglish.GlobalStaticResources.Color05Brush;
             rootGrid.Children.Add(progressRing);
             
             nameScope.RegisterName("RootGrid", rootGrid);

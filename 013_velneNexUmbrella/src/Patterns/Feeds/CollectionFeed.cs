@@ -53,6 +53,12 @@ namespace velneNex.Umbrella.Patterns.Feeds
 	public static class CollectionFeedExtensions
 	{
 		/// <summary>
+		/// Makes a collection feed of the items of a feed of arrays (a null array gives an empty collection).
+		/// </summary>
+		public static CollectionFeed<TItem> ToCollectionFeed<TItem>(this Feed<TItem[]> feed, [CallerMemberName] string name = null, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
+			=> feed.ToCollectionFeed<TItem, TItem[]>(name, fileName, lineNumber);
+
+		/// <summary>
 		/// Makes a collection feed of the items of a feed of collections (a null collection gives an empty one).
 		/// </summary>
 		public static CollectionFeed<TItem> ToCollectionFeed<TItem, TCollection>(this Feed<TCollection> feed, [CallerMemberName] string name = null, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)

@@ -121,6 +121,26 @@ namespace velneNex.Umbrella.Patterns.Feeds
 			return new IntentImplementation<TParam, TResult>(meta.Name, parameter, (ct, root) => operation(ct, parameter.Parse(root)), ImmutableList<IMutator>.Empty, scheduler, fileName, lineNumber);
 		}
 
+		/// <summary>
+		/// An intent running an asynchronous action.
+		/// </summary>
+		public static Intent<Unit> IntentFromAsync(this IFeedStore store, ActionAsync action, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
+			=> store.IntentFromAsync<Unit>(async ct =>
+			{
+				await action(ct);
+				return Unit.Default;
+			}, fileName, lineNumber);
+
+		/// <summary>
+		/// An intent running an asynchronous action given a parameter.
+		/// </summary>
+		public static Intent<TParam, Unit> IntentFromAsync<TParam>(this IFeedStore store, ActionAsync<TParam> action, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
+			=> store.IntentFromAsync<TParam, Unit>(async (ct, param) =>
+			{
+				await action(ct, param);
+				return Unit.Default;
+			}, fileName, lineNumber);
+
 		private sealed class SwitchObservableFeed<TIn, TOut> : OperatorFeed<TOut>
 		{
 			private readonly Feed<TIn> _input;

@@ -114,6 +114,21 @@ namespace velneNex.Umbrella.Patterns.Feeds
 			=> Executor.Execute(ct, async ct2 => Parameter.ToRoot(parameter, await IntentExecutor<TResult>.GetValues(ct2, Parameter.Inputs)), tracker);
 
 		/// <summary>
+		/// The intent which sets its parameter to the state of the setter (its result is the default value).
+		/// </summary>
+		public static implicit operator Intent<TParam, TResult>(StateSetter<TParam> setter)
+		{
+			var state = setter.Target as State<TParam>;
+			var scheduler = state?.Scheduler ?? velneNex.Umbrella.Concurrency.Schedulers.Default;
+			var parameter = OpenedFeed<TParam>.Create(scheduler);
+			return new IntentImplementation<TParam, TResult>((state?.Name ?? "State") + ".Set", parameter, async (ct, root) =>
+			{
+				await setter(ct, parameter.Parse(root));
+				return default(TResult);
+			}, ImmutableList<IMutator>.Empty, scheduler, null, 0);
+		}
+
+		/// <summary>
 		/// Binds the parameter to a feed: the resulting intent uses the value of the feed at each execution.
 		/// </summary>
 		public Intent<TResult> Capture(Feed<TParam> parameter, [CallerMemberName] string name = null, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)

@@ -36,6 +36,12 @@ namespace velneNex.Umbrella.Patterns.Feeds
 			=> intent.Capture(ConstantFeed.Create(value, intent.Parameter.Scheduler, fileName, lineNumber), fileName, lineNumber);
 
 		/// <summary>
+		/// Binds the whole parameter of the intent to a value.
+		/// </summary>
+		public static Intent<TResult> Capture<TParam, TResult>(this Intent<TParam, TResult> intent, TParam value, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
+			=> intent.Capture(ConstantFeed.Create(value, intent.Parameter.Scheduler, fileName, lineNumber), nameof(Capture), fileName, lineNumber);
+
+		/// <summary>
 		/// Executes the intent with the current value of the feed.
 		/// </summary>
 		public static async Task<TResult> Execute<TParam, TResult>(this Intent<TParam, TResult> intent, CancellationToken ct, Feed<TParam> parameter)

@@ -124,7 +124,7 @@ namespace Uno.Media
 
 		internal StreamGeometryContext(PathGeometry geometry) { _geometry = geometry; }
 
-		public void BeginFigure(Point startPoint, bool isFilled, bool isClosed)
+		public void BeginFigure(Point startPoint, bool isFilled, bool isClosed = false, bool isFlattened = false)
 		{
 			_figure = new PathFigure { StartPoint = startPoint, IsFilled = isFilled, IsClosed = isClosed };
 			_geometry.Figures.Add(_figure);

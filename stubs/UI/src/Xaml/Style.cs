@@ -397,8 +397,8 @@ namespace Windows.UI.Xaml
 			return groups;
 		}
 
-		public static void SetVisualStateGroups(IFrameworkElement element, IList<VisualStateGroup> groups)
-			=> element.SetValue(VisualStateGroupsProperty, groups is List<VisualStateGroup> list ? list : groups.ToList());
+		public static void SetVisualStateGroups(IFrameworkElement obj, IList<VisualStateGroup> value)
+			=> obj.SetValue(VisualStateGroupsProperty, value is List<VisualStateGroup> list ? list : value.ToList());
 
 		/// <summary>Finds the state in the groups of the control's template root (or the control itself) and applies it.</summary>
 		public static bool GoToState(Controls.Control control, string stateName, bool useTransitions)

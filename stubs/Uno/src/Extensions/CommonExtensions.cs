@@ -116,6 +116,22 @@ namespace Uno.Extensions
 
 		public static bool None(this IEnumerable source) => !source.GetEnumerator().MoveNext();
 
+		/// <summary>The position of the first item equal to <paramref name="item"/> (default equality), or -1.</summary>
+		public static int IndexOf<T>(this IEnumerable<T> source, T item)
+		{
+			var comparer = EqualityComparer<T>.Default;
+			var index = 0;
+			foreach (var current in source)
+			{
+				if (comparer.Equals(current, item))
+				{
+					return index;
+				}
+				index++;
+			}
+			return -1;
+		}
+
 		/// <summary>True when every item is true (so also for an empty sequence).</summary>
 		public static bool AllTrue(this IEnumerable<bool> source) => source.All(value => value);
 

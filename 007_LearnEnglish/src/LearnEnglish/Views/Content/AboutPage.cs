@@ -71,7 +71,7 @@ namespace LearnEnglish.Views.Content
 								},
 								new global::Windows.UI.Xaml.Controls.TextBlock
 								{
-									Style = global::LearnEnglish.Views.Content.GlobalStaticResources.Typo49,
+									Style = global::LearnEnglish.GlobalStaticResources.Typo49,
 									HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Center,
 									Opacity = 0.75,
 									TextAlignment = global::Windows.UI.Xaml.TextAlignment.Center,
@@ -108,7 +108,7 @@ namespace LearnEnglish.Views.Content
 								},
 								new global::Windows.UI.Xaml.Controls.TextBlock
 								{
-									Style = global::LearnEnglish.Views.Content.GlobalStaticResources.Typo49,
+									Style = global::LearnEnglish.GlobalStaticResources.Typo49,
 									HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Center,
 									Opacity = 0.75,
 									TextAlignment = global::Windows.UI.Xaml.TextAlignment.Center,
@@ -145,7 +145,7 @@ namespace LearnEnglish.Views.Content
 								},
 								new global::Windows.UI.Xaml.Controls.TextBlock
 								{
-									Style = global::LearnEnglish.Views.Content.GlobalStaticResources.Typo49,
+									Style = global::LearnEnglish.GlobalStaticResources.Typo49,
 									HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Center,
 									Opacity = 0.75,
 									TextAlignment = global::Windows.UI.Xaml.TextAlignment.Center,
@@ -182,7 +182,7 @@ namespace LearnEnglish.Views.Content
 								},
 								new global::Windows.UI.Xaml.Controls.TextBlock
 								{
-									Style = global::LearnEnglish.Views.Content.GlobalStaticResources.Typo49,
+									Style = global::LearnEnglish.GlobalStaticResources.Typo49,
 									HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Center,
 									Opacity = 0.75,
 									TextAlignment = global::Windows.UI.Xaml.TextAlignment.Center,
@@ -244,7 +244,7 @@ namespace LearnEnglish.Views.Content
 								},
 								new global::Windows.UI.Xaml.Controls.TextBlock
 								{
-									Style = global::LearnEnglish.Views.Content.GlobalStaticResources.Typo49,
+									Style = global::LearnEnglish.GlobalStaticResources.Typo49,
 									HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Center,
 									Opacity = 0.75,
 									TextAlignment = global::Windows.UI.Xaml.TextAlignment.Center,
@@ -263,7 +263,7 @@ namespace LearnEnglish.Views.Content
 								},
 								new global::Windows.UI.Xaml.Controls.Button()
 								{
-									Style = global::LearnEnglish.Views.Content.GlobalStaticResources.ProfileButtonStyle,
+									Style = global::LearnEnglish.GlobalStaticResources.ProfileButtonStyle,
 									HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch,
 									Content = new global::Windows.UI.Xaml.Controls.Grid()
 									{
@@ -273,7 +273,7 @@ namespace LearnEnglish.Views.Content
 										{
 											new global::Windows.UI.Xaml.Controls.TextBlock()
 											{
-												Style = global::LearnEnglish.Views.Content.GlobalStaticResources.Typo03,
+												Style = global::LearnEnglish.GlobalStaticResources.Typo03,
 												Text = Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("About_PrivacyPolicy/Text"),
 												VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Center
 											}.Apply(c =>
@@ -282,7 +282,7 @@ namespace LearnEnglish.Views.Content
 											}),
 											new global::Umbrella.View.Controls.PathControl()
 											{
-												Style = global::LearnEnglish.Views.Content.GlobalStaticResources.RightArrowIcon,
+												Style = global::LearnEnglish.GlobalStaticResources.RightArrowIcon,
 												VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Center,
 												HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Right
 											}
@@ -297,7 +297,7 @@ namespace LearnEnglish.Views.Content
 								}),
 								new global::Windows.UI.Xaml.Controls.Button()
 								{
-									Style = global::LearnEnglish.Views.Content.GlobalStaticResources.ProfileButtonStyle,
+									Style = global::LearnEnglish.GlobalStaticResources.ProfileButtonStyle,
 									HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch,
 									Content = new global::Windows.UI.Xaml.Controls.Grid()
 									{
@@ -307,7 +307,7 @@ namespace LearnEnglish.Views.Content
 										{
 											new global::Windows.UI.Xaml.Controls.TextBlock()
 											{
-												Style = global::LearnEnglish.Views.Content.GlobalStaticResources.Typo03,
+												Style = global::LearnEnglish.GlobalStaticResources.Typo03,
 												Text = Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("About_ShowTermsOfService/Text"),
 												VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Center
 											}.Apply(c =>
@@ -316,7 +316,7 @@ namespace LearnEnglish.Views.Content
 											}),
 											new global::Umbrella.View.Controls.PathControl()
 											{
-												Style = global::LearnEnglish.Views.Content.GlobalStaticResources.RightArrowIcon,
+												Style = global::LearnEnglish.GlobalStaticResources.RightArrowIcon,
 												VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Center,
 												HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Right
 											}
@@ -331,7 +331,7 @@ namespace LearnEnglish.Views.Content
 								}),
 								new global::Windows.UI.Xaml.Controls.Button()
 								{
-									Style = global::LearnEnglish.Views.Content.GlobalStaticResources.ProfileButtonStyle,
+									Style = global::LearnEnglish.GlobalStaticResources.ProfileButtonStyle,
 									HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Stretch,
 									Content = new global::Windows.UI.Xaml.Controls.Grid()
 									{
@@ -341,7 +341,7 @@ namespace LearnEnglish.Views.Content
 										{
 											new global::Windows.UI.Xaml.Controls.TextBlock()
 											{
-												Style = global::LearnEnglish.Views.Content.GlobalStaticResources.Typo03,
+												Style = global::LearnEnglish.GlobalStaticResources.Typo03,
 												Text = Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString("About_Credits/Text"),
 												VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Center
 											}.Apply(c =>
@@ -350,7 +350,7 @@ namespace LearnEnglish.Views.Content
 											}),
 											new global::Umbrella.View.Controls.PathControl()
 											{
-												Style = global::LearnEnglish.Views.Content.GlobalStaticResources.RightArrowIcon,
+												Style = global::LearnEnglish.GlobalStaticResources.RightArrowIcon,
 												VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Center,
 												HorizontalAlignment = global::Windows.UI.Xaml.HorizontalAlignment.Right
 											}
@@ -372,7 +372,7 @@ namespace LearnEnglish.Views.Content
 									{
 										new global::Windows.UI.Xaml.Controls.TextBlock()
 										{
-											Style = global::LearnEnglish.Views.Content.GlobalStaticResources.Typo03,
+											Style = global::LearnEnglish.GlobalStaticResources.Typo03,
 											VerticalAlignment = global::Windows.UI.Xaml.VerticalAlignment.Center,
 											Inlines =
 											{
@@ -410,8 +410,8 @@ namespace LearnEnglish.Views.Content
 									}
 								}.Apply(c =>
 								{
-									c.Background = global::LearnEnglish.Views.Content.GlobalStaticResources.Color12Brush;
-									c.BorderBrush = global::LearnEnglish.Views.Content.GlobalStaticResources.Color07Brush;
+									c.Background = global::LearnEnglish.GlobalStaticResources.Color12Brush;
+									c.BorderBrush = global::LearnEnglish.GlobalStaticResources.Color07Brush;
 									c.BorderThickness = (Windows.UI.Xaml.Thickness)global::Windows.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(typeof(global::Windows.UI.Xaml.Thickness), global::Windows.UI.Xaml.Application.Current.Resources["OnePixelThicknessTopAndBottom"] ?? throw new global::System.InvalidOperationException("The resource OnePixelThicknessTopAndBottom cannot be found"));
 								}),
 								new global::Windows.UI.Xaml.Controls.Border()
@@ -427,7 +427,7 @@ namespace LearnEnglish.Views.Content
 				}
 			}.Apply(c =>
 			{
-				c.Background = global::LearnEnglish.Views.Content.GlobalStaticResources.Color04Brush;
+				c.Background = global::LearnEnglish.GlobalStaticResources.Color04Brush;
 			});
 
 			this.InitializeXamlOwner();

@@ -29,7 +29,7 @@ using Windows.UI.Xaml.Navigation;
 using Windows.UI.Xaml.Shapes;
 using Uno.UI.Helpers;
 using Uno.UI.Toolkit;
-using Uno.Extensions.ObjectExtensions;
+using static Uno.Extensions.ObjectExtensions;
 using RelativePanel = Uno.UI.Toolkit.RelativePanel;
 using LearnEnglish.ViewModels;
 using Android.Views.InputMethods;

@@ -174,10 +174,10 @@ namespace LearnEnglish.Views.Controls
                 // it targets the last slot.
                 var lastViewMaxPoint = view._draggableOptions
                            .Where(option => option != pickedView)
-                           .MaxBy(option => (option.GetY() + option.ActualHeight) / ViewHelper.Scale);
+                           .Max(option => (option.GetY() + option.ActualHeight) / ViewHelper.Scale);
 
                 // Ensure user can drop at end of list
-                if (bottomY > lastViewMaxPoint.Item2 + 20 * ViewHelper.Scale)
+                if (bottomY > lastViewMaxPoint + 20 * ViewHelper.Scale)
                 {
                     view._replacedOptionIndex = view._draggableOptions.Count - 1;
                 }
@@ -284,7 +284,7 @@ namespace LearnEnglish.Views.Controls
 
                 view._draggableOptions.ForEach(option =>
                 {
-                    option.Value.Opacity = 1;
+                    option.Opacity = 1;
                 });
 
                 // Reorders the containers first so the content array read next follows the new
@@ -302,7 +302,7 @@ namespace LearnEnglish.Views.Controls
                 // their slots.
                 view._draggableOptions.ForEach(option =>
                 {
-                    option.Value.TranslationY = 0;
+                    option.TranslationY = 0;
                 });
             }
 

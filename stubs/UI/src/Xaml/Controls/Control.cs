@@ -237,6 +237,8 @@ namespace Windows.UI.Xaml.Controls
 			"FontSize", typeof(double), typeof(ContentPresenter), new FrameworkPropertyMetadata(14.0, FrameworkPropertyMetadataOptions.Inherits));
 		public static readonly DependencyProperty FontWeightProperty = DependencyProperty.Register(
 			"FontWeight", typeof(FontWeight), typeof(ContentPresenter), new FrameworkPropertyMetadata(FontWeights.Normal, FrameworkPropertyMetadataOptions.Inherits));
+		public static readonly DependencyProperty FontFamilyProperty = DependencyProperty.Register(
+			"FontFamily", typeof(FontFamily), typeof(ContentPresenter), new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.Inherits));
 		public static readonly DependencyProperty TextWrappingProperty = DependencyProperty.Register(
 			"TextWrapping", typeof(TextWrapping), typeof(ContentPresenter), new FrameworkPropertyMetadata(TextWrapping.NoWrap));
 		public static readonly DependencyProperty PaddingProperty = DependencyProperty.Register(
@@ -257,6 +259,7 @@ namespace Windows.UI.Xaml.Controls
 		public Brush Foreground { get => (Brush)GetValue(ForegroundProperty); set => SetValue(ForegroundProperty, value); }
 		public double FontSize { get => (double)GetValue(FontSizeProperty); set => SetValue(FontSizeProperty, value); }
 		public FontWeight FontWeight { get => (FontWeight)GetValue(FontWeightProperty); set => SetValue(FontWeightProperty, value); }
+		public FontFamily FontFamily { get => (FontFamily)GetValue(FontFamilyProperty); set => SetValue(FontFamilyProperty, value); }
 		public TextWrapping TextWrapping { get => (TextWrapping)GetValue(TextWrappingProperty); set => SetValue(TextWrappingProperty, value); }
 		public Thickness Padding { get => (Thickness)GetValue(PaddingProperty); set => SetValue(PaddingProperty, value); }
 		public HorizontalAlignment HorizontalContentAlignment { get => (HorizontalAlignment)GetValue(HorizontalContentAlignmentProperty); set => SetValue(HorizontalContentAlignmentProperty, value); }

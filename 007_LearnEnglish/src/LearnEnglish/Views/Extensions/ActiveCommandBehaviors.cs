@@ -1,0 +1,90 @@
+using System;
+using velneNex.Umbrella.Presentation.ActiveCommands;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
+
+namespace Umbrella.View.Extensions
+{
+	/// <summary>
+	/// Attaches an active command to a button: a tap starts it with the button's CommandParameter.
+	/// </summary>
+	public static class ActiveButtonBaseBehavior
+	{
+		public static readonly DependencyProperty CommandProperty = DependencyProperty.RegisterAttached("Command", typeof(IActiveCommand), typeof(ActiveButtonBaseBehavior),
+			new PropertyMetadata(null, OnCommandChanged));
+
+		public static IActiveCommand GetCommand(DependencyObject element) => (IActiveCommand)element.GetValue(CommandProperty);
+
+		public static void SetCommand(DependencyObject element, IActiveCommand value) => element.SetValue(CommandProperty, value);
+
+		private static void OnCommandChanged(DependencyObject sender, DependencyPropertyChangedEventArgs e)
+		{
+			if (sender is ButtonBase button && e.OldValue == null && e.NewValue != null)
+			{
+				button.Click += (s, _) => GetCommand(button)?.StartExecute(button.CommandParameter);
+			}
+		}
+	}
+
+	/// <summary>
+	/// Attaches an active command to a list: a tap on an item starts it with the item.
+	/// </summary>
+	public static class ActiveListViewBaseBehavior
+	{
+		public static readonly DependencyProperty CommandProperty = DependencyProperty.RegisterAttached("Command", typeof(IActiveCommand), typeof(ActiveListViewBaseBehavior),
+			new PropertyMetadata(null, OnCommandChanged));
+
+		public static IActiveCommand GetCommand(DependencyObject element) => (IActiveCommand)element.GetValue(CommandProperty);
+
+		public static void SetCommand(DependencyObject element, IActiveCommand value) => element.SetValue(CommandProperty, value);
+
+		private static void OnCommandChanged(DependencyObject sender, DependencyPropertyChangedEventArgs e)
+		{
+			if (sender is ListViewBase list && e.OldValue == null && e.NewValue != null)
+			{
+				list.IsItemClickEnabled = true;
+				list.ItemClick += (s, args) => GetCommand(list)?.StartExecute(args.ClickedItem);
+			}
+		}
+	}
+
+	/// <summary>
+	/// The command a text box runs when the keyboard's enter (or "next"/"go") key is pressed in it.
+	/// </summary>
+	public static class TextBoxBehavior
+	{
+		public static readonly DependencyProperty EnterCommandProperty = DependencyProperty.RegisterAttached("EnterCommand", typeof(object), typeof(TextBoxBehavior), new PropertyMetadata(null));
+
+		public static object GetEnterCommand(DependencyObject element) => element.GetValue(EnterCommandProperty);
+
+		public static void SetEnterCommand(DependencyObject element, object value) => element.SetValue(EnterCommandProperty, value);
+	}
+
+	/// <summary>
+	/// A control marked IsAutoFocus takes the focus once it is loaded.
+	/// </summary>
+	public static class ControlExtensions
+	{
+		public static readonly DependencyProperty IsAutoFocusProperty = DependencyProperty.RegisterAttached("IsAutoFocus", typeof(bool), typeof(ControlExtensions),
+			new PropertyMetadata(false, OnIsAutoFocusChanged));
+
+		public static bool GetIsAutoFocus(DependencyObject element) => (bool)element.GetValue(IsAutoFocusProperty);
+
+		public static void SetIsAutoFocus(DependencyObject element, bool value) => element.SetValue(IsAutoFocusProperty, value);
+
+		private static void OnIsAutoFocusChanged(DependencyObject sender, DependencyPropertyChangedEventArgs e)
+		{
+			if (sender is Control control && (bool)e.NewValue)
+			{
+				control.Loaded += (s, _) =>
+				{
+					if (GetIsAutoFocus(control))
+					{
+						control.Focus(FocusState.Programmatic);
+					}
+				};
+			}
+		}
+	}
+}
