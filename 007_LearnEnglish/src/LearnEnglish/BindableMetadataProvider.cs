@@ -5,7 +5,6 @@ namespace LearnEnglish
 {
 	public partial class BindableMetadataProvider : Uno.UI.DataBinding.IBindableMetadataProvider
 	{
-		private static Hashtable _bindableTypeCacheByFullName;
 
 		/// <summary>
 		/// Wraps builder so it runs on first call; later calls return that stored result.

@@ -83,6 +83,7 @@ namespace Uno.UI
 		public static Windows.UI.Xaml.Media.Brush SystemControlPageBackgroundChromeLowBrush { get; } = new Windows.UI.Xaml.Media.SolidColorBrush(Windows.UI.Color.FromArgb(0xFF, 0xF2, 0xF2, 0xF2));
 		public static Windows.UI.Xaml.Media.Brush SystemControlHighlightAccentBrush { get; } = new Windows.UI.Xaml.Media.SolidColorBrush(Windows.UI.Color.FromArgb(0xFF, 0x00, 0x78, 0xD7));
 		public static Windows.UI.Xaml.Media.Brush SystemControlBackgroundBaseLowBrush { get; } = new Windows.UI.Xaml.Media.SolidColorBrush(Windows.UI.Color.FromArgb(0x33, 0x00, 0x00, 0x00));
+		public static Windows.UI.Xaml.Media.Brush SliderContainerBackground { get; } = new Windows.UI.Xaml.Media.SolidColorBrush(Windows.UI.Color.FromArgb(0x00, 0x00, 0x00, 0x00));
 	}
 }
 

@@ -93,7 +93,7 @@ namespace LearnEnglish.Business
 		/// <summary>
 		/// Feed for the progress of the download
 		/// </summary>
-		public global::velneNex.Umbrella.Patterns.Feeds.Feed<global::LearnEnglish.Client.AssetData, global::Umbrella.Web.Transfer.TransferProgress> Progress { get; } = GetFeed<global::LearnEnglish.Client.AssetData, global::Umbrella.Web.Transfer.TransferProgress>(that => that.FeedFromObservable(
+		public global::velneNex.Umbrella.Patterns.Feeds.Feed<global::LearnEnglish.Client.AssetData, global::Umbrella.Web.Transfer.TransferProgress> Progress { get; } = GetFeed<global::LearnEnglish.Client.AssetData, global::Umbrella.Web.Transfer.TransferProgress>(that => that.FeedFromObservable<global::LearnEnglish.Client.AssetData, global::Umbrella.Web.Transfer.TransferProgress>(
 				asset => that._downloadManager.Invoke()
 					.GetAndObserveProgress(asset)
 					.DistinctUntilChanged()

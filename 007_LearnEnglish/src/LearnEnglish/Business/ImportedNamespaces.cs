@@ -36,5 +36,4 @@ namespace velneNex.Umbrella.View { internal static class AppNamespaceMarker { } 
 namespace velneNex.Umbrella.View.Legacy { internal static class AppNamespaceMarker { } }
 namespace velneNex.Umbrella.Web.Transfer { internal static class AppNamespaceMarker { } }
 namespace Uno.FuncAsync { internal static class AppNamespaceMarker { } }
-namespace LearnEnglish.Presentation { internal static class AppNamespaceMarker { } }
 namespace Umbrella.Modules.Application { internal static class AppNamespaceMarker { } }

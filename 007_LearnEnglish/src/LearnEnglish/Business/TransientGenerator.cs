@@ -62,12 +62,12 @@ namespace LearnEnglish.Business
 		
         global::System.Reactive.Concurrency.IScheduler global::velneNex.Umbrella.Patterns.Feeds.Building.IFeedStore.Scheduler => __feedStoreScheduler;
 
-        private global::velneNex.Umbrella.Patterns.Feeds.Feed<global::System.Threading.Tasks.Task<int>> Gate { get; } = GetFeed<global::System.Threading.Tasks.Task<int>>((that) => that.FeedFromObservable<global::System.Threading.Tasks.Task<int>>(() => that._gateSubject, callerFilePath: "C:\\__w\\468\\s\\LearnEnglish.Shared\\Business\\(Helpers)\\TransientGenerator.cs", callerLineNumber: 23), filePath: "C:\\__w\\468\\s\\LearnEnglish.Shared\\Business\\(Helpers)\\TransientGenerator.cs", lineNumber: 23);
+        private global::velneNex.Umbrella.Patterns.Feeds.Feed<global::System.Threading.Tasks.Task<int>> Gate { get; } = GetFeed<global::System.Threading.Tasks.Task<int>>((that) => that.FeedFromObservable<global::System.Threading.Tasks.Task<int>>(() => that._gateSubject, fileName: "C:\\__w\\468\\s\\LearnEnglish.Shared\\Business\\(Helpers)\\TransientGenerator.cs", lineNumber: 23), filePath: "C:\\__w\\468\\s\\LearnEnglish.Shared\\Business\\(Helpers)\\TransientGenerator.cs", lineNumber: 23);
 
         /// <summary>
         /// Gets the Feed associated with this TransientGenerator.
         /// </summary>
-        public global::velneNex.Umbrella.Patterns.Feeds.Feed<int> Feed { get; } = GetFeed<int>((that) => that.FeedFromAsync<global::System.Threading.Tasks.Task<int>, int>(async (_, t) => await t, callerFilePath: "C:\\__w\\468\\s\\LearnEnglish.Shared\\Business\\(Helpers)\\TransientGenerator.cs", callerLineNumber: 33).With(that.Gate, callerFilePath: "C:\\__w\\468\\s\\LearnEnglish.Shared\\Business\\(Helpers)\\TransientGenerator.cs", callerLineNumber: 34), filePath: "C:\\__w\\468\\s\\LearnEnglish.Shared\\Business\\(Helpers)\\TransientGenerator.cs", lineNumber: 32);
+        public global::velneNex.Umbrella.Patterns.Feeds.Feed<int> Feed { get; } = GetFeed<int>((that) => that.FeedFromAsync<global::System.Threading.Tasks.Task<int>, int>(async (_, t) => await t, fileName: "C:\\__w\\468\\s\\LearnEnglish.Shared\\Business\\(Helpers)\\TransientGenerator.cs", lineNumber: 33).With(that.Gate, fileName: "C:\\__w\\468\\s\\LearnEnglish.Shared\\Business\\(Helpers)\\TransientGenerator.cs", lineNumber: 34), filePath: "C:\\__w\\468\\s\\LearnEnglish.Shared\\Business\\(Helpers)\\TransientGenerator.cs", lineNumber: 32);
 
         public TransientGenerator(global::System.Reactive.Concurrency.IScheduler scheduler = null)
 		{

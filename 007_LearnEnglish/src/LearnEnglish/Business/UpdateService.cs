@@ -8,6 +8,7 @@ using LearnEnglish.Validation;
 using velneNex.Umbrella.Patterns.Feeds;
 using velneNex.Umbrella.Patterns.Feeds.Building;
 using velneNex.Umbrella.Concurrency;
+using velneNex.Umbrella.Extensions;
 using Uno.Logging;
 using Uno.Extensions;
 using System.Reactive;

@@ -95,7 +95,7 @@ namespace LearnEnglish.Business
 				throw new InvalidOperationException($"You cannot use the method ProcessPreconditionFailedAsFeed() directly from your application code. You have to declare a feed property that wraps it, for instance: \r\nprivate Feed<global::System.Reactive.Unit> ProcessPreconditionFailed {{ get; }} = GetFeed(that => that.ProcessPreconditionFailedAsFeed());");
 			}
 
-			System.Threading.Interlocked.Exchange(ref __feedStore_ProcessPreconditionFailed_feed, this.FeedFromAsync<global::System.Reactive.Unit>(async ct => { await ProcessPreconditionFailed(ct); return global::System.Reactive.Unit.Default; }, filePath: @"C:\__w\468\s\LearnEnglish.Android\obj\Release\90\g\FeedsGenerator\Business\UpdateService.g.cs", line: 230));
+			System.Threading.Interlocked.Exchange(ref __feedStore_ProcessPreconditionFailed_feed, this.FeedFromAsync<global::System.Reactive.Unit>(async ct => { await ProcessPreconditionFailed(ct); return global::System.Reactive.Unit.Default; }, fileName: @"C:\__w\468\s\LearnEnglish.Android\obj\Release\90\g\FeedsGenerator\Business\UpdateService.g.cs", lineNumber: 230));
 			return __feedStore_ProcessPreconditionFailed_feed;
 		}
 
@@ -118,7 +118,7 @@ namespace LearnEnglish.Business
 				throw new InvalidOperationException($"You cannot use the method ProcessPreconditionFailedAsIntent() directly from your application code. You have to declare an intent property that wraps it, for instance: \r\nprivate Intent<global::System.Reactive.Unit> ProcessPreconditionFailed {{ get; }} = GetIntent(that => that.ProcessPreconditionFailedAsIntent());");
 			}
 
-			System.Threading.Interlocked.Exchange(ref __feedStore_ProcessPreconditionFailed_intent, this.IntentFromAsync<global::System.Reactive.Unit>(async ct => { await ProcessPreconditionFailed(ct); return global::System.Reactive.Unit.Default; }, filePath: @"C:\__w\468\s\LearnEnglish.Android\obj\Release\90\g\FeedsGenerator\Business\UpdateService.g.cs", line: 259));
+			System.Threading.Interlocked.Exchange(ref __feedStore_ProcessPreconditionFailed_intent, this.IntentFromAsync<global::System.Reactive.Unit>(async ct => { await ProcessPreconditionFailed(ct); return global::System.Reactive.Unit.Default; }, fileName: @"C:\__w\468\s\LearnEnglish.Android\obj\Release\90\g\FeedsGenerator\Business\UpdateService.g.cs", lineNumber: 259));
 			return __feedStore_ProcessPreconditionFailed_intent;
 		}
 

@@ -108,9 +108,9 @@ namespace LearnEnglish.Presentation
 								: mb.ConfirmDeleteMessageDialog()
 						);
 
-						// Only an explicit Accept removes the asset. Any other result, or
+						// Only an explicit OK (the dialogs' confirm command) removes the asset. Any other result, or
 						// cancelling the dialog, leaves the download in place.
-						if (result == MessageDialogResult.Accept)
+						if (result == MessageDialogResult.OK)
 						{
 							await _downloadService.Invoke().RemoveDownload.Execute(ct, DownloadableAsset);
 						}

@@ -36,17 +36,17 @@ namespace velneNex.Umbrella.Presentation.Light
 		/// <summary>
 		/// Completes synchronously; the lookup is not awaited.
 		/// </summary>
-		public async Task<string> GetStringAsync(string id)
+		public async Task<string> GetStringAsync(string key)
 		{
-			return _resourcesService.Get(id);
+			return _resourcesService.Get(key);
 		}
 
 		/// <summary>
-		/// The scope argument is ignored; the id alone selects the string.
+		/// The scope argument is ignored; the key alone selects the string.
 		/// </summary>
-		public string GetString(string scope, string id)
+		public string GetString(string scope, string key)
 		{
-			return _resourcesService.Get(id);
+			return _resourcesService.Get(key);
 		}
 
 		ViewModelBase ExtendedValue

@@ -12,7 +12,7 @@ namespace Umbrella.View.Controls
 	public partial class ActiveButton : Button
 	{
 		public static readonly DependencyProperty ActiveCommandProperty = DependencyProperty.Register("ActiveCommand", typeof(IActiveCommand), typeof(ActiveButton),
-			new PropertyMetadata(null, (s, e) => ((ActiveButton)s).OnActiveCommandChanged((IActiveCommand)e.NewValue)));
+			new PropertyMetadata(null, (s, e) => ((ActiveButton)s).OnActiveCommandChanged(e.NewValue as IActiveCommand)));
 
 		public static readonly DependencyProperty CanCancelProperty = DependencyProperty.Register("CanCancel", typeof(bool), typeof(ActiveButton), new PropertyMetadata(false));
 

@@ -20,10 +20,17 @@ namespace Umbrella.View.Extensions
 
 		private static void OnCommandChanged(DependencyObject sender, DependencyPropertyChangedEventArgs e)
 		{
-			if (sender is ButtonBase button && e.OldValue == null && e.NewValue != null)
+			if (sender is ButtonBase button)
 			{
-				button.Click += (s, _) => GetCommand(button)?.StartExecute(button.CommandParameter);
+				button.Click -= OnClick;
+				button.Click += OnClick;
 			}
+		}
+
+		private static void OnClick(object sender, RoutedEventArgs e)
+		{
+			var button = (ButtonBase)sender;
+			GetCommand(button)?.StartExecute(button.CommandParameter);
 		}
 	}
 
@@ -41,11 +48,17 @@ namespace Umbrella.View.Extensions
 
 		private static void OnCommandChanged(DependencyObject sender, DependencyPropertyChangedEventArgs e)
 		{
-			if (sender is ListViewBase list && e.OldValue == null && e.NewValue != null)
+			if (sender is ListViewBase list)
 			{
 				list.IsItemClickEnabled = true;
-				list.ItemClick += (s, args) => GetCommand(list)?.StartExecute(args.ClickedItem);
+				list.ItemClick -= OnItemClick;
+				list.ItemClick += OnItemClick;
 			}
+		}
+
+		private static void OnItemClick(object sender, ItemClickEventArgs e)
+		{
+			GetCommand((ListViewBase)sender)?.StartExecute(e.ClickedItem);
 		}
 	}
 
@@ -73,17 +86,21 @@ namespace Umbrella.View.Extensions
 
 		public static void SetIsAutoFocus(DependencyObject element, bool value) => element.SetValue(IsAutoFocusProperty, value);
 
+		private static void OnLoaded(object sender, RoutedEventArgs e)
+		{
+			var control = (Control)sender;
+			if (GetIsAutoFocus(control))
+			{
+				control.Focus(FocusState.Programmatic);
+			}
+		}
+
 		private static void OnIsAutoFocusChanged(DependencyObject sender, DependencyPropertyChangedEventArgs e)
 		{
 			if (sender is Control control && (bool)e.NewValue)
 			{
-				control.Loaded += (s, _) =>
-				{
-					if (GetIsAutoFocus(control))
-					{
-						control.Focus(FocusState.Programmatic);
-					}
-				};
+				control.Loaded -= OnLoaded;
+				control.Loaded += OnLoaded;
 			}
 		}
 	}

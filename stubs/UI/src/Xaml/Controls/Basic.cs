@@ -217,7 +217,7 @@ namespace Windows.UI.Xaml.Controls
 	public partial class Button : Primitives.ButtonBase
 	{
 		public Button() { }
-		public Flyout Flyout { get; set; }
+		public FlyoutBase Flyout { get; set; }
 	}
 
 	public partial class HyperlinkButton : Primitives.ButtonBase

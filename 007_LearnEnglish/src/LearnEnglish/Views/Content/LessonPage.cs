@@ -1,0 +1,117 @@
+using System;
+using Android.Runtime;
+using Umbrella.View.Controls;
+using Umbrella.View.Extensions;
+using Uno.Extensions;
+using Windows.ApplicationModel.Resources;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Data;
+
+namespace LearnEnglish.Views.Content
+{
+	/// <summary>
+	/// Lesson page: back ([NavigateBack]), the lesson's title, bookmark and download buttons ([Bookmark], [Unbookmark],
+	/// [Download], [RemoveDownload]) with the download progress, and the activities grouped by kind ([LessonSummary]); a
+	/// tap on an activity opens it ([ShowActivity]).
+	/// </summary>
+	public sealed class LessonPage : Windows.UI.Xaml.Controls.Page
+	{
+		private ElementNameSubject _PageSubject = new ElementNameSubject();
+
+		public LessonPage()
+		{
+			this.InitializeComponent();
+		}
+
+		public LessonPage(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+		{
+		}
+
+		private void InitializeComponent()
+		{
+			NameScope.SetNameScope(this, new NameScope());
+			_PageSubject.ElementInstance = this;
+			this.Content = new Grid
+			{
+				RowDefinitions =
+				{
+					new RowDefinition { Height = new GridLength(1, GridUnitType.Auto) },
+					new RowDefinition { Height = new GridLength(1, GridUnitType.Auto) },
+					new RowDefinition { Height = new GridLength(1, GridUnitType.Star) },
+				},
+				Children =
+				{
+					new StackPanel
+					{
+						Orientation = Orientation.Horizontal,
+						Children =
+						{
+							new ActiveButton { Content = ResourceLoader.GetForCurrentView().GetString("Lesson_Back/Content") }
+							.Apply(c1 => Uno.UI.Helpers.MarkupHelper.SetXUid(c1, "Lesson_Back"))
+							.Apply(c1 => c1.SetBinding(ActiveButton.ActiveCommandProperty, new Binding { Path = "[NavigateBack]" })),
+							new TextBlock { VerticalAlignment = VerticalAlignment.Center }
+							.Apply(c2 => c2.SetBinding(TextBlock.TextProperty, new Binding { Path = "[Lesson].Title" })),
+						}
+					},
+					new StackPanel
+					{
+						Orientation = Orientation.Horizontal,
+						Children =
+						{
+							new ActiveButton { Content = ResourceLoader.GetForCurrentView().GetString("Lesson_Bookmark/Content") }
+							.Apply(c3 =>
+							{
+								Uno.UI.Helpers.MarkupHelper.SetXUid(c3, "Lesson_Bookmark");
+								c3.SetBinding(ActiveButton.VisibilityProperty, new Binding { Path = "[IsBookmarked]", Converter = GlobalStaticResources.TrueToCollapsed, FallbackValue = "Visible" });
+								c3.SetBinding(ActiveButton.ActiveCommandProperty, new Binding { Path = "[Bookmark]" });
+							}),
+							new ActiveButton { Content = ResourceLoader.GetForCurrentView().GetString("Lesson_Unbookmark/Content") }
+							.Apply(c4 =>
+							{
+								Uno.UI.Helpers.MarkupHelper.SetXUid(c4, "Lesson_Unbookmark");
+								c4.SetBinding(ActiveButton.VisibilityProperty, new Binding { Path = "[IsBookmarked]", Converter = GlobalStaticResources.TrueToVisible, FallbackValue = "Collapsed" });
+								c4.SetBinding(ActiveButton.ActiveCommandProperty, new Binding { Path = "[Unbookmark]" });
+							}),
+							new ActiveButton { Content = ResourceLoader.GetForCurrentView().GetString("Lesson_Download/Content") }
+							.Apply(c5 => Uno.UI.Helpers.MarkupHelper.SetXUid(c5, "Lesson_Download"))
+							.Apply(c5 => c5.SetBinding(ActiveButton.ActiveCommandProperty, new Binding { Path = "[Download]" })),
+							new ActiveButton { Content = ResourceLoader.GetForCurrentView().GetString("Lesson_RemoveDownload/Content") }
+							.Apply(c6 => Uno.UI.Helpers.MarkupHelper.SetXUid(c6, "Lesson_RemoveDownload"))
+							.Apply(c6 => c6.SetBinding(ActiveButton.ActiveCommandProperty, new Binding { Path = "[RemoveDownload]" })),
+							new ProgressBar { Width = 80, Maximum = 1 }
+							.Apply(c7 => c7.SetBinding(ProgressBar.ValueProperty, new Binding { Path = "[DownloadProgress]" })),
+						}
+					}
+					.Apply(c8 => Grid.SetRow(c8, 1)),
+					new ListView
+					{
+						SelectionMode = ListViewSelectionMode.None,
+						ItemTemplate = new DataTemplate(() => new StackPanel
+						{
+							Children =
+							{
+								new ListView { SelectionMode = ListViewSelectionMode.None }
+								.Apply(c9 =>
+								{
+									c9.SetBinding(ItemsControl.ItemsSourceProperty, new Binding());
+									c9.SetBinding(ActiveListViewBaseBehavior.CommandProperty, new Binding { Path = "DataContext[ShowActivity]", ElementName = _PageSubject });
+								}),
+							}
+						}),
+					}
+					.Apply(c10 =>
+					{
+						Grid.SetRow(c10, 2);
+						c10.SetBinding(ItemsControl.ItemsSourceProperty, new Binding { Path = "[LessonSummary]" });
+					}),
+				}
+			};
+			InitializeXamlOwner();
+		}
+
+		private void InitializeXamlOwner()
+		{
+		}
+	}
+}

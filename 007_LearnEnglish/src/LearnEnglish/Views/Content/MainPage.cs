@@ -1,0 +1,100 @@
+using System;
+using Android.Runtime;
+using Umbrella.View.Controls;
+using Umbrella.View.Extensions;
+using Uno.Extensions;
+using Windows.ApplicationModel.Resources;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Data;
+
+namespace LearnEnglish.Views.Content
+{
+	/// <summary>
+	/// Home page: the tabs to the profile and the library, the level filter ([LessonLevels], a tap opens
+	/// [NavigateToFilteredLessons]), the lesson in progress ([NavigateToCurrentLesson], [DismissLessonInProgress]) and
+	/// the lessons list ([Lessons], a tap opens [ShowLesson]).
+	/// </summary>
+	public sealed class MainPage : Windows.UI.Xaml.Controls.Page
+	{
+		public MainPage()
+		{
+			this.InitializeComponent();
+		}
+
+		public MainPage(IntPtr javaReference, JniHandleOwnership transfer) : base(javaReference, transfer)
+		{
+		}
+
+		private void InitializeComponent()
+		{
+			NameScope.SetNameScope(this, new NameScope());
+			this.Content = new Grid
+			{
+				RowDefinitions =
+				{
+					new RowDefinition { Height = new GridLength(1, GridUnitType.Auto) },
+					new RowDefinition { Height = new GridLength(1, GridUnitType.Auto) },
+					new RowDefinition { Height = new GridLength(1, GridUnitType.Auto) },
+					new RowDefinition { Height = new GridLength(1, GridUnitType.Star) },
+				},
+				Children =
+				{
+					new StackPanel
+					{
+						Orientation = Orientation.Horizontal,
+						Children =
+						{
+							new ActiveButton { Content = ResourceLoader.GetForCurrentView().GetString("Main_Profile/Content") }
+							.Apply(c1 => Uno.UI.Helpers.MarkupHelper.SetXUid(c1, "Main_Profile"))
+							.Apply(c1 => c1.SetBinding(ActiveButton.ActiveCommandProperty, new Binding { Path = "[NavigateToProfile]" })),
+							new ActiveButton { Content = ResourceLoader.GetForCurrentView().GetString("Main_Library/Content") }
+							.Apply(c2 => Uno.UI.Helpers.MarkupHelper.SetXUid(c2, "Main_Library"))
+							.Apply(c2 => c2.SetBinding(ActiveButton.ActiveCommandProperty, new Binding { Path = "[NavigateToLibrary]" })),
+						}
+					},
+					new ListView { SelectionMode = ListViewSelectionMode.None }
+					.Apply(c3 =>
+					{
+						Grid.SetRow(c3, 1);
+						c3.SetBinding(ItemsControl.ItemsSourceProperty, new Binding { Path = "[LessonLevels]" });
+						c3.SetBinding(ActiveListViewBaseBehavior.CommandProperty, new Binding { Path = "[NavigateToFilteredLessons]" });
+					}),
+					new StackPanel
+					{
+						Children =
+						{
+							new ActiveButton()
+							.Apply(c4 =>
+							{
+								c4.SetBinding(ActiveButton.ContentProperty, new Binding { Path = "[LastLesson].Title" });
+								c4.SetBinding(ActiveButton.CommandParameterProperty, new Binding { Path = "[LastLesson]" });
+								c4.SetBinding(ActiveButton.ActiveCommandProperty, new Binding { Path = "[NavigateToCurrentLesson]" });
+							}),
+							new ActiveButton { Content = ResourceLoader.GetForCurrentView().GetString("Main_DismissLessonInProgress/Content") }
+							.Apply(c5 => Uno.UI.Helpers.MarkupHelper.SetXUid(c5, "Main_DismissLessonInProgress"))
+							.Apply(c5 => c5.SetBinding(ActiveButton.ActiveCommandProperty, new Binding { Path = "[DismissLessonInProgress]" })),
+						}
+					}
+					.Apply(c6 =>
+					{
+						Grid.SetRow(c6, 2);
+						c6.SetBinding(StackPanel.VisibilityProperty, new Binding { Path = "[ShowLessonInProgress]", Converter = GlobalStaticResources.TrueToVisible, FallbackValue = "Collapsed" });
+					}),
+					new ListView { SelectionMode = ListViewSelectionMode.None }
+					.Apply(c7 =>
+					{
+						Grid.SetRow(c7, 3);
+						c7.SetBinding(ItemsControl.ItemsSourceProperty, new Binding { Path = "[Lessons]" });
+						c7.SetBinding(ActiveListViewBaseBehavior.CommandProperty, new Binding { Path = "[ShowLesson]" });
+					}),
+				}
+			};
+			InitializeXamlOwner();
+		}
+
+		private void InitializeXamlOwner()
+		{
+		}
+	}
+}
