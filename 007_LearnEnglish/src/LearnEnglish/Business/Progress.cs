@@ -54,6 +54,14 @@ namespace LearnEnglish.Business
         public string LessonId { get; }
         public int Version { get; }
         public string Type { get; }
+
+        /// <summary>
+        /// The status an item has before anything is done on it.
+        /// </summary>
+        public static class ActivityStates
+        {
+            public const int None = (int)ProgressStatus.New;
+        }
     
         /// <summary>
         /// Status and Version are not checked. A record with Status 0 and Version 0 is still valid

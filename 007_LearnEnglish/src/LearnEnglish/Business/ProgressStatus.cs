@@ -9,7 +9,15 @@ namespace LearnEnglish.Business
 	{
 		[FallbackValue]
 		New,
+		Started,
 		Skipped,
-		Completed
+		Completed,
+		// The names other screens give to the same states (an item begun but not done sits between New and Skipped).
+		Unseen = New,
+		NotStarted = New,
+		InProgress = Started,
+		Pending = Started,
+		ToReview = Started,
+		OK = Completed
 	}
 }

@@ -153,11 +153,11 @@ namespace LearnEnglish.Presentation
 					var answerTask = that.Answer.Execute(ct, (input.Item2.Card.Id, answerResult));
 
 					that._analyticsService.Invoke().LogEvent(
-						EventCategory: "Activity",
-						EventAction: "Answer",
-						EventLabel: answerResult == ProgressStatus.Completed ? "correct" : "incorrect",
-						EventValue: null,
-						CustomDimensions: new Dictionary<int, string>()
+						category: "Activity",
+						action: "Answer",
+						label: answerResult == ProgressStatus.Completed ? "correct" : "incorrect",
+						value: null,
+						dimensions: new Dictionary<int, string>()
 						{
 							{ 3, that.Activity.Title },
 							{ 4, input.Item1.AnalyticsTitle }

@@ -131,7 +131,7 @@ namespace LearnEnglish.Presentation
             // An item with no progress entry counts as not completed, as does one whose entry is
             // Pending; any other status counts as done.
             return currentProgress.None(p => p.ItemId.Equals(id)) ||
-                   currentProgress.Any(p => p.ItemId.Equals(id) && p.Status == Business.ProgressStatus.Pending);
+                   currentProgress.Any(p => p.ItemId.Equals(id) && p.Status == (int)Business.ProgressStatus.Pending);
         }
 
         private static bool IsActivityNotCompleted(Client.ActivityData activity, Business.Progress[] currentProgress)

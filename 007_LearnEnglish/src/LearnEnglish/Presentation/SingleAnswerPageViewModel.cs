@@ -275,7 +275,7 @@ namespace LearnEnglish.Presentation
                 foreach (var id in ids)
                 {
                     // SingleOrDefault throws if the same item id is stored more than once.
-                    output.Add(val.SingleOrDefault(p => p.ItemId == id) ?? LearnEnglish.Business.Progress.Default.WithStatus(ProgressStatus.NotStarted));
+                    output.Add(val.SingleOrDefault(p => p.ItemId == id) ?? LearnEnglish.Business.Progress.Default.WithStatus((int)ProgressStatus.NotStarted));
                 }
                 return output.ToArray();
             }
@@ -283,7 +283,7 @@ namespace LearnEnglish.Presentation
             {
                 // Activities with no item ids are tracked as a single entry keyed by the activity
                 // id itself.
-                return new[] { val.SingleOrDefault(p => p.ItemId == that.Activity.Id) ?? LearnEnglish.Business.Progress.Default.WithStatus(ProgressStatus.NotStarted) };
+                return new[] { val.SingleOrDefault(p => p.ItemId == that.Activity.Id) ?? LearnEnglish.Business.Progress.Default.WithStatus((int)ProgressStatus.NotStarted) };
             }
         }).With(that.Progress));
         private State<AnswerData> SelectedAnswer { get; } = GetState<AnswerData>(that => that.StateFromValue<AnswerData>(null));
