@@ -15,6 +15,7 @@ namespace Umbrella.Environment.Environment
 		Cellular2G,
 		Edge,
 		Ethernet,
-		UnknownMobile
+		UnknownMobile,
+		WiFi = Wifi
 	}
 }

@@ -40,6 +40,8 @@ namespace Umbrella.View.MessageDialog
 				dialog.Commands.Add(new UICommand(command.label) { Id = command.result });
 			}
 
+			dialog.DefaultCommandIndex = (uint)builder.DefaultCommandIndex;
+
 			var chosen = await _dispatcher().Run(async ct2 => await dialog.ShowAsync(), ct);
 
 			return chosen?.Id is MessageDialogResult result ? result : dismissResult;

@@ -1,5 +1,5 @@
 // Stand-in for more of the UI platform (Windows.UI.Xaml.Controls.Image/ProgressRing, Windows.UI.Xaml.Media.Stretch,
-// Windows.UI.ViewManagement.StatusBar, Windows.Foundation.Metadata.ApiInformation, Uno.UI.ViewHelper, resources service).
+// Windows.UI.ViewManagement.StatusBar/ApplicationView, Windows.Foundation.Metadata.ApiInformation, Uno.UI.ViewHelper, resources service).
 using System;
 using System.Linq;
 using Windows.UI.Xaml.Media;
@@ -44,6 +44,38 @@ namespace Windows.UI.ViewManagement
 		public Color? BackgroundColor { get; set; }
 		public Color? ForegroundColor { get; set; }
 		public double BackgroundOpacity { get; set; }
+
+		/// <summary>Whether the bar is shown; nothing is drawn either way.</summary>
+		public bool IsVisible { get; private set; } = true;
+
+		public global::System.Threading.Tasks.Task ShowAsync() => SetVisible(true);
+
+		public global::System.Threading.Tasks.Task HideAsync() => SetVisible(false);
+
+		private global::System.Threading.Tasks.Task SetVisible(bool visible)
+		{
+			IsVisible = visible;
+			return global::System.Threading.Tasks.Task.CompletedTask;
+		}
+	}
+
+	public enum ApplicationViewOrientation { Landscape = 0, Portrait = 1 }
+
+	/// <summary>The application's view: its orientation follows the window's size.</summary>
+	public sealed class ApplicationView
+	{
+		private static readonly ApplicationView _current = new ApplicationView();
+
+		public static ApplicationView GetForCurrentView() => _current;
+
+		public ApplicationViewOrientation Orientation
+		{
+			get
+			{
+				var bounds = Xaml.Window.Current.Bounds;
+				return bounds.Width > bounds.Height ? ApplicationViewOrientation.Landscape : ApplicationViewOrientation.Portrait;
+			}
+		}
 	}
 }
 

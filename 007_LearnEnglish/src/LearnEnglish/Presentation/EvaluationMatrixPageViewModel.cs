@@ -61,7 +61,7 @@ namespace LearnEnglish.Presentation
 
 		[LazyFeed]
 		private Feed<int> SelectedIndex { get; } = GetFeed(that => that.FeedFromAsync(async (CancellationToken ct, EvaluationMatrixCardData current) => that.Activity.EvaluationMatrixCards.IndexOf(current))
-			.With(that.SelectedCard.Get, selectorMode: RefreshMode.Smoother));
+			.With(that.SelectedCard.Get));
 
 		[LazyIntent]
 		private Intent<Unit> NextQuestion { get; } = GetIntent(that => that.SelectedCard.CreateIntent(async (ct, currentOption) =>
@@ -115,11 +115,11 @@ namespace LearnEnglish.Presentation
 
 		[LazyFeed]
 		private Feed<bool> IsFirstQuestion { get; } = GetFeed(that => that.FeedFromAsync(async (CancellationToken ct, EvaluationMatrixCardData current) => that.Activity.EvaluationMatrixCards.IndexOf(current) == 0)
-			.With(that.SelectedCard.Get, selectorMode: RefreshMode.Smoother));
+			.With(that.SelectedCard.Get));
 
 		[LazyFeed]
 		private Feed<bool> IsLastQuestion { get; } = GetFeed(that => that.FeedFromAsync(async (CancellationToken ct, EvaluationMatrixCardData current) => that.Activity.EvaluationMatrixCards.IndexOf(current) == that.Activity.EvaluationMatrixCards.Count() - 1)
-			.With(that.SelectedCard.Get, selectorMode: RefreshMode.Smoother));
+			.With(that.SelectedCard.Get));
 
 		[LazyIntent]
 		private Intent<(string, ProgressStatus), Unit> Answer { get; } = GetIntent(that => that._progressService.Invoke().CardProgress
@@ -210,7 +210,7 @@ namespace LearnEnglish.Presentation
 			{
 				return new int[] { val.SingleOrDefault(p => p.ItemId == that.Activity.Id)?.Status ?? 0 };
 			}
-		}).With(that.Progress, selectorMode: RefreshMode.Smoother));
+		}).With(that.Progress));
 
 		[LazyIntent]
 		private Intent<EvaluationMatrixCardData, Unit> UpdateAnswersStatus { get; } = GetIntent(that => that.IntentFromAsync(async (CancellationToken ct, EvaluationMatrixCardData card) =>

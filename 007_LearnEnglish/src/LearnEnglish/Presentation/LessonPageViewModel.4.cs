@@ -10,6 +10,7 @@ using velneNex.Umbrella.Presentation.Light;
 using velneNex.Umbrella.Web;
 
 using System.Reactive;
+using System.Reactive.Linq;
 using System.Reactive.Threading.Tasks;
 
 using Umbrella.View.MessageDialog;

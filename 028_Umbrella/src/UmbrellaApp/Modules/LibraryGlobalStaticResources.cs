@@ -85,18 +85,6 @@ namespace Umbrella.Storage.Biometry.UWP
 	}
 }
 
-namespace Umbrella.View
-{
-	public sealed class GlobalStaticResources
-	{
-		public static void Initialize()
-		{
-		}
-
-		public static object FindResource(string name) => null;
-	}
-}
-
 namespace Umbrella.View.MessageDialog.UWP
 {
 	public sealed class GlobalStaticResources

@@ -36,14 +36,14 @@ namespace LearnEnglish.Views.Content
 					{
 						Content = new Image { Source = "ms-appx:///Assets/Logo.png" },
 					}
-					.Apply(c1 => c1.SetBinding(ActiveButton.ActiveCommandProperty, new Binding { Path = "[IncrementImageTapCount]" })),
+					.Apply(c1 => c1.SetBinding(Button.CommandProperty, new Binding { Path = "[IncrementImageTapCount]" })),
 					new ActiveButton
 					{
 						Margin = new Thickness(16, 30, 16, 0),
 						Content = ResourceLoader.GetForCurrentView().GetString("Landing_SignIn/Content"),
 					}
 					.Apply(c2 => Uno.UI.Helpers.MarkupHelper.SetXUid(c2, "Landing_SignIn"))
-					.Apply(c2 => c2.SetBinding(ActiveButton.ActiveCommandProperty, new Binding { Path = "[NavigateToSignIn]" })),
+					.Apply(c2 => c2.SetBinding(Button.CommandProperty, new Binding { Path = "[NavigateToSignIn]" })),
 					new TextBlock { HorizontalAlignment = HorizontalAlignment.Center }
 					.Apply(c5 => c5.SetBinding(TextBlock.TextProperty, new Binding { Path = "[Env]" })),
 					new TextBlock { HorizontalAlignment = HorizontalAlignment.Center, Opacity = 0.75 }

@@ -1,7 +1,6 @@
 using System;
 using Android.Runtime;
 using Umbrella.View.Controls;
-using Umbrella.View.Extensions;
 using Uno.Extensions;
 using Windows.ApplicationModel.Resources;
 using Windows.UI.Xaml;
@@ -49,7 +48,7 @@ namespace LearnEnglish.Views.Content
 						{
 							new ActiveButton { Content = ResourceLoader.GetForCurrentView().GetString("Lesson_Back/Content") }
 							.Apply(c1 => Uno.UI.Helpers.MarkupHelper.SetXUid(c1, "Lesson_Back"))
-							.Apply(c1 => c1.SetBinding(ActiveButton.ActiveCommandProperty, new Binding { Path = "[NavigateBack]" })),
+							.Apply(c1 => c1.SetBinding(Button.CommandProperty, new Binding { Path = "[NavigateBack]" })),
 							new TextBlock { VerticalAlignment = VerticalAlignment.Center }
 							.Apply(c2 => c2.SetBinding(TextBlock.TextProperty, new Binding { Path = "[Lesson].Title" })),
 						}
@@ -91,12 +90,18 @@ namespace LearnEnglish.Views.Content
 						{
 							Children =
 							{
-								new ListView { SelectionMode = ListViewSelectionMode.None }
-								.Apply(c9 =>
+								new ListView
 								{
-									c9.SetBinding(ItemsControl.ItemsSourceProperty, new Binding());
-									c9.SetBinding(ActiveListViewBaseBehavior.CommandProperty, new Binding { Path = "DataContext[ShowActivity]", ElementName = _PageSubject });
-								}),
+									SelectionMode = ListViewSelectionMode.None,
+									ItemTemplate = new DataTemplate(() => new Button()
+										.Apply(b =>
+										{
+											b.SetBinding(Button.ContentProperty, new Binding { Path = "Title" });
+											b.SetBinding(Button.CommandParameterProperty, new Binding());
+											b.SetBinding(Button.CommandProperty, new Binding { Path = "DataContext[ShowActivity]", ElementName = _PageSubject });
+										})),
+								}
+								.Apply(c9 => c9.SetBinding(ItemsControl.ItemsSourceProperty, new Binding())),
 							}
 						}),
 					}

@@ -74,7 +74,7 @@ namespace LearnEnglish.Views.Content
 								Content = ResourceLoader.GetForCurrentView().GetString("Login_ForgotPassword/Content"),
 							}
 							.Apply(c4 => Uno.UI.Helpers.MarkupHelper.SetXUid(c4, "Login_ForgotPassword"))
-							.Apply(c4 => c4.SetBinding(ActiveButton.ActiveCommandProperty, new Binding { Path = "[NavigateToForgotPassword]" })),
+							.Apply(c4 => c4.SetBinding(Button.CommandProperty, new Binding { Path = "[NavigateToForgotPassword]" })),
 						}
 					}
 				}

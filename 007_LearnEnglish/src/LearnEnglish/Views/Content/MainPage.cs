@@ -1,7 +1,6 @@
 using System;
 using Android.Runtime;
 using Umbrella.View.Controls;
-using Umbrella.View.Extensions;
 using Uno.Extensions;
 using Windows.ApplicationModel.Resources;
 using Windows.UI.Xaml;
@@ -17,6 +16,8 @@ namespace LearnEnglish.Views.Content
 	/// </summary>
 	public sealed class MainPage : Windows.UI.Xaml.Controls.Page
 	{
+		private ElementNameSubject _PageSubject = new ElementNameSubject();
+
 		public MainPage()
 		{
 			this.InitializeComponent();
@@ -29,6 +30,7 @@ namespace LearnEnglish.Views.Content
 		private void InitializeComponent()
 		{
 			NameScope.SetNameScope(this, new NameScope());
+			_PageSubject.ElementInstance = this;
 			this.Content = new Grid
 			{
 				RowDefinitions =
@@ -47,18 +49,27 @@ namespace LearnEnglish.Views.Content
 						{
 							new ActiveButton { Content = ResourceLoader.GetForCurrentView().GetString("Main_Profile/Content") }
 							.Apply(c1 => Uno.UI.Helpers.MarkupHelper.SetXUid(c1, "Main_Profile"))
-							.Apply(c1 => c1.SetBinding(ActiveButton.ActiveCommandProperty, new Binding { Path = "[NavigateToProfile]" })),
+							.Apply(c1 => c1.SetBinding(Button.CommandProperty, new Binding { Path = "[NavigateToProfile]" })),
 							new ActiveButton { Content = ResourceLoader.GetForCurrentView().GetString("Main_Library/Content") }
 							.Apply(c2 => Uno.UI.Helpers.MarkupHelper.SetXUid(c2, "Main_Library"))
-							.Apply(c2 => c2.SetBinding(ActiveButton.ActiveCommandProperty, new Binding { Path = "[NavigateToLibrary]" })),
+							.Apply(c2 => c2.SetBinding(Button.CommandProperty, new Binding { Path = "[NavigateToLibrary]" })),
 						}
 					},
-					new ListView { SelectionMode = ListViewSelectionMode.None }
+					new ListView
+					{
+						SelectionMode = ListViewSelectionMode.None,
+						ItemTemplate = new DataTemplate(() => new Button()
+							.Apply(b =>
+							{
+								b.SetBinding(Button.ContentProperty, new Binding());
+								b.SetBinding(Button.CommandParameterProperty, new Binding());
+								b.SetBinding(Button.CommandProperty, new Binding { Path = "DataContext[NavigateToFilteredLessons]", ElementName = _PageSubject });
+							})),
+					}
 					.Apply(c3 =>
 					{
 						Grid.SetRow(c3, 1);
 						c3.SetBinding(ItemsControl.ItemsSourceProperty, new Binding { Path = "[LessonLevels]" });
-						c3.SetBinding(ActiveListViewBaseBehavior.CommandProperty, new Binding { Path = "[NavigateToFilteredLessons]" });
 					}),
 					new StackPanel
 					{
@@ -69,11 +80,11 @@ namespace LearnEnglish.Views.Content
 							{
 								c4.SetBinding(ActiveButton.ContentProperty, new Binding { Path = "[LastLesson].Title" });
 								c4.SetBinding(ActiveButton.CommandParameterProperty, new Binding { Path = "[LastLesson]" });
-								c4.SetBinding(ActiveButton.ActiveCommandProperty, new Binding { Path = "[NavigateToCurrentLesson]" });
+								c4.SetBinding(Button.CommandProperty, new Binding { Path = "[NavigateToCurrentLesson]" });
 							}),
 							new ActiveButton { Content = ResourceLoader.GetForCurrentView().GetString("Main_DismissLessonInProgress/Content") }
 							.Apply(c5 => Uno.UI.Helpers.MarkupHelper.SetXUid(c5, "Main_DismissLessonInProgress"))
-							.Apply(c5 => c5.SetBinding(ActiveButton.ActiveCommandProperty, new Binding { Path = "[DismissLessonInProgress]" })),
+							.Apply(c5 => c5.SetBinding(Button.CommandProperty, new Binding { Path = "[DismissLessonInProgress]" })),
 						}
 					}
 					.Apply(c6 =>
@@ -81,12 +92,21 @@ namespace LearnEnglish.Views.Content
 						Grid.SetRow(c6, 2);
 						c6.SetBinding(StackPanel.VisibilityProperty, new Binding { Path = "[ShowLessonInProgress]", Converter = GlobalStaticResources.TrueToVisible, FallbackValue = "Collapsed" });
 					}),
-					new ListView { SelectionMode = ListViewSelectionMode.None }
+					new ListView
+					{
+						SelectionMode = ListViewSelectionMode.None,
+						ItemTemplate = new DataTemplate(() => new Button()
+							.Apply(b =>
+							{
+								b.SetBinding(Button.ContentProperty, new Binding());
+								b.SetBinding(Button.CommandParameterProperty, new Binding());
+								b.SetBinding(Button.CommandProperty, new Binding { Path = "DataContext[ShowLesson]", ElementName = _PageSubject });
+							})),
+					}
 					.Apply(c7 =>
 					{
 						Grid.SetRow(c7, 3);
 						c7.SetBinding(ItemsControl.ItemsSourceProperty, new Binding { Path = "[Lessons]" });
-						c7.SetBinding(ActiveListViewBaseBehavior.CommandProperty, new Binding { Path = "[ShowLesson]" });
 					}),
 				}
 			};

@@ -27,7 +27,7 @@ namespace Umbrella.View.Controls
 		private IDisposable _executionSubscriptions;
 		private IActiveCommandExecutionContext _execution;
 
-		public IActiveCommand ActiveCommand { get => (IActiveCommand)GetValue(ActiveCommandProperty); set => SetValue(ActiveCommandProperty, value); }
+		public IActiveCommand ActiveCommand { get => GetValue(ActiveCommandProperty) as IActiveCommand; set => SetValue(ActiveCommandProperty, value); }
 
 		public bool CanCancel { get => (bool)GetValue(CanCancelProperty); set => SetValue(CanCancelProperty, value); }
 

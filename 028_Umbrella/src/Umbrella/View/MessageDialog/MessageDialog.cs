@@ -34,9 +34,9 @@ namespace Umbrella.View.MessageDialog
 		IMessageDialogBuilder<TResult> ContentResource(string resourceKey);
 
 		/// <summary>
-		/// Adds a command whose label is the resource of the key.
+		/// Adds a command whose label is the resource of the key; <paramref name="isDefault"/> makes it the command Enter chooses.
 		/// </summary>
-		IMessageDialogBuilder<TResult> CommandResource(TResult result, string resourceKey);
+		IMessageDialogBuilder<TResult> CommandResource(TResult result, string resourceKey, bool isDefault = false);
 	}
 
 	/// <summary>
@@ -110,8 +110,17 @@ namespace Umbrella.View.MessageDialog
 
 		public IMessageDialogBuilder<MessageDialogResult> ContentResource(string resourceKey) => Content(_resources(resourceKey));
 
-		public IMessageDialogBuilder<MessageDialogResult> CommandResource(MessageDialogResult result, string resourceKey)
+		/// <summary>
+		/// Index in <see cref="Commands"/> of the default command (the first one when none is marked).
+		/// </summary>
+		public int DefaultCommandIndex { get; private set; }
+
+		public IMessageDialogBuilder<MessageDialogResult> CommandResource(MessageDialogResult result, string resourceKey, bool isDefault = false)
 		{
+			if (isDefault)
+			{
+				DefaultCommandIndex = Commands.Count;
+			}
 			Commands.Add((result, _resources(resourceKey)));
 			return this;
 		}

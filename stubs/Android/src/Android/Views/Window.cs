@@ -26,6 +26,16 @@ namespace Android.Views
 		Hidden = 1,
 	}
 
+	/// <summary>The system UI flags a view sets through <see cref="View.SystemUiVisibility"/>.</summary>
+	[Flags]
+	public enum SystemUiFlags
+	{
+		Visible = 0,
+		HideNavigation = 2,
+		Fullscreen = 4,
+		ImmersiveSticky = 4096,
+	}
+
 	public class Window : Java.Lang.Object
 	{
 		public View DecorView { get; } = new ViewGroup(null);

@@ -376,7 +376,27 @@ namespace velneNex.Umbrella.Presentation.Feeds
 		/// <summary>
 		/// Equivalent to <see cref="None"/>
 		/// </summary>
-		Default = None
+		Default = None,
+		/// <summary>
+		/// The value shown is kept when a fetch is cancelled with a new value (same as <see cref="SomeOverridesError"/>).
+		/// </summary>
+		KeepExisting = SomeOverridesError,
+		/// <summary>
+		/// What a cancelled fetch brings (value or error) replaces what is shown (same as <see cref="NoneOverridesError"/>).
+		/// </summary>
+		Replace = NoneOverridesError,
+		/// <summary>
+		/// A new value that comes with a cancelled fetch is rendered (same as <see cref="SomeOverridesError"/>).
+		/// </summary>
+		Render = SomeOverridesError,
+		/// <summary>
+		/// A new error that comes with a cancelled fetch is shown (same as <see cref="NoneOverridesError"/>).
+		/// </summary>
+		Indexing = NoneOverridesError,
+		/// <summary>
+		/// Both behaviors (same as <see cref="SomeOrNoneOverridesError"/>).
+		/// </summary>
+		All = SomeOrNoneOverridesError
 	}
 
 	/// <summary>
