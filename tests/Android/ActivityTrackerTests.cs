@@ -5,7 +5,7 @@ using Android.App;
 using Umbrella.Environment.ActivityTracker;
 using Xunit;
 
-namespace Tests.Android
+namespace Tests.Device
 {
 	public class ActivityTrackerTests
 	{

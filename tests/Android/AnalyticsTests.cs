@@ -4,7 +4,7 @@ using System.Reactive.Concurrency;
 using Umbrella.Analytics.GoogleAnalytics;
 using Xunit;
 
-namespace Tests.Android
+namespace Tests.Device
 {
 	public class AnalyticsTests
 	{

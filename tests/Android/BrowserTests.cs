@@ -7,7 +7,7 @@ using Android.Content;
 using Umbrella.Web.Browser;
 using Xunit;
 
-namespace Tests.Android
+namespace Tests.Device
 {
 	public class BrowserTests
 	{

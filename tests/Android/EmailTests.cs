@@ -8,7 +8,7 @@ using Android.Content;
 using Umbrella.Social.Email;
 using Xunit;
 
-namespace Tests.Android
+namespace Tests.Device
 {
 	public class EmailTests
 	{

@@ -3,7 +3,7 @@ using System.Threading.Tasks;
 using Umbrella.Environment.Environment;
 using Xunit;
 
-namespace Tests.Android
+namespace Tests.Device
 {
 	public class EnvironmentTests
 	{

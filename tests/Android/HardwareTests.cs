@@ -1,7 +1,7 @@
 using Umbrella.Environment.Hardware;
 using Xunit;
 
-namespace Tests.Android
+namespace Tests.Device
 {
 	public class HardwareTests
 	{

@@ -8,7 +8,7 @@ using System.Threading.Tasks;
 using Umbrella.Environment.Network;
 using Xunit;
 
-namespace Tests.Android
+namespace Tests.Device
 {
 	public class NetworkTests
 	{

@@ -5,7 +5,7 @@ using System.Threading.Tasks;
 using Umbrella.Social.Review;
 using Xunit;
 
-namespace Tests.Android
+namespace Tests.Device
 {
 	public class ReviewTests
 	{
