@@ -37,7 +37,13 @@ namespace Umbrella.Modules.Application
 			var shell = (UIElement)Activator.CreateInstance(shellType);
 			if (shell is FrameworkElement element)
 			{
-				element.DataContext = shellViewModel?.Invoke();
+				var viewModel = shellViewModel?.Invoke();
+				if (viewModel is velneNex.Umbrella.Presentation.Light.ViewModelBase viewModelBase)
+				{
+					// As the view model factory does for the pages' view models.
+					viewModelBase.ServiceLocator = container;
+				}
+				element.DataContext = viewModel;
 			}
 			if (shell is INavigationFrameProvider frameProvider)
 			{

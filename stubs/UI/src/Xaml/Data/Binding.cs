@@ -440,7 +440,22 @@ namespace Windows.UI.Xaml.Data
 			=> type.GetProperties(BindingFlags.Public | BindingFlags.Instance)
 				.FirstOrDefault(p => p.GetIndexParameters().Length == 1 && p.GetIndexParameters()[0].ParameterType == keyType);
 
+		/// <summary>A source that throws while read gives no value, as the binding's fallback then applies.</summary>
 		public static bool TryGet(object obj, string step, out object value, out Type type)
+		{
+			try
+			{
+				return TryGetCore(obj, step, out value, out type);
+			}
+			catch (TargetInvocationException)
+			{
+				value = null;
+				type = typeof(object);
+				return false;
+			}
+		}
+
+		private static bool TryGetCore(object obj, string step, out object value, out Type type)
 		{
 			value = null;
 			type = typeof(object);

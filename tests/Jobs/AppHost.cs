@@ -1,0 +1,170 @@
+// Test helper for the job tests: starts the app in-process as its Android host does (the steps of examples/Start:
+// application, main activity with a launcher or VIEW intent, lifecycle, main looper on a thread of its own) against
+// a stand-in lesson server, waits for the page shown and runs view model commands on the UI thread.
+using System;
+using System.IO;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Windows.Input;
+using Android.App;
+using Android.Content;
+using Android.OS;
+using Android.Runtime;
+using StandIns;
+using Umbrella.Modules.Application;
+using velneNex.Umbrella.Client.Commands;
+using velneNex.Umbrella.Patterns.IoC;
+using velneNex.Umbrella.Presentation.Light;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Environment = System.Environment;
+
+namespace Tests.Jobs
+{
+	public sealed class AppHost : IDisposable
+	{
+		public static readonly TimeSpan Timeout = TimeSpan.FromSeconds(20);
+
+		private readonly Instrumentation _instrumentation = new Instrumentation();
+		private readonly Thread _main;
+		private Looper _looper;
+		private LearnEnglish.MainActivity _activity;
+		private Frame _frame;
+		private Exception _crash;
+
+		public LessonServer Server { get; }
+
+		/// <summary>Starts the server and the app; signed out unless asked otherwise (the auth data left by a previous run is removed).</summary>
+		public static AppHost Start(string link = null, bool signedOut = true)
+		{
+			if (signedOut)
+			{
+				// Where the app's persisters write (023 DataPersister, FolderType.NotBackedUp).
+				File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "NotBackedUp", "AuthData.json"));
+			}
+			return new AppHost(link);
+		}
+
+		private AppHost(string link)
+		{
+			Server = LessonServer.Start(port: 0);
+			Environment.SetEnvironmentVariable("LEARNENGLISH_SERVER", Server.BaseUri.ToString());
+			var started = new TaskCompletionSource<bool>();
+			_main = new Thread(() => Run(link, started)) { IsBackground = true, Name = "app main thread" };
+			_main.Start();
+			if (!started.Task.Wait(Timeout))
+			{
+				throw new TimeoutException("The app did not start.");
+			}
+		}
+
+		private void Run(string link, TaskCompletionSource<bool> started)
+		{
+			try
+			{
+				Looper.PrepareMainLooper();
+				_looper = Looper.MainLooper;
+				// A new process shows nothing yet; the window stand-in is shared by the tests of this process.
+				Window.Current.Content = null;
+				var application = new LearnEnglish.Application(IntPtr.Zero, JniHandleOwnership.DoNotTransfer);
+				_instrumentation.CallApplicationOnCreate(application);
+				_activity = new LearnEnglish.MainActivity
+				{
+					Intent = link == null ? new Intent("android.intent.action.MAIN") : new Intent(Intent.ActionView, Android.Net.Uri.Parse(link)),
+				};
+				_instrumentation.CallActivityOnCreate(_activity, null);
+				_instrumentation.CallActivityOnStart(_activity);
+				_instrumentation.CallActivityOnResume(_activity);
+				_frame = ((INavigationFrameProvider)Window.Current.Content).NavigationFrame;
+				started.SetResult(true);
+			}
+			catch (Exception error)
+			{
+				started.SetException(error);
+				return;
+			}
+			try
+			{
+				Looper.Loop();
+			}
+			catch (Exception error)
+			{
+				_crash = error;
+			}
+		}
+
+		public Container Container => ApplicationInitializer.Container;
+
+		public Page Page => _frame.Content as Page;
+
+		public object ViewModel => Page?.DataContext;
+
+		/// <summary>Waits until a page of that type is shown with its own view model (not the one it inherits from the shell).</summary>
+		public TPage WaitForPage<TPage>() where TPage : Page
+		{
+			var end = DateTime.UtcNow + Timeout;
+			while (DateTime.UtcNow < end)
+			{
+				if (_crash != null)
+				{
+					throw new InvalidOperationException("The app stopped.", _crash);
+				}
+				if (_frame.Content is TPage page && page.DataContext != null && page.DataContext != _frame.DataContext)
+				{
+					return page;
+				}
+				Thread.Sleep(50);
+			}
+			throw new TimeoutException($"{typeof(TPage).Name} was not shown; shown: {_frame.Content?.GetType().Name ?? "nothing"} with {(_frame.Content as Page)?.DataContext?.GetType().Name ?? "no view model"}.");
+		}
+
+		/// <summary>Runs the view model's command of that name (as its bound button does) and waits until it has run.</summary>
+		public async Task Execute(string name, object parameter = null)
+		{
+			var viewModel = (ViewModelBase)ViewModel;
+			var command = await OnUiThread(() => (ICommand)viewModel[name]);
+			await OnUiThread(() => { command.Execute(parameter); return true; });
+			var end = DateTime.UtcNow + Timeout;
+			while ((command as IAsyncCommand2)?.IsExecuting == true)
+			{
+				if (DateTime.UtcNow > end)
+				{
+					throw new TimeoutException($"The command {name} did not end.");
+				}
+				await Task.Delay(20);
+			}
+		}
+
+		public Task<T> OnUiThread<T>(Func<T> work)
+		{
+			var done = new TaskCompletionSource<T>(TaskCreationOptions.RunContinuationsAsynchronously);
+			new Handler(_looper).Post(() =>
+			{
+				try
+				{
+					done.SetResult(work());
+				}
+				catch (Exception error)
+				{
+					done.SetException(error);
+				}
+			});
+			return done.Task;
+		}
+
+		public void Dispose()
+		{
+			OnUiThread(() =>
+			{
+				_instrumentation.CallActivityOnPause(_activity);
+				_instrumentation.CallActivityOnStop(_activity);
+				_instrumentation.CallActivityOnDestroy(_activity);
+				return true;
+			}).Wait(Timeout);
+			_looper.Quit();
+			_main.Join(Timeout);
+			Environment.SetEnvironmentVariable("LEARNENGLISH_SERVER", null);
+			Server.Dispose();
+		}
+	}
+}
