@@ -14,6 +14,7 @@ using StandIns;
 using Umbrella.Modules.Application;
 using velneNex.Umbrella.Client.Commands;
 using velneNex.Umbrella.Patterns.IoC;
+using velneNex.Umbrella.Presentation.ActiveCommands;
 using velneNex.Umbrella.Presentation.Light;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
@@ -118,11 +119,24 @@ namespace Tests.Jobs
 			throw new TimeoutException($"{typeof(TPage).Name} was not shown; shown: {_frame.Content?.GetType().Name ?? "nothing"} with {(_frame.Content as Page)?.DataContext?.GetType().Name ?? "no view model"}.");
 		}
 
-		/// <summary>Runs the view model's command of that name (as its bound button does) and waits until it has run.</summary>
+		/// <summary>Runs the view model's command or active command of that name (as its bound button does) and waits until it has run.</summary>
 		public async Task Execute(string name, object parameter = null)
 		{
 			var viewModel = (ViewModelBase)ViewModel;
-			var command = await OnUiThread(() => (ICommand)viewModel[name]);
+			var bound = await OnUiThread(() => viewModel[name]);
+			// A view model just shown may attach its commands a moment later.
+			for (var until = DateTime.UtcNow + Timeout; bound == null && DateTime.UtcNow < until; bound = await OnUiThread(() => viewModel[name]))
+			{
+				await Task.Delay(20);
+			}
+			if (bound is IActiveCommand active)
+			{
+				// Started as ActiveButton does.
+				var execution = await OnUiThread(() => active.StartExecute(parameter));
+				await execution.ExecutionTask.WaitAsync(Timeout);
+				return;
+			}
+			var command = (ICommand)bound;
 			await OnUiThread(() => { command.Execute(parameter); return true; });
 			var end = DateTime.UtcNow + Timeout;
 			while ((command as IAsyncCommand2)?.IsExecuting == true)
@@ -164,6 +178,7 @@ namespace Tests.Jobs
 			_looper.Quit();
 			_main.Join(Timeout);
 			Environment.SetEnvironmentVariable("LEARNENGLISH_SERVER", null);
+			Windows.UI.Popups.MessageDialog.Answer = null;
 			Server.Dispose();
 		}
 	}

@@ -96,7 +96,7 @@ namespace Umbrella.Navigation.View
 				{
 					_frame.GoBack();
 					// A frame that builds the page again gets the view model back as its DataContext.
-					if (_frame.Content is FrameworkElement element && element.DataContext == null)
+					if (_frame.Content is FrameworkElement element && element != current.Page)
 					{
 						element.DataContext = current.ViewModel;
 					}

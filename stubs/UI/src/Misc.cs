@@ -1,6 +1,6 @@
 // Stand-in for smaller parts of the UI platform: the string resource loader (Windows.ApplicationModel.Resources, read
 // from *.resw files embedded in the lookup assemblies), x:Uid, accessibility properties, feature switches, the display
-// orientation, message dialogs (no user: a shown dialog is dismissed), the app store and the URI launcher (this
+// orientation, message dialogs (no user: a shown dialog is dismissed unless a test answers it), the app store and the URI launcher (this
 // device has neither), the resource registry and the drawables table.
 using System;
 using System.Collections.Generic;
@@ -194,9 +194,12 @@ namespace Windows.UI.Popups
 		public uint DefaultCommandIndex { get; set; }
 		public uint CancelCommandIndex { get; set; } = uint.MaxValue;
 
+		/// <summary>Stands for the user where a test sets it: gives the command chosen in a shown dialog (null: dismissed).</summary>
+		public static Func<MessageDialog, IUICommand> Answer { get; set; }
+
 		public Task<IUICommand> ShowAsync()
 		{
-			var command = CancelCommandIndex < Commands.Count ? Commands[(int)CancelCommandIndex] : null;
+			var command = Answer?.Invoke(this) ?? (CancelCommandIndex < Commands.Count ? Commands[(int)CancelCommandIndex] : null);
 			(command as UICommand)?.Invoked?.Invoke(command);
 			return Task.FromResult(command);
 		}

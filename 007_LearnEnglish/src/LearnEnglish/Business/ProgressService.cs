@@ -10,6 +10,7 @@ using Umbrella.Social.Review;
 using Uno;
 using Uno.Extensions;
 using velneNex.Umbrella.Patterns.Feeds;
+using velneNex.Umbrella.Extensions;
 
 namespace LearnEnglish.Business
 {
@@ -55,16 +56,17 @@ namespace LearnEnglish.Business
 		/// <summary>
 		/// The items of the lesson's progression that are done (completed or skipped).
 		/// </summary>
-		public Feed<LessonSummaryData, Progress[]> Progress { get; } = GetFeed(that => that.FeedFromAsync<LessonSummaryData, Progress[]>(async (ct, lesson) =>
+		public Feed<LessonSummaryData, Progress[]> Progress { get; } = GetFeed(that => that.FeedFromAsync<(ImmutableList<Progress>, LessonSummaryData), Progress[]>(async (ct, input) =>
 		{
-			var progress = await that._persistenceService().Progress.Get.ToTask(ct) ?? ImmutableList<Progress>.Empty;
+			// Follows the stored progress, so a saved answer shows at once.
+			var (progress, lesson) = (input.Item1 ?? ImmutableList<Progress>.Empty, input.Item2);
 			var items = lesson?.Progression?.Select(p => p.Id).ToImmutableHashSet();
 			return progress
 				.Where(p => p.LessonId == lesson?.Id
 					&& p.Status != (int)ProgressStatus.New
 					&& (items == null || items.Contains(p.ItemId)))
 				.ToArray();
-		}));
+		}).With(that._persistenceService().Progress.Get, default(RefreshMode)));
 
 		public Intent<(LessonData lesson, ActivityData activity, ProgressStatus progress), Unit> ActivityProgress { get; } = GetIntent(that =>
 			that.IntentFromAsync<(LessonData lesson, ActivityData activity, ProgressStatus progress), Unit>(async (ct, input) =>

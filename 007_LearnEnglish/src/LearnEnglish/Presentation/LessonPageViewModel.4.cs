@@ -35,7 +35,7 @@ namespace LearnEnglish.Presentation
 			DownloadProgress = GetFeed(() => _downloadService.Invoke().Progress
 				.With(DownloadableAsset) // Subscribe to the DownloadableAsset feed so that we are actually "reading" the download state even if we don't display anything about the asset
 				.Select(p => p.Progress)
-			);
+			, nameof(DownloadProgress));
 
 			// Pending, Downloading and Completed all collapse to Downloading, so the remove action
 			// treats a finished download as active. Aborted stays distinct, and every other state
@@ -48,7 +48,7 @@ namespace LearnEnglish.Presentation
 					? TransferState.Aborted
 					: TransferState.NotStarted
 				)
-			);
+			, nameof(DownloadStatus));
 
 			BookmarkCurrentLesson = GetIntent(() =>
 				_bookmarkService.Invoke().Bookmark.Capture(Lesson.Select(l => l.Id))
@@ -70,7 +70,7 @@ namespace LearnEnglish.Presentation
 
 					_toastService.Invoke().ShowNotification(this.Resources().GetString(null, "Library_Bookmarks_Added"), ToastDuration.Short);
 				})
-				);
+				, nameof(Bookmark));
 
 			UnbookmarkCurrentLesson = GetIntent(() =>
 				_bookmarkService.Invoke().UnBookmark.Capture(Lesson.Select(l => l.Id))
@@ -92,7 +92,7 @@ namespace LearnEnglish.Presentation
 
 					_toastService.Invoke().ShowNotification(this.Resources().GetString(null, "Library_Bookmarks_Removed"), ToastDuration.Short);
 				})
-				);
+				, nameof(Unbookmark));
 
 			RemoveDownload = GetIntent(() => this
 				.IntentFromAsync(async (CancellationToken ct, TransferState status) =>
@@ -123,7 +123,7 @@ namespace LearnEnglish.Presentation
 					return Unit.Default;
 				})
 				.Capture(DownloadStatus)
-			);
+			, nameof(RemoveDownload));
 
 			Download = GetIntent(() => this
 				.IntentFromAsync(async (CancellationToken ct, bool wifiOnlyDownload) =>
@@ -158,7 +158,7 @@ namespace LearnEnglish.Presentation
 					return Unit.Default;
 				})
 				.Capture(WifiOnlyDownload)
-			);
+			, nameof(Download));
 
 			ConfirmDownload = GetIntent<(long downloadSize, long freeSpace), bool>(() => this
 				.IntentFromAsync(async (CancellationToken ct, (long downloadSize, long freeSpace) value) =>
@@ -210,15 +210,15 @@ namespace LearnEnglish.Presentation
 
 			IsBookmarked = GetFeed(() => _bookmarkService.Invoke().IsBookmarked
 				.With(Lesson.Select(l => l.Id)
-				));
+				), nameof(IsBookmarked));
 
-			LessonSummary = GetFeed(() => Lesson.Select(ToLessonViewModelStructure));
+			LessonSummary = GetFeed(() => Lesson.Select(ToLessonViewModelStructure), nameof(LessonSummary));
 
 			// The full lesson is loaded from the summary's Id, and the other lesson-based feeds
 			// derive from this one.
 			Lesson = GetFeed(() => _lessonService.Invoke().Lesson
 				.With(_lessonSummary.Id)
-			);
+			, nameof(Lesson));
 
 			NavigateToActivity = GetIntent(() =>
 				this.IntentFromAsync(async (CancellationToken ct, (LessonData lesson, ActivityData activity) input) =>

@@ -48,24 +48,24 @@ namespace LearnEnglish.Presentation
         {
             IsVersionRibbonVisible = GetFeed(that => that._diagnosticsService().EnableRibbon.Get);
             Environment = GetFeed(that => that._diagnosticsService().Environment.Get.Select(x => x.ToStringInvariant()));
-            ApiInfo = GetFeed(that => that._apiService().ApiInfo);
+            ApiInfo = GetFeed(that => that._apiService().ApiInfo, nameof(ApiInfo));
             ResetProgressLessonFlyout = GetIntent(that => that.IntentFromAsync(async _ => Unit.Default));
 
             // Lessons are ordered by SpeakersNames, not by level or title. A null summary list
             // passes through as null instead of becoming an empty array.
-            Lessons = GetFeed(that => that._lessonService().Summaries.Select(ll => ll?.OrderBy(l => l.SpeakersNames).Select(l => that.CreateItemViewModel(() => new LessonItemViewModel(that, l, that.LessonProgress.With(l)))).ToArray()));
-            LastLesson = GetFeed(that => that._progressService().Last.Where(l => l != null));
+            Lessons = GetFeed(that => that._lessonService().Summaries.Select(ll => ll?.OrderBy(l => l.SpeakersNames).Select(l => that.CreateItemViewModel(() => new LessonItemViewModel(that, l, that.LessonProgress.With(l)))).ToArray()), nameof(Lessons));
+            LastLesson = GetFeed(that => that._progressService().Last.Where(l => l != null), nameof(LastLesson));
             LessonProgress = GetFeed(that => that._progressService().Progress);
             // Both inputs drop nulls, so no value is emitted until a last lesson and its progress
             // both exist, and GetLessonProgress never receives a null lesson or progress array.
-            LastLessonProgress = GetFeed(that => (that._progressService().Last.Where(l => l != null), that._progressService().Progress.With(that._progressService().Last.Where(l => l != null)).Where(p => p != null)).Combine().Select(that.GetLessonProgress));
+            LastLessonProgress = GetFeed(that => (that._progressService().Last.Where(l => l != null), that._progressService().Progress.With(that._progressService().Last.Where(l => l != null)).Where(p => p != null)).Combine().Select(that.GetLessonProgress), nameof(LastLessonProgress));
 
             IsProgressLessonFlyoutOpenedFeed = GetFeed(that => that.FeedFromObservable(() => that.IsProgressLessonFlyoutOpened.Value.AsObservable()));
             // The resume banner shows only while the last lesson is under 100 percent and the
             // flyout flag is true. Both feeds must have a value before Combine emits anything.
             ShowLessonInProgress = GetFeed(that => (that.LastLessonProgress, that.IsProgressLessonFlyoutOpenedFeed)
                                                             .Combine()
-                                                            .Select((progress, isVisible) => progress < 100 && isVisible));
+                                                            .Select((progress, isVisible) => progress < 100 && isVisible), nameof(ShowLessonInProgress));
 
             this.Build(
                 b => b

@@ -103,7 +103,7 @@ namespace Windows.UI.Xaml
 
 		public static readonly DependencyProperty DataContextProperty = DependencyProperty.Register(
 			"DataContext", typeof(object), typeof(UIElement),
-			new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.Inherits, (s, e) => ((UIElement)s).OnDataContextChanged(e)));
+			new FrameworkPropertyMetadata(null, FrameworkPropertyMetadataOptions.Inherits, (s, e) => (s as UIElement)?.OnDataContextChanged(e)));
 
 		public static readonly DependencyProperty TemplatedParentProperty = DependencyProperty.Register(
 			"TemplatedParent", typeof(DependencyObject), typeof(UIElement),

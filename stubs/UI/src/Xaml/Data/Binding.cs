@@ -240,7 +240,8 @@ namespace Windows.UI.Xaml.Data
 			{
 				if (_targetProperty != null)
 				{
-					if (targetValue == DependencyProperty.UnsetValue)
+					// A null for a value-type property (no value yet) leaves it at its default.
+					if (targetValue == DependencyProperty.UnsetValue || (targetValue == null && TargetType?.IsValueType == true))
 					{
 						_store.ClearValue(_targetProperty);
 					}
