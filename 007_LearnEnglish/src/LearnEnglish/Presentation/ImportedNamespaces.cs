@@ -13,8 +13,6 @@ namespace Umbrella.Presentation.Commands { internal static class PresentationNam
 namespace UmbrellaApp.Merge { internal static class PresentationNamespaceMarker { } }
 namespace UmbrellaApp.Presentation { internal static class PresentationNamespaceMarker { } }
 namespace UmbrellaApp.ViewModels { internal static class PresentationNamespaceMarker { } }
-namespace Uno.UI.Converters { internal static class PresentationNamespaceMarker { } }
-namespace Windows.UI.Notifications { internal static class PresentationNamespaceMarker { } }
 namespace velneNex.Umbrella.Extensions.Navigation { internal static class PresentationNamespaceMarker { } }
 namespace velneNex.Umbrella.Feeds { internal static class PresentationNamespaceMarker { } }
 namespace velneNex.Umbrella.Patterns.Activities { internal static class PresentationNamespaceMarker { } }

@@ -16,6 +16,3 @@ namespace UmbrellaApp.Modules.Contracts { internal static class ViewsNamespaceMa
 namespace UmbrellaApp.Modules.Services { internal static class ViewsNamespaceMarker { } }
 namespace UmbrellaApp.Modules.Views { internal static class ViewsNamespaceMarker { } }
 namespace velneNex.Umbrella.View.Legacy.Input { internal static class ViewsNamespaceMarker { } }
-namespace Windows.Data { internal static class ViewsNamespaceMarker { } }
-namespace Windows.Foundation.Collections { internal static class ViewsNamespaceMarker { } }
-namespace Windows.UI.Xaml.Interop { internal static class ViewsNamespaceMarker { } }
