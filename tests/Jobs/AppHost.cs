@@ -100,10 +100,15 @@ namespace Tests.Jobs
 
 		public object ViewModel => Page?.DataContext;
 
-		/// <summary>Waits until a page of that type is shown with its own view model (not the one it inherits from the shell).</summary>
+		/// <summary>
+		/// Waits until a page of that type is shown with its own view model (not the one it inherits from the shell), and
+		/// stays shown for a moment: once signed in, the app's initial navigation opens the main page again.
+		/// </summary>
 		public TPage WaitForPage<TPage>() where TPage : Page
 		{
 			var end = DateTime.UtcNow + Timeout;
+			object seen = null;
+			var since = DateTime.UtcNow;
 			while (DateTime.UtcNow < end)
 			{
 				if (_crash != null)
@@ -112,7 +117,14 @@ namespace Tests.Jobs
 				}
 				if (_frame.Content is TPage page && page.DataContext != null && page.DataContext != _frame.DataContext)
 				{
-					return page;
+					if (seen != page.DataContext)
+					{
+						(seen, since) = (page.DataContext, DateTime.UtcNow);
+					}
+					else if (DateTime.UtcNow - since > TimeSpan.FromMilliseconds(300))
+					{
+						return page;
+					}
 				}
 				Thread.Sleep(50);
 			}

@@ -1,0 +1,79 @@
+using System.Linq;
+using System.Threading.Tasks;
+using LearnEnglish.Views.Content;
+using Umbrella.View.MessageDialog;
+using velneNex.Umbrella.Presentation.Light;
+using Windows.UI.Popups;
+using Xunit;
+
+namespace Tests.Jobs
+{
+	/// <summary>The sign-in jobs, from the landing page through the app's own pages against the stand-in server.</summary>
+	[Collection("App")]
+	public class SignInJobsTests
+	{
+		[Fact]
+		public async Task Signing_in_with_a_good_password_opens_the_main_page()
+		{
+			using (var app = AppHost.Start())
+			{
+				app.WaitForPage<LandingPage>();
+				await app.Execute("NavigateToSignIn");
+				var viewModel = (ViewModelBase)app.WaitForPage<LoginPage>().DataContext;
+				await app.OnUiThread(() => viewModel["Email"] = " student@learnenglish.test ");
+				await app.OnUiThread(() => viewModel["Password"] = "Lesson-1001");
+
+				await app.Execute("Login");
+
+				app.WaitForPage<MainPage>();
+			}
+		}
+
+		[Fact]
+		public async Task A_refused_password_shows_the_error_and_stays_on_the_login_page()
+		{
+			using (var app = AppHost.Start())
+			{
+				var shown = new TaskCompletionSource<MessageDialog>();
+				MessageDialog.Answer = dialog => { shown.TrySetResult(dialog); return null; };
+				app.WaitForPage<LandingPage>();
+				await app.Execute("NavigateToSignIn");
+				var page = app.WaitForPage<LoginPage>();
+				var viewModel = (ViewModelBase)page.DataContext;
+				await app.OnUiThread(() => viewModel["Email"] = "student@learnenglish.test");
+				await app.OnUiThread(() => viewModel["Password"] = "Lesson-9999");
+
+				await app.Execute("Login");
+
+				var dialog = await shown.Task.WaitAsync(AppHost.Timeout);
+				Assert.Equal(new object[] { MessageDialogResult.OK }, dialog.Commands.Select(c => c.Id));
+				Assert.Same(page, app.Page);
+			}
+		}
+
+		[Fact]
+		public void Signing_in_from_a_link_opens_the_main_page()
+		{
+			using (var app = AppHost.Start(link: "ngl-lewtt://login?auth_token=link-1001&environment=https%3A%2F%2Fapi.learnenglish.example%2F"))
+			{
+				app.WaitForPage<MainPage>();
+			}
+		}
+
+		[Fact]
+		public async Task Logging_out_goes_back_to_the_landing_page()
+		{
+			using (var app = AppHost.Start(link: "ngl-lewtt://login?auth_token=link-1001&environment=https%3A%2F%2Fapi.learnenglish.example%2F"))
+			{
+				app.WaitForPage<MainPage>();
+				await app.Execute("NavigateToProfile");
+				app.WaitForPage<ProfilePage>();
+				MessageDialog.Answer = dialog => dialog.Commands.Single(c => Equals(c.Id, MessageDialogResult.Accept));
+
+				await app.Execute("Logout");
+
+				app.WaitForPage<LandingPage>();
+			}
+		}
+	}
+}
