@@ -54,7 +54,7 @@ namespace Tests.Jobs
 		[Fact]
 		public void Signing_in_from_a_link_opens_the_main_page()
 		{
-			using (var app = AppHost.Start(link: "ngl-lewtt://login?auth_token=link-1001&environment=https%3A%2F%2Fapi.learnenglish.example%2F"))
+			using (var app = AppHost.Start(link: Steps.Link))
 			{
 				app.WaitForPage<MainPage>();
 			}
@@ -63,7 +63,7 @@ namespace Tests.Jobs
 		[Fact]
 		public async Task Logging_out_goes_back_to_the_landing_page()
 		{
-			using (var app = AppHost.Start(link: "ngl-lewtt://login?auth_token=link-1001&environment=https%3A%2F%2Fapi.learnenglish.example%2F"))
+			using (var app = AppHost.Start(link: Steps.Link))
 			{
 				app.WaitForPage<MainPage>();
 				await app.Execute("NavigateToProfile");
