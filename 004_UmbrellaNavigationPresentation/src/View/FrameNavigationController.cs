@@ -64,6 +64,8 @@ namespace Umbrella.Navigation.View
 					{
 						throw new InvalidOperationException($"The frame did not navigate to the page [{registration.Page}].");
 					}
+					// The frame keeps the page while it is on the back stack: the view model stays bound to that view and sees it loaded again on coming back.
+					((Page)_frame.Content).NavigationCacheMode = Windows.UI.Xaml.Navigation.NavigationCacheMode.Required;
 					return _frame.Content;
 				});
 

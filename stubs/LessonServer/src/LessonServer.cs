@@ -36,6 +36,7 @@ namespace StandIns
 		private readonly JsonArray _lessons;
 		private readonly JwtSigner _signer;
 		private readonly ConcurrentDictionary<string, JsonObject> _profiles = new ConcurrentDictionary<string, JsonObject>();
+		private readonly ConcurrentQueue<(string Method, string Route, string Body)> _received = new ConcurrentQueue<(string, string, string)>();
 
 		private LessonServer(HttpListener listener, Uri baseUri, string dataFolder)
 		{
@@ -55,6 +56,9 @@ namespace StandIns
 
 		/// <summary>While true, every API call answers 412; also set by POST/DELETE _control/force-update.</summary>
 		public bool ForceUpdate { get; set; }
+
+		/// <summary>The requests received so far, in order (method, route without a base address prefix, body).</summary>
+		public IReadOnlyList<(string Method, string Route, string Body)> Received => _received.ToArray();
 
 		/// <summary>Starts the server on 127.0.0.1; port 0 picks a free port.</summary>
 		public static LessonServer Start(int port = 0, string dataFolder = null)
@@ -164,6 +168,8 @@ namespace StandIns
 			}
 			var route = string.Join("/", path);
 			var method = request.HttpMethod;
+			var body = ReadBody(request);
+			_received.Enqueue((method, route, body));
 
 			if (route == "_control/force-update")
 			{
@@ -182,11 +188,11 @@ namespace StandIns
 			switch (path[0])
 			{
 				case "connect" when route == "connect/token" && method == "POST":
-					return Token(HttpUtility.ParseQueryString(ReadBody(request)));
+					return Token(HttpUtility.ParseQueryString(body));
 				case "users" when route == "users/password-resets" && method == "POST":
-					return PasswordReset(ReadBody(request));
+					return PasswordReset(body);
 				case "users" when path.Length == 3 && path[2] == "profile" && (method == "GET" || method == "PUT"):
-					return Profile(request, path[1]);
+					return Profile(request, path[1], body);
 				case "content" when path.Length >= 2 && method == "GET":
 					return Content(request, path);
 				case "info" when path.Length == 1 && method == "GET":
@@ -238,7 +244,7 @@ namespace StandIns
 			}
 
 			var now = DateTimeOffset.UtcNow.ToUnixTimeSeconds();
-			var lifetime = (int)_settings["tokenLifetimeSeconds"];
+			var lifetime = (int?)account["tokenLifetimeSeconds"] ?? (int)_settings["tokenLifetimeSeconds"];
 			var sub = (string)account["sub"];
 			var user = new JsonObject
 			{
@@ -273,7 +279,7 @@ namespace StandIns
 				: new Reply(200, "application/json; charset=utf-8", Array.Empty<byte>());
 		}
 
-		private Reply Profile(HttpListenerRequest request, string sub)
+		private Reply Profile(HttpListenerRequest request, string sub, string body)
 		{
 			var signedIn = SignedIn(request);
 			if (signedIn == null)
@@ -286,7 +292,7 @@ namespace StandIns
 			}
 			if (request.HttpMethod == "PUT")
 			{
-				var profile = JsonNode.Parse(ReadBody(request), documentOptions: _jsonOptions).AsObject();
+				var profile = JsonNode.Parse(body, documentOptions: _jsonOptions).AsObject();
 				profile["Timestamp"] = DateTimeOffset.UtcNow.ToString("o");
 				_profiles[sub] = profile;
 			}

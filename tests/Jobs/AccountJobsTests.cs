@@ -1,0 +1,158 @@
+using System;
+using System.Linq;
+using System.Reactive.Linq;
+using System.Reactive.Threading.Tasks;
+using System.Text.Json;
+using System.Threading;
+using System.Threading.Tasks;
+using Android.Content;
+using LearnEnglish.Business;
+using LearnEnglish.Views.Content;
+using Umbrella.Notifications.Local;
+using Umbrella.Social.Review;
+using Umbrella.View.MessageDialog;
+using velneNex.Umbrella.Presentation.Light;
+using velneNex.Umbrella.Services.Contract.Settings;
+using Windows.UI.Core;
+using Windows.UI.Popups;
+using Xunit;
+using static Tests.Jobs.Steps;
+
+namespace Tests.Jobs
+{
+	/// <summary>The account jobs around signing in: password reset, token refresh, refused sign-ins, forced update, rating prompt, expiry reminders.</summary>
+	[Collection("App")]
+	public class AccountJobsTests
+	{
+		private static string LinkOf(string token) => Link.Replace("link-1001", token);
+
+		private static Intent[] StartedSince(int count) => global::Android.App.Device.Started.Skip(count).ToArray();
+
+		[Fact]
+		public async Task A_password_reset_is_sent_for_the_email_entered_and_confirmed()
+		{
+			using (var app = AppHost.Start())
+			{
+				var shown = new TaskCompletionSource<MessageDialog>();
+				MessageDialog.Answer = dialog => { shown.TrySetResult(dialog); return null; };
+				app.WaitForPage<LandingPage>();
+				await app.Execute("NavigateToSignIn");
+				app.WaitForPage<LoginPage>();
+				await app.Execute("NavigateToForgotPassword");
+				var viewModel = (ViewModelBase)app.WaitForPage<ForgotPasswordPage>().DataContext;
+				await app.OnUiThread(() => viewModel["Email"] = "student@learnenglish.test");
+
+				await app.Execute("ResetPassword");
+
+				await shown.Task.WaitAsync(AppHost.Timeout);
+				var reset = app.Server.Received.Single(r => r.Route == "users/password-resets");
+				Assert.Equal("student@learnenglish.test", JsonDocument.Parse(reset.Body).RootElement.GetProperty("email").GetString());
+				app.WaitForPage<LoginPage>();
+			}
+		}
+
+		[Fact]
+		public async Task A_token_near_its_end_is_refreshed_and_the_student_stays_signed_in()
+		{
+			using (var app = AppHost.Start(link: LinkOf("link-1004")))
+			{
+				app.WaitForPage<MainPage>();
+				var auth = app.Container.Resolve<IAuthenticationService>().GetAndObserveAuthenticationData();
+				var first = (await auth.FirstAsync(a => a != null).ToTask().WaitAsync(AppHost.Timeout)).AccessToken;
+
+				await Until(async () => (await auth.FirstAsync().ToTask()).AccessToken != first);
+
+				Assert.Contains(app.Server.Received, r => r.Route == "connect/token" && r.Body.Contains("grant_type=refresh_token"));
+				app.WaitForPage<MainPage>();
+			}
+		}
+
+		[Fact]
+		public async Task A_blocked_account_is_told_of_too_many_devices_and_sent_to_the_support_page()
+		{
+			var started = global::Android.App.Device.Started.Count;
+			var shown = new TaskCompletionSource<MessageDialog>();
+			MessageDialog.Answer = dialog => { shown.TrySetResult(dialog); return dialog.Commands.Last(); };
+			using (var app = AppHost.Start(link: LinkOf("link-1003")))
+			{
+				var dialog = await shown.Task.WaitAsync(AppHost.Timeout);
+
+				Assert.Equal(new object[] { MessageDialogResult.OK, MessageDialogResult.OK }, dialog.Commands.Select(c => c.Id));
+				await Until(async () => StartedSince(started).Any(i => i.Action == Intent.ActionView));
+				Assert.Equal("https://www.publisher.example/support/", StartedSince(started).Single(i => i.Action == Intent.ActionView).Data.ToString());
+				app.WaitForPage<LoginPage>();
+			}
+		}
+
+		[Fact]
+		public async Task A_failed_sign_in_offers_an_error_report_that_is_sent_by_email()
+		{
+			var started = global::Android.App.Device.Started.Count;
+			MessageDialog.Answer = dialog => dialog.Commands[(int)dialog.DefaultCommandIndex];
+			using (var app = AppHost.Start(link: Link.Replace("api.learnenglish.example", "unknown.example")))
+			{
+				await Until(async () => StartedSince(started).Any(i => i.Action == Intent.ActionChooser));
+
+				var mail = (Intent)StartedSince(started).Single(i => i.Action == Intent.ActionChooser).Extras.Get(Intent.ExtraIntent);
+				Assert.Equal("Learn English - Error Report", mail.GetStringExtra(Intent.ExtraSubject));
+				Assert.Equal(new[] { "support@learning-platform.example" }, (string[])mail.Extras.Get(Intent.ExtraEmail));
+				Assert.Contains("does not match any existing environment", mail.GetStringExtra(Intent.ExtraText));
+			}
+		}
+
+		[Fact]
+		public async Task The_server_asking_for_an_update_shows_the_forced_update_page()
+		{
+			using (var app = AppHost.Start(link: Link))
+			{
+				app.WaitForPage<MainPage>();
+				var lesson = (await Avvm<LearnEnglish.Presentation.LessonItemViewModel[]>(app, "Lessons")).First();
+				app.Server.ForceUpdate = true;
+
+				await app.Execute("ShowLesson", lesson);
+
+				app.WaitForPage<ForceUpdatePage>();
+			}
+		}
+
+		[Fact]
+		public async Task A_student_who_uses_the_app_enough_is_asked_to_rate_it_on_coming_back_to_the_main_page()
+		{
+			using (var app = AppHost.Start(link: Link))
+			{
+				app.WaitForPage<MainPage>();
+				var prompt = new TaskCompletionSource<MessageDialog>();
+				MessageDialog.Answer = dialog =>
+				{
+					if (dialog.Commands.Select(c => c.Id).SequenceEqual(new object[] { ReviewRequestResult.Accept, ReviewRequestResult.Defer, ReviewRequestResult.Reject }))
+					{
+						prompt.TrySetResult(dialog);
+						return dialog.Commands.Last();
+					}
+					return null;
+				};
+				var usage = new ReviewServiceData { ApplicationLaunched = 10, ActionCompleted = 60, ApplicationFirstLaunched = DateTimeOffset.Now.AddDays(-11) };
+				await app.Container.Resolve<ISettingsService<string>>().SetValue("ReviewServiceData", usage).FirstAsync();
+				await OpenLesson(app, "lesson-101");
+
+				await app.OnUiThread(() => SystemNavigationManager.GetForCurrentView().RaiseBackRequested());
+
+				app.WaitForPage<MainPage>();
+				await prompt.Task.WaitAsync(AppHost.Timeout);
+			}
+		}
+
+		[Fact]
+		public async Task Signing_in_near_the_account_expiry_schedules_the_seven_day_reminder_only()
+		{
+			using (var app = AppHost.Start(link: LinkOf("link-1002")))
+			{
+				app.WaitForPage<MainPage>();
+				var notifications = app.Container.Resolve<ILocalNotificationsService>();
+
+				Assert.True(await notifications.IsNotificationScheduled(CancellationToken.None, (int)TimeSpan.FromDays(5).TotalHours));
+				Assert.False(await notifications.IsNotificationScheduled(CancellationToken.None, (int)TimeSpan.FromDays(30).TotalHours));
+			}
+		}
+	}
+}
