@@ -41,7 +41,11 @@ namespace Tests.Jobs
 			if (signedOut)
 			{
 				// Where the app's persisters write (023 DataPersister, FolderType.NotBackedUp).
-				File.Delete(Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "NotBackedUp", "AuthData.json"));
+				var authData = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "NotBackedUp", "AuthData.json");
+				if (File.Exists(authData))
+				{
+					File.Delete(authData);
+				}
 			}
 			return new AppHost(link);
 		}
