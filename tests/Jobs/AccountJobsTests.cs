@@ -77,7 +77,7 @@ namespace Tests.Jobs
 			{
 				var dialog = await shown.Task.WaitAsync(AppHost.Timeout);
 
-				Assert.Equal(new object[] { MessageDialogResult.OK, MessageDialogResult.OK }, dialog.Commands.Select(c => c.Id));
+				Assert.Equal(new object[] { MessageDialogResult.OK }, dialog.Commands.Select(c => c.Id));
 				await Until(async () => StartedSince(started).Any(i => i.Action == Intent.ActionView));
 				Assert.Equal("https://www.publisher.example/support/", StartedSince(started).Single(i => i.Action == Intent.ActionView).Data.ToString());
 				app.WaitForPage<LoginPage>();

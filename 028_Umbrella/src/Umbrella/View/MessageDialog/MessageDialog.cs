@@ -34,7 +34,8 @@ namespace Umbrella.View.MessageDialog
 		IMessageDialogBuilder<TResult> ContentResource(string resourceKey);
 
 		/// <summary>
-		/// Adds a command whose label is the resource of the key; <paramref name="isDefault"/> makes it the command Enter chooses.
+		/// Adds the command of that result (or relabels it, when it is there) with the resource of the key as its label;
+		/// <paramref name="isDefault"/> makes it the command Enter chooses.
 		/// </summary>
 		IMessageDialogBuilder<TResult> CommandResource(TResult result, string resourceKey, bool isDefault = false);
 	}
@@ -117,11 +118,18 @@ namespace Umbrella.View.MessageDialog
 
 		public IMessageDialogBuilder<MessageDialogResult> CommandResource(MessageDialogResult result, string resourceKey, bool isDefault = false)
 		{
+			// A result has one command: naming it again gives that command its new label.
+			var index = Commands.FindIndex(c => c.result == result);
+			if (index < 0)
+			{
+				index = Commands.Count;
+				Commands.Add((result, null));
+			}
+			Commands[index] = (result, _resources(resourceKey));
 			if (isDefault)
 			{
-				DefaultCommandIndex = Commands.Count;
+				DefaultCommandIndex = index;
 			}
-			Commands.Add((result, _resources(resourceKey)));
 			return this;
 		}
 	}
