@@ -75,7 +75,7 @@ namespace Windows.UI.Xaml
 
 		public Setter() { }
 		public Setter(DependencyProperty property, object value) { Property = property; Value = value; }
-		public Setter(DependencyProperty property, SetterValueProviderHandler valueProvider) { Property = property; _valueProvider = valueProvider; }
+		public Setter(DependencyProperty property, SetterValueProviderHandler value) { Property = property; _valueProvider = value; }
 		public Setter(TargetPropertyPath targetPath, object value) { Target = targetPath; Value = value; }
 		public Setter(TargetPropertyPath targetPath, SetterValueProviderHandler valueProvider) { Target = targetPath; _valueProvider = valueProvider; }
 

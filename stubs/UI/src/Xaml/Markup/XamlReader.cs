@@ -156,9 +156,9 @@ namespace Windows.UI.Xaml.Markup
 						}
 						continue;
 					}
-					if (ns.Length > 0)
+					if (ns.Length > 0 && !(ns.StartsWith("using:") && name.Contains('.')))
 					{
-						continue; // designer-only attributes (d:, mc:)
+						continue; // designer-only attributes (d:, mc:); attached properties of a using: namespace are set
 					}
 					if (name == "Name")
 					{
