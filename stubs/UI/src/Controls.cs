@@ -1,5 +1,6 @@
 // Stand-in for the UI platform's bindable Android widgets and toolkit panels (Uno.UI.Controls, Uno.UI.Toolkit, Uno.UI):
-// an Android switch that keeps a dependency property store, so its properties can be bound; the base activity.
+// an Android switch that keeps a dependency property store, so its properties can be bound; the base activity (a
+// dependency object too).
 using System;
 using Windows.UI.Xaml;
 
@@ -38,10 +39,26 @@ namespace Uno.UI.Toolkit
 namespace Uno.UI
 {
 	/// <summary>An activity that hands the system's permission answers on as an event.</summary>
-	public class BaseActivity : Android.App.Activity
+	public class BaseActivity : Android.App.Activity, DependencyObject, IDependencyObjectStoreProvider
 	{
+		public static readonly DependencyProperty DataContextProperty = UIElement.DataContextProperty;
+		public static readonly DependencyProperty TemplatedParentProperty = UIElement.TemplatedParentProperty;
+
+		private static int _lastId;
+		private DependencyObjectStore _store;
+
 		public BaseActivity() { }
 		public BaseActivity(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer) { }
+
+		public DependencyObjectStore Store => _store ?? (_store = new DependencyObjectStore(this, DataContextProperty, TemplatedParentProperty));
+		public Windows.UI.Core.CoreDispatcher Dispatcher => Windows.UI.Core.CoreDispatcher.Main;
+		public bool IsStoreInitialized => _store != null;
+
+		/// <summary>A number telling this activity from the others started in the process.</summary>
+		public int Id { get; } = System.Threading.Interlocked.Increment(ref _lastId);
+
+		/// <summary>The activity's content view.</summary>
+		public Android.Views.View ContentView { get; set; }
 
 		public sealed class RequestPermissionsResultWithResultsEventArgs : EventArgs
 		{

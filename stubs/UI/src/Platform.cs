@@ -164,9 +164,9 @@ namespace Uno.UI.DataBinding
 		private readonly Dictionary<string, IBindableProperty> _properties = new Dictionary<string, IBindableProperty>();
 		private ActivatorDelegate _activator;
 
-		public BindableType(int id, Type type)
+		public BindableType(int ownerType, Type type)
 		{
-			Id = id;
+			Id = ownerType;
 			Type = type;
 		}
 
@@ -175,10 +175,13 @@ namespace Uno.UI.DataBinding
 
 		public void AddActivator(ActivatorDelegate activator) => _activator = activator;
 
-		public void AddProperty(string name, Type propertyType, PropertyGetterHandler getter, PropertySetterHandler setter = null)
-			=> _properties[name] = new BindableProperty(name, propertyType, getter, setter);
+		public BindableType AddProperty(string name, Type type, PropertyGetterHandler getter, PropertySetterHandler setter = null)
+		{
+			_properties[name] = new BindableProperty(name, type, getter, setter);
+			return this;
+		}
 
-		public void AddIndexer(Func<object, string, object> getter, Action<object, string, object> setter) { }
+		public void AddIndexer(StringIndexerGetterDelegate getter, StringIndexerSetterDelegate setter) { }
 
 		public ActivatorDelegate CreateInstance() => _activator;
 
@@ -200,6 +203,9 @@ namespace Uno.UI.DataBinding
 			public PropertySetterHandler Setter { get; }
 		}
 	}
+
+	public delegate object StringIndexerGetterDelegate(object instance, string name);
+	public delegate void StringIndexerSetterDelegate(object instance, string name, object value);
 
 	public interface IBindableMetadataProvider
 	{

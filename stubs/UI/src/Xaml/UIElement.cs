@@ -8,7 +8,8 @@ using Windows.UI.Xaml.Media;
 
 /// <summary>
 /// Binds a dependency property of any element or dependency object and gives the object back, so that element
-/// initializers can chain it. Generated views call it with no namespace imported, so it stands in the global namespace.
+/// initializers can chain it; reads and writes values at a precedence. Generated views and metadata call these with no
+/// namespace imported, so they stand in the global namespace.
 /// </summary>
 public static class DependencyObjectBindingExtensions
 {
@@ -18,6 +19,13 @@ public static class DependencyObjectBindingExtensions
 		Windows.UI.Xaml.DependencyObjectExtensions.StoreOf(instance).SetBinding(property, binding);
 		return instance;
 	}
+
+	/// <summary>Reads a dependency property value of any object that keeps a store, at a precedence or the highest.</summary>
+	public static object GetValue(this object instance, Windows.UI.Xaml.DependencyProperty property, Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence = null)
+		=> Windows.UI.Xaml.DependencyObjectExtensions.GetValue(instance, property, precedence);
+
+	public static void SetValue(this object instance, Windows.UI.Xaml.DependencyProperty property, object value, Windows.UI.Xaml.DependencyPropertyValuePrecedences? precedence = null)
+		=> Windows.UI.Xaml.DependencyObjectExtensions.SetValue(instance, property, value, precedence);
 }
 
 namespace Windows.UI.Xaml
@@ -28,10 +36,10 @@ namespace Windows.UI.Xaml
 			=> (instance as IDependencyObjectStoreProvider)?.Store
 				?? throw new InvalidOperationException($"{instance?.GetType()} holds no dependency property store");
 
-		public static object GetValue(this object instance, DependencyProperty property, DependencyPropertyValuePrecedences? precedence = null)
+		public static object GetValue(object instance, DependencyProperty property, DependencyPropertyValuePrecedences? precedence = null)
 			=> StoreOf(instance).GetValue(property, precedence);
 
-		public static void SetValue(this object instance, DependencyProperty property, object value, DependencyPropertyValuePrecedences? precedence = null)
+		public static void SetValue(object instance, DependencyProperty property, object value, DependencyPropertyValuePrecedences? precedence = null)
 			=> StoreOf(instance).SetValue(property, value, precedence);
 
 		public static void ClearValue(this object instance, DependencyProperty property, DependencyPropertyValuePrecedences precedence)
