@@ -218,3 +218,20 @@ namespace Uno.UI.DataBinding
 		public static IBindableMetadataProvider Provider { get; set; }
 	}
 }
+
+/// <summary>
+/// The binding metadata builders name AddProperty's first two arguments in other ways (member/type, propertyName/propertyType):
+/// these take those names and add the property as <see cref="Uno.UI.DataBinding.BindableType.AddProperty"/> does. The builders
+/// import no namespace for them, so they stand in the global namespace.
+/// </summary>
+public static class BindableTypeMemberExtensions
+{
+	public static Uno.UI.DataBinding.BindableType AddProperty(this Uno.UI.DataBinding.BindableType bindableType, string member, Type type, Uno.UI.DataBinding.PropertyGetterHandler getter, Uno.UI.DataBinding.PropertySetterHandler setter = null)
+		=> bindableType.AddProperty(member, type, getter, setter);
+}
+
+public static class BindableTypePropertyNameExtensions
+{
+	public static Uno.UI.DataBinding.BindableType AddProperty(this Uno.UI.DataBinding.BindableType bindableType, string propertyName, Type propertyType, Uno.UI.DataBinding.PropertyGetterHandler getter, Uno.UI.DataBinding.PropertySetterHandler setter = null)
+		=> bindableType.AddProperty(propertyName, propertyType, getter, setter);
+}

@@ -16,8 +16,11 @@ namespace Windows.UI.Xaml.Media.Animation
 
 	public class ContentThemeTransition : Transition
 	{
-		public double HorizontalOffset { get; set; }
-		public double VerticalOffset { get; set; }
+		public static readonly DependencyProperty HorizontalOffsetProperty = DependencyProperty.Register("HorizontalOffset", typeof(double), typeof(ContentThemeTransition), new PropertyMetadata(0.0));
+		public static readonly DependencyProperty VerticalOffsetProperty = DependencyProperty.Register("VerticalOffset", typeof(double), typeof(ContentThemeTransition), new PropertyMetadata(0.0));
+
+		public double HorizontalOffset { get => (double)GetValue(HorizontalOffsetProperty); set => SetValue(HorizontalOffsetProperty, value); }
+		public double VerticalOffset { get => (double)GetValue(VerticalOffsetProperty); set => SetValue(VerticalOffsetProperty, value); }
 	}
 
 	public class EntranceThemeTransition : Transition

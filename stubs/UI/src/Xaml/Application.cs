@@ -381,7 +381,7 @@ namespace Windows.UI.Xaml.Navigation
 
 namespace Windows.UI.Xaml.Media.Animation
 {
-	public class NavigationTransitionInfo : DependencyObject
+	public class NavigationTransitionInfo : StoredDependencyObject
 	{
 	}
 }

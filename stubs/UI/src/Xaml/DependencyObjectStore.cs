@@ -444,6 +444,23 @@ namespace Windows.UI.Xaml
 		internal object TemplatedParent => _templatedParentProperty == null ? null : GetValue(_templatedParentProperty);
 	}
 
+	/// <summary>A dependency object that is no view (geometry, key frame, transition...): it keeps its values in a store
+	/// with the elements' DataContext and TemplatedParent.</summary>
+	public class StoredDependencyObject : DependencyObject, IDependencyObjectStoreProvider
+	{
+		public static readonly DependencyProperty DataContextProperty = UIElement.DataContextProperty;
+		public static readonly DependencyProperty TemplatedParentProperty = UIElement.TemplatedParentProperty;
+
+		private DependencyObjectStore _store;
+
+		public DependencyObjectStore Store => _store ?? (_store = new DependencyObjectStore(this, DataContextProperty, TemplatedParentProperty));
+		public bool IsStoreInitialized => _store != null;
+		public Core.CoreDispatcher Dispatcher => Core.CoreDispatcher.Main;
+
+		public object GetValue(DependencyProperty property) => Store.GetValue(property);
+		public void SetValue(DependencyProperty property, object value) => Store.SetValue(property, value);
+	}
+
 	/// <summary>Lets an element hear of every change of its own properties.</summary>
 	internal interface IDependencyPropertyChangedListener
 	{

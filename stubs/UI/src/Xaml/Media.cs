@@ -40,7 +40,7 @@ namespace Windows.UI.Xaml.Media
 		public static FontFamily XamlAutoFontFamily { get; } = new FontFamily("XamlAutoFontFamily");
 	}
 
-	public class GeneralTransform : DependencyObject
+	public class GeneralTransform : StoredDependencyObject
 	{
 		public Foundation.Point TransformPoint(Foundation.Point point) => TransformPointCore(point);
 		internal virtual Foundation.Point TransformPointCore(Foundation.Point point) => point;
@@ -88,11 +88,11 @@ namespace Windows.UI.Xaml.Media
 		{
 		}
 
-		public class Transition : DependencyObject
+		public class Transition : StoredDependencyObject
 		{
 		}
 
-		public class Timeline : DependencyObject
+		public class Timeline : StoredDependencyObject
 		{
 			public Duration Duration { get; set; } = Duration.Automatic;
 			public TimeSpan? BeginTime { get; set; }
@@ -117,7 +117,7 @@ namespace Windows.UI.Xaml.Media
 
 		public enum EasingMode { EaseOut = 0, EaseIn = 1, EaseInOut = 2 }
 
-		public class EasingFunctionBase : DependencyObject
+		public class EasingFunctionBase : StoredDependencyObject
 		{
 			public EasingMode EasingMode { get; set; }
 		}
@@ -139,9 +139,11 @@ namespace Windows.UI.Xaml.Media
 			internal override object EndValue => To.HasValue ? (object)To.Value : DependencyProperty.UnsetValue;
 		}
 
-		public class KeyFrame : DependencyObject
+		public class KeyFrame : StoredDependencyObject
 		{
-			public KeyTime KeyTime { get; set; }
+			public static readonly DependencyProperty KeyTimeProperty = DependencyProperty.Register("KeyTime", typeof(KeyTime), typeof(KeyFrame), new PropertyMetadata(default(KeyTime)));
+
+			public KeyTime KeyTime { get => (KeyTime)GetValue(KeyTimeProperty); set => SetValue(KeyTimeProperty, value); }
 		}
 
 		public struct KeyTime
@@ -162,7 +164,9 @@ namespace Windows.UI.Xaml.Media
 
 		public class DoubleKeyFrame : KeyFrame
 		{
-			public double Value { get; set; }
+			public static readonly DependencyProperty ValueProperty = DependencyProperty.Register("Value", typeof(double), typeof(DoubleKeyFrame), new PropertyMetadata(0.0));
+
+			public double Value { get => (double)GetValue(ValueProperty); set => SetValue(ValueProperty, value); }
 		}
 
 		public class EasingDoubleKeyFrame : DoubleKeyFrame
@@ -180,7 +184,9 @@ namespace Windows.UI.Xaml.Media
 
 		public class ColorKeyFrame : KeyFrame
 		{
-			public Color Value { get; set; }
+			public static readonly DependencyProperty ValueProperty = DependencyProperty.Register("Value", typeof(Color), typeof(ColorKeyFrame), new PropertyMetadata(default(Color)));
+
+			public Color Value { get => (Color)GetValue(ValueProperty); set => SetValue(ValueProperty, value); }
 		}
 
 		public class EasingColorKeyFrame : ColorKeyFrame

@@ -59,16 +59,20 @@ namespace Windows.UI.Xaml.Media
 
 	public class MatrixTransform : Transform
 	{
-		public Matrix Matrix { get; set; }
+		public static readonly DependencyProperty MatrixProperty = DependencyProperty.Register("Matrix", typeof(Matrix), typeof(MatrixTransform), new PropertyMetadata(default(Matrix)));
+
+		public Matrix Matrix { get => (Matrix)GetValue(MatrixProperty); set => SetValue(MatrixProperty, value); }
 	}
 
-	public class Projection : DependencyObject
+	public class Projection : StoredDependencyObject
 	{
 	}
 
 	public class Matrix3DProjection : Projection
 	{
-		public Media3D.Matrix3D ProjectionMatrix { get; set; }
+		public static readonly DependencyProperty ProjectionMatrixProperty = DependencyProperty.Register("ProjectionMatrix", typeof(Media3D.Matrix3D), typeof(Matrix3DProjection), new PropertyMetadata(default(Media3D.Matrix3D)));
+
+		public Media3D.Matrix3D ProjectionMatrix { get => (Media3D.Matrix3D)GetValue(ProjectionMatrixProperty); set => SetValue(ProjectionMatrixProperty, value); }
 	}
 }
 
@@ -95,47 +99,70 @@ namespace Windows.UI.Xaml.Media.Animation
 {
 	public class CommonNavigationTransitionInfo : NavigationTransitionInfo
 	{
-		public bool IsStaggeringEnabled { get; set; }
+		public static readonly DependencyProperty IsStaggeringEnabledProperty = DependencyProperty.Register("IsStaggeringEnabled", typeof(bool), typeof(CommonNavigationTransitionInfo), new PropertyMetadata(false));
+		public static readonly DependencyProperty IsStaggerElementProperty = DependencyProperty.RegisterAttached("IsStaggerElement", typeof(bool), typeof(CommonNavigationTransitionInfo), new PropertyMetadata(false));
+
+		public bool IsStaggeringEnabled { get => (bool)GetValue(IsStaggeringEnabledProperty); set => SetValue(IsStaggeringEnabledProperty, value); }
 	}
 
 	public class ContinuumNavigationTransitionInfo : NavigationTransitionInfo
 	{
-		public UIElement ExitElement { get; set; }
+		public static readonly DependencyProperty ExitElementProperty = DependencyProperty.Register("ExitElement", typeof(UIElement), typeof(ContinuumNavigationTransitionInfo), new PropertyMetadata(null));
+		public static readonly DependencyProperty ExitElementContainerProperty = DependencyProperty.RegisterAttached("ExitElementContainer", typeof(bool), typeof(ContinuumNavigationTransitionInfo), new PropertyMetadata(false));
+		public static readonly DependencyProperty IsEntranceElementProperty = DependencyProperty.RegisterAttached("IsEntranceElement", typeof(bool), typeof(ContinuumNavigationTransitionInfo), new PropertyMetadata(false));
+		public static readonly DependencyProperty IsExitElementProperty = DependencyProperty.RegisterAttached("IsExitElement", typeof(bool), typeof(ContinuumNavigationTransitionInfo), new PropertyMetadata(false));
+
+		public UIElement ExitElement { get => (UIElement)GetValue(ExitElementProperty); set => SetValue(ExitElementProperty, value); }
 	}
 
 	public enum SlideNavigationTransitionEffect { FromBottom = 0, FromLeft = 1, FromRight = 2 }
 
 	public class SlideNavigationTransitionInfo : NavigationTransitionInfo
 	{
-		public SlideNavigationTransitionEffect Effect { get; set; }
+		public static readonly DependencyProperty EffectProperty = DependencyProperty.Register("Effect", typeof(SlideNavigationTransitionEffect), typeof(SlideNavigationTransitionInfo), new PropertyMetadata(SlideNavigationTransitionEffect.FromBottom));
+
+		public SlideNavigationTransitionEffect Effect { get => (SlideNavigationTransitionEffect)GetValue(EffectProperty); set => SetValue(EffectProperty, value); }
 	}
 
 	public class RepositionThemeAnimation : Timeline
 	{
-		public double FromHorizontalOffset { get; set; }
-		public double FromVerticalOffset { get; set; }
-		public string TargetName { get; set; }
+		public static readonly DependencyProperty FromHorizontalOffsetProperty = DependencyProperty.Register("FromHorizontalOffset", typeof(double), typeof(RepositionThemeAnimation), new PropertyMetadata(0.0));
+		public static readonly DependencyProperty FromVerticalOffsetProperty = DependencyProperty.Register("FromVerticalOffset", typeof(double), typeof(RepositionThemeAnimation), new PropertyMetadata(0.0));
+		public static readonly DependencyProperty TargetNameProperty = DependencyProperty.Register("TargetName", typeof(string), typeof(RepositionThemeAnimation), new PropertyMetadata(null));
+
+		public double FromHorizontalOffset { get => (double)GetValue(FromHorizontalOffsetProperty); set => SetValue(FromHorizontalOffsetProperty, value); }
+		public double FromVerticalOffset { get => (double)GetValue(FromVerticalOffsetProperty); set => SetValue(FromVerticalOffsetProperty, value); }
+		public string TargetName { get => (string)GetValue(TargetNameProperty); set => SetValue(TargetNameProperty, value); }
 	}
 
 	public class PopOutThemeAnimation : Timeline
 	{
-		public string TargetName { get; set; }
+		public static readonly DependencyProperty TargetNameProperty = DependencyProperty.Register("TargetName", typeof(string), typeof(PopOutThemeAnimation), new PropertyMetadata(null));
+
+		public string TargetName { get => (string)GetValue(TargetNameProperty); set => SetValue(TargetNameProperty, value); }
 	}
 
 	public class PopupThemeTransition : Transition
 	{
-		public double FromHorizontalOffset { get; set; }
-		public double FromVerticalOffset { get; set; }
+		public static readonly DependencyProperty FromHorizontalOffsetProperty = DependencyProperty.Register("FromHorizontalOffset", typeof(double), typeof(PopupThemeTransition), new PropertyMetadata(0.0));
+		public static readonly DependencyProperty FromVerticalOffsetProperty = DependencyProperty.Register("FromVerticalOffset", typeof(double), typeof(PopupThemeTransition), new PropertyMetadata(0.0));
+
+		public double FromHorizontalOffset { get => (double)GetValue(FromHorizontalOffsetProperty); set => SetValue(FromHorizontalOffsetProperty, value); }
+		public double FromVerticalOffset { get => (double)GetValue(FromVerticalOffsetProperty); set => SetValue(FromVerticalOffsetProperty, value); }
 	}
 
 	public class RepositionThemeTransition : Transition
 	{
-		public bool IsStaggeringEnabled { get; set; } = true;
+		public static readonly DependencyProperty IsStaggeringEnabledProperty = DependencyProperty.Register("IsStaggeringEnabled", typeof(bool), typeof(RepositionThemeTransition), new PropertyMetadata(true));
+
+		public bool IsStaggeringEnabled { get => (bool)GetValue(IsStaggeringEnabledProperty); set => SetValue(IsStaggeringEnabledProperty, value); }
 	}
 
 	public class PowerEase : EasingFunctionBase
 	{
-		public double Power { get; set; } = 2;
+		public static readonly DependencyProperty PowerProperty = DependencyProperty.Register("Power", typeof(double), typeof(PowerEase), new PropertyMetadata(2.0));
+
+		public double Power { get => (double)GetValue(PowerProperty); set => SetValue(PowerProperty, value); }
 	}
 
 	public class SineEase : EasingFunctionBase
@@ -158,12 +185,16 @@ namespace Windows.UI.Xaml.Media.Animation
 
 	public class SplineDoubleKeyFrame : DoubleKeyFrame
 	{
-		public KeySpline KeySpline { get; set; }
+		public static readonly DependencyProperty KeySplineProperty = DependencyProperty.Register("KeySpline", typeof(KeySpline), typeof(SplineDoubleKeyFrame), new PropertyMetadata(null));
+
+		public KeySpline KeySpline { get => (KeySpline)GetValue(KeySplineProperty); set => SetValue(KeySplineProperty, value); }
 	}
 
 	public class SplineColorKeyFrame : ColorKeyFrame
 	{
-		public KeySpline KeySpline { get; set; }
+		public static readonly DependencyProperty KeySplineProperty = DependencyProperty.Register("KeySpline", typeof(KeySpline), typeof(SplineColorKeyFrame), new PropertyMetadata(null));
+
+		public KeySpline KeySpline { get => (KeySpline)GetValue(KeySplineProperty); set => SetValue(KeySplineProperty, value); }
 	}
 
 	public class PointKeyFrame : KeyFrame
@@ -173,7 +204,9 @@ namespace Windows.UI.Xaml.Media.Animation
 
 	public class SplinePointKeyFrame : PointKeyFrame
 	{
-		public KeySpline KeySpline { get; set; }
+		public static readonly DependencyProperty KeySplineProperty = DependencyProperty.Register("KeySpline", typeof(KeySpline), typeof(SplinePointKeyFrame), new PropertyMetadata(null));
+
+		public KeySpline KeySpline { get => (KeySpline)GetValue(KeySplineProperty); set => SetValue(KeySplineProperty, value); }
 	}
 }
 

@@ -4,6 +4,7 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Linq;
 using Windows.Foundation;
 using Windows.UI.Xaml.Media;
 
@@ -14,18 +15,42 @@ namespace Windows.UI.Xaml.Media
 	public enum PenLineCap { Flat = 0, Square = 1, Round = 2, Triangle = 3 }
 	public enum PenLineJoin { Miter = 0, Bevel = 1, Round = 2 }
 
-	public class Geometry : DependencyObject
+	public class Geometry : StoredDependencyObject
 	{
-		public Transform Transform { get; set; }
+		public static readonly DependencyProperty TransformProperty = DependencyProperty.Register("Transform", typeof(Transform), typeof(Geometry), new PropertyMetadata(null));
+
+		public Transform Transform { get => (Transform)GetValue(TransformProperty); set => SetValue(TransformProperty, value); }
+
+		/// <summary>The smallest rectangle holding the geometry's points (after its transform).</summary>
+		public Rect Bounds
+		{
+			get
+			{
+				var points = Points().Select(p => Transform?.TransformPoint(p) ?? p).ToList();
+				if (points.Count == 0)
+				{
+					return new Rect(0, 0, 0, 0);
+				}
+				double left = points.Min(p => p.X), top = points.Min(p => p.Y);
+				return new Rect(left, top, points.Max(p => p.X) - left, points.Max(p => p.Y) - top);
+			}
+		}
+
+		internal virtual IEnumerable<Point> Points() => new Point[0];
 	}
 
-	public class PathSegment : DependencyObject
+	public class PathSegment : StoredDependencyObject
 	{
+		internal virtual IEnumerable<Point> Points() => new Point[0];
 	}
 
 	public class LineSegment : PathSegment
 	{
-		public Point Point { get; set; }
+		public static readonly DependencyProperty PointProperty = DependencyProperty.Register("Point", typeof(Point), typeof(LineSegment), new PropertyMetadata(default(Point)));
+
+		public Point Point { get => (Point)GetValue(PointProperty); set => SetValue(PointProperty, value); }
+
+		internal override IEnumerable<Point> Points() => new[] { Point };
 	}
 
 	public class BezierSegment : PathSegment
@@ -33,6 +58,8 @@ namespace Windows.UI.Xaml.Media
 		public Point Point1 { get; set; }
 		public Point Point2 { get; set; }
 		public Point Point3 { get; set; }
+
+		internal override IEnumerable<Point> Points() => new[] { Point1, Point2, Point3 };
 	}
 
 	public class ArcSegment : PathSegment
@@ -42,18 +69,30 @@ namespace Windows.UI.Xaml.Media
 		public double RotationAngle { get; set; }
 		public bool IsLargeArc { get; set; }
 		public SweepDirection SweepDirection { get; set; }
+
+		internal override IEnumerable<Point> Points() => new[] { Point };
 	}
 
 	public class PathSegmentCollection : Collection<PathSegment>
 	{
 	}
 
-	public class PathFigure : DependencyObject
+	public class PathFigure : StoredDependencyObject
 	{
-		public Point StartPoint { get; set; }
-		public bool IsClosed { get; set; }
-		public bool IsFilled { get; set; } = true;
-		public PathSegmentCollection Segments { get; set; } = new PathSegmentCollection();
+		public static readonly DependencyProperty StartPointProperty = DependencyProperty.Register("StartPoint", typeof(Point), typeof(PathFigure), new PropertyMetadata(default(Point)));
+		public static readonly DependencyProperty IsClosedProperty = DependencyProperty.Register("IsClosed", typeof(bool), typeof(PathFigure), new PropertyMetadata(false));
+		public static readonly DependencyProperty IsFilledProperty = DependencyProperty.Register("IsFilled", typeof(bool), typeof(PathFigure), new PropertyMetadata(true));
+		public static readonly DependencyProperty SegmentsProperty = DependencyProperty.Register("Segments", typeof(PathSegmentCollection), typeof(PathFigure), new PropertyMetadata(null));
+
+		public PathFigure()
+		{
+			Segments = new PathSegmentCollection();
+		}
+
+		public Point StartPoint { get => (Point)GetValue(StartPointProperty); set => SetValue(StartPointProperty, value); }
+		public bool IsClosed { get => (bool)GetValue(IsClosedProperty); set => SetValue(IsClosedProperty, value); }
+		public bool IsFilled { get => (bool)GetValue(IsFilledProperty); set => SetValue(IsFilledProperty, value); }
+		public PathSegmentCollection Segments { get => (PathSegmentCollection)GetValue(SegmentsProperty); set => SetValue(SegmentsProperty, value); }
 	}
 
 	public class PathFigureCollection : Collection<PathFigure>
@@ -62,8 +101,31 @@ namespace Windows.UI.Xaml.Media
 
 	public class PathGeometry : Geometry
 	{
-		public FillRule FillRule { get; set; }
-		public PathFigureCollection Figures { get; set; } = new PathFigureCollection();
+		public static readonly DependencyProperty FillRuleProperty = DependencyProperty.Register("FillRule", typeof(FillRule), typeof(PathGeometry), new PropertyMetadata(FillRule.EvenOdd));
+		public static readonly DependencyProperty FiguresProperty = DependencyProperty.Register("Figures", typeof(PathFigureCollection), typeof(PathGeometry), new PropertyMetadata(null));
+
+		public PathGeometry()
+		{
+			Figures = new PathFigureCollection();
+		}
+
+		public FillRule FillRule { get => (FillRule)GetValue(FillRuleProperty); set => SetValue(FillRuleProperty, value); }
+		public PathFigureCollection Figures { get => (PathFigureCollection)GetValue(FiguresProperty); set => SetValue(FiguresProperty, value); }
+
+		internal override IEnumerable<Point> Points()
+		{
+			foreach (var figure in Figures ?? new PathFigureCollection())
+			{
+				yield return figure.StartPoint;
+				foreach (var segment in figure.Segments ?? new PathSegmentCollection())
+				{
+					foreach (var point in segment.Points())
+					{
+						yield return point;
+					}
+				}
+			}
+		}
 	}
 
 	public class PointCollection : List<Point>
@@ -104,6 +166,12 @@ namespace Windows.UI.Xaml.Media
 
 namespace Uno.Media
 {
+	/// <summary>A geometry built through a stream context; it keeps its fill rule.</summary>
+	public class StreamGeometry : Geometry
+	{
+		public FillRule FillRule { get; set; }
+	}
+
 	/// <summary>Builds a path geometry from the figures a generated drawing describes.</summary>
 	public static class GeometryHelper
 	{

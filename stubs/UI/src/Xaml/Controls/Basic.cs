@@ -54,11 +54,22 @@ namespace Windows.UI.Xaml.Controls
 		public Documents.InlineCollection Inlines { get; }
 	}
 
-	public class RowDefinition : DependencyObject
+	public class RowDefinition : StoredDependencyObject
 	{
-		public GridLength Height { get; set; } = new GridLength(1, GridUnitType.Star);
-		public double MinHeight { get; set; }
-		public double MaxHeight { get; set; } = double.PositiveInfinity;
+		public static readonly DependencyProperty HeightProperty = DependencyProperty.Register("Height", typeof(GridLength), typeof(RowDefinition), new PropertyMetadata(new GridLength(1, GridUnitType.Star)));
+		public static readonly DependencyProperty MinHeightProperty = DependencyProperty.Register("MinHeight", typeof(double), typeof(RowDefinition), new PropertyMetadata(0.0));
+		public static readonly DependencyProperty MaxHeightProperty = DependencyProperty.Register("MaxHeight", typeof(double), typeof(RowDefinition), new PropertyMetadata(double.PositiveInfinity));
+
+		public GridLength Height { get => (GridLength)GetValue(HeightProperty); set => SetValue(HeightProperty, value); }
+		public double MinHeight { get => (double)GetValue(MinHeightProperty); set => SetValue(MinHeightProperty, value); }
+		public double MaxHeight { get => (double)GetValue(MaxHeightProperty); set => SetValue(MaxHeightProperty, value); }
+
+		/// <summary>The height the row was laid out at; nothing is laid out here.</summary>
+		public double ActualHeight => 0;
+	}
+
+	public class RowDefinitionCollection : List<RowDefinition>
+	{
 	}
 
 	public class ColumnDefinition : DependencyObject
@@ -68,19 +79,29 @@ namespace Windows.UI.Xaml.Controls
 		public double MaxWidth { get; set; } = double.PositiveInfinity;
 	}
 
+	public class ColumnDefinitionCollection : List<ColumnDefinition>
+	{
+	}
+
+	/// <summary>Whether a background reaches under the border or stops inside it.</summary>
+	public enum BackgroundSizing { InnerBorderEdge = 0, OuterBorderEdge = 1 }
+
 	public partial class Grid : Panel
 	{
 		public static readonly DependencyProperty RowProperty = DependencyProperty.RegisterAttached("Row", typeof(int), typeof(Grid), new PropertyMetadata(0));
 		public static readonly DependencyProperty ColumnProperty = DependencyProperty.RegisterAttached("Column", typeof(int), typeof(Grid), new PropertyMetadata(0));
 		public static readonly DependencyProperty RowSpanProperty = DependencyProperty.RegisterAttached("RowSpan", typeof(int), typeof(Grid), new PropertyMetadata(1));
 		public static readonly DependencyProperty ColumnSpanProperty = DependencyProperty.RegisterAttached("ColumnSpan", typeof(int), typeof(Grid), new PropertyMetadata(1));
+		public static readonly DependencyProperty RowSpacingProperty = DependencyProperty.Register("RowSpacing", typeof(double), typeof(Grid), new FrameworkPropertyMetadata(0.0));
+		public static readonly DependencyProperty ColumnSpacingProperty = DependencyProperty.Register("ColumnSpacing", typeof(double), typeof(Grid), new FrameworkPropertyMetadata(0.0));
+		public static readonly DependencyProperty BackgroundSizingProperty = DependencyProperty.Register("BackgroundSizing", typeof(BackgroundSizing), typeof(Grid), new FrameworkPropertyMetadata(BackgroundSizing.InnerBorderEdge));
 
 		public Grid() { }
 
-		public IList<RowDefinition> RowDefinitions { get; } = new List<RowDefinition>();
-		public IList<ColumnDefinition> ColumnDefinitions { get; } = new List<ColumnDefinition>();
-		public double RowSpacing { get; set; }
-		public double ColumnSpacing { get; set; }
+		public RowDefinitionCollection RowDefinitions { get; } = new RowDefinitionCollection();
+		public ColumnDefinitionCollection ColumnDefinitions { get; } = new ColumnDefinitionCollection();
+		public double RowSpacing { get => (double)GetValue(RowSpacingProperty); set => SetValue(RowSpacingProperty, value); }
+		public double ColumnSpacing { get => (double)GetValue(ColumnSpacingProperty); set => SetValue(ColumnSpacingProperty, value); }
 
 		public static void SetRow(FrameworkElement element, int value) => element.SetValue(RowProperty, value);
 		public static int GetRow(FrameworkElement element) => (int)element.GetValue(RowProperty);
@@ -126,6 +147,15 @@ namespace Windows.UI.Xaml.Controls
 
 namespace Windows.UI.Xaml.Controls.Primitives
 {
+	public class FlyoutBase : DependencyObject
+	{
+		public event EventHandler<object> Opened;
+		public event EventHandler<object> Closed;
+		public bool IsOpen { get; private set; }
+		public void ShowAt(FrameworkElement placementTarget) { IsOpen = true; Opened?.Invoke(this, null); }
+		public void Hide() { IsOpen = false; Closed?.Invoke(this, null); }
+	}
+
 	/// <summary>A button: a click raises Click and runs Command with CommandParameter when the command can run.</summary>
 	public partial class ButtonBase : ContentControl
 	{
@@ -216,8 +246,10 @@ namespace Windows.UI.Xaml.Controls
 {
 	public partial class Button : Primitives.ButtonBase
 	{
+		public static readonly DependencyProperty FlyoutProperty = DependencyProperty.Register("Flyout", typeof(Primitives.FlyoutBase), typeof(Button), new FrameworkPropertyMetadata(null));
+
 		public Button() { }
-		public FlyoutBase Flyout { get; set; }
+		public Primitives.FlyoutBase Flyout { get => (Primitives.FlyoutBase)GetValue(FlyoutProperty); set => SetValue(FlyoutProperty, value); }
 	}
 
 	public partial class HyperlinkButton : Primitives.ButtonBase
@@ -239,16 +271,7 @@ namespace Windows.UI.Xaml.Controls
 		}
 	}
 
-	public class FlyoutBase : DependencyObject
-	{
-		public event EventHandler<object> Opened;
-		public event EventHandler<object> Closed;
-		public bool IsOpen { get; private set; }
-		public void ShowAt(FrameworkElement placementTarget) { IsOpen = true; Opened?.Invoke(this, null); }
-		public void Hide() { IsOpen = false; Closed?.Invoke(this, null); }
-	}
-
-	public class Flyout : FlyoutBase
+	public class Flyout : Primitives.FlyoutBase
 	{
 		public UIElement Content { get; set; }
 	}
