@@ -7,14 +7,14 @@ namespace Android.Gms.Analytics
 {
 	public class GoogleAnalytics : Java.Lang.Object
 	{
-		static GoogleAnalytics _instance;
+		static readonly GoogleAnalytics _instance = new GoogleAnalytics();
 		readonly List<Tracker> _trackers = new List<Tracker>();
 
 		GoogleAnalytics()
 		{
 		}
 
-		public static GoogleAnalytics GetInstance(Context context) => _instance ??= new GoogleAnalytics();
+		public static GoogleAnalytics GetInstance(Context context) => _instance;
 
 		public int LocalDispatchPeriod { get; private set; } = 1800;
 
