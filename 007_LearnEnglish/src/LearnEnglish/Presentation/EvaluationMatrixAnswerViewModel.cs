@@ -24,6 +24,8 @@ namespace LearnEnglish.Presentation
 				.Attach(IsCorrect)
 				.Attach(FeedbackTitle)
 				.Attach(FeedbackContent)));
+
+			Initialize();
 		}
 
 		public EvaluationMatrixCardData Card { get; }

@@ -264,8 +264,9 @@ namespace velneNex.Umbrella.Presentation.Feeds
 				{
 					var newData = currentState?.ValueContext?.Value;
 					// This is a reference comparison, so the same instance emitted again is never
-					// disposed.
-					if(_previousData != newData)
+					// disposed. A state without a value (loading, refreshing) replaces nothing: the
+					// view keeps showing the previous data meanwhile.
+					if(currentState?.ValueContext != null && _previousData != newData)
 					{
 						// Dispose the old data on _scheduler, to respect how we schedule actions.
 						switch(_previousData)

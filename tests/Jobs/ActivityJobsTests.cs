@@ -1,0 +1,118 @@
+using System;
+using System.Linq;
+using System.Reactive.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using LearnEnglish.Business;
+using LearnEnglish.Client;
+using LearnEnglish.Presentation;
+using LearnEnglish.Views.Content;
+using LearnEnglish.Views.Content.Activities;
+using velneNex.Umbrella.Presentation.Light;
+using static Tests.Jobs.Steps;
+using Xunit;
+
+namespace Tests.Jobs
+{
+	/// <summary>The activity jobs of a signed-in student, through the app's start and container against the stand-in server.</summary>
+	[Collection("App")]
+	public class ActivityJobsTests
+	{
+		private static async Task<AppHost> Open<TPage>(string lessonId, string activityId) where TPage : Windows.UI.Xaml.Controls.Page
+		{
+			var app = AppHost.Start(link: Link);
+			app.WaitForPage<MainPage>();
+			var persistence = app.Container.Resolve<IPersistenceService>();
+			await persistence.ClearProgress.Execute(CancellationToken.None);
+			await Until(async () => (await persistence.Progress.Get.ToTask(CancellationToken.None))?.IsEmpty != false);
+			await OpenActivity(app, lessonId, activityId);
+			app.WaitForPage<TPage>();
+			return app;
+		}
+
+		private static Task Progress(AppHost app, params ProgressStatus[] expected)
+			=> Until(() => Task.FromResult((Value(app, "ActivityProgress") as int[])?.SequenceEqual(expected.Cast<int>()) == true));
+
+		private static async Task<T> Shown<T>(AppHost app, string name) where T : class
+		{
+			T value = null;
+			await Until(() => Task.FromResult((value = Value(app, name) as T) != null));
+			return value;
+		}
+
+		[Fact]
+		public async Task A_single_answer_is_to_review_when_wrong_and_ok_when_right()
+		{
+			using (var app = await Open<SingleAnswerPage>("lesson-101", "act-101-choice"))
+			{
+				var card = (await Shown<SingleAnswerQuestionViewModel>(app, "SelectedCard")).Card;
+
+				await Active(app, null, "SelectAnswer", card.Answers.Single(a => !a.IsCorrect));
+				await Progress(app, ProgressStatus.ToReview);
+
+				await Active(app, null, "HideFeedback");
+				await Active(app, null, "SelectAnswer", card.Answers.Single(a => a.IsCorrect));
+				await Progress(app, ProgressStatus.OK);
+			}
+		}
+
+		[Fact]
+		public async Task An_evaluation_matrix_card_is_ok_only_with_its_own_answer()
+		{
+			using (var app = await Open<EvaluationMatrixPage>("lesson-102", "act-102-matrix"))
+			{
+				var answers = await Shown<EvaluationMatrixAnswerViewModel[]>(app, "Answers");
+				var first = await Shown<EvaluationMatrixCardData>(app, "SelectedCard");
+
+				await Active(app, null, "SelectAnswer", answers.Single(a => a.Card != first));
+				await Progress(app, ProgressStatus.ToReview, ProgressStatus.New);
+
+				await Active(app, null, "HideFeedback");
+				await Active(app, null, "SelectAnswer", answers.Single(a => a.Card == first));
+				await Progress(app, ProgressStatus.OK, ProgressStatus.New);
+			}
+		}
+
+		[Fact]
+		public async Task Playing_a_listening_card_completes_it()
+		{
+			using (var app = await Open<AudioPage>("lesson-102", "act-102-audio"))
+			{
+				await Active(app, null, "HideWelcome");
+				var card = (ViewModelBase)await Shown<AudioItemViewModel>(app, "SelectedItem");
+				await Progress(app, ProgressStatus.New);
+
+				await app.OnUiThread(() => card["IsPlaying"] = true);
+				await Progress(app, ProgressStatus.OK);
+			}
+		}
+
+		[Fact]
+		public async Task A_reading_is_done_once_left()
+		{
+			using (var app = await Open<ReadingPage>("lesson-101", "act-101-reading"))
+			{
+				await Progress(app, ProgressStatus.New);
+
+				await app.Execute("BackToLesson");
+				app.WaitForPage<LessonPage>();
+				await app.Execute("ShowActivity", (await Activities(app)).OfType<LessonActivityViewModel>().Single(a => a.Activity.Id == "act-101-reading"));
+				app.WaitForPage<ReadingPage>();
+				await Progress(app, ProgressStatus.Completed);
+			}
+		}
+
+		[Fact]
+		public async Task Next_activity_shows_the_next_one_and_back_returns_to_the_lesson()
+		{
+			using (var app = await Open<SingleAnswerPage>("lesson-101", "act-101-choice"))
+			{
+				await app.Execute("NextActivity");
+				Assert.Equal("act-101-order", ((ActivityPageBaseViewModel)app.WaitForPage<ReorderPage>().DataContext).Activity.Id);
+
+				await app.Execute("BackToLesson");
+				app.WaitForPage<LessonPage>();
+			}
+		}
+	}
+}
