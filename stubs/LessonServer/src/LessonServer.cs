@@ -56,6 +56,10 @@ namespace StandIns
 		/// <summary>While true, every API call answers 412; also set by POST/DELETE _control/force-update.</summary>
 		public bool ForceUpdate { get; set; }
 
+		/// <summary>A copy of the profile last saved for the user (PUT users/{sub}/profile), or null.</summary>
+		public JsonObject SavedProfile(string sub)
+			=> _profiles.TryGetValue(sub, out var profile) ? profile.DeepClone().AsObject() : null;
+
 		/// <summary>Starts the server on 127.0.0.1; port 0 picks a free port.</summary>
 		public static LessonServer Start(int port = 0, string dataFolder = null)
 		{

@@ -34,6 +34,7 @@ namespace LearnEnglish.Presentation
 			Build(b => b.Properties(bp => bp.Attach(SelectedEnvironment)
 											.Attach("Environments", GetEnvironments))
 						.ActiveCommands(acb => acb.Attach(SelectEnvironment)));
+			Initialize();
 		}
 
 		private ConfigurationType[] GetEnvironments()

@@ -167,6 +167,7 @@ namespace LearnEnglish.Presentation
                     .Attach(Logout)
                     .Attach(NavigateToAbout)
                     .Attach(ShowHelp)
+                    .Attach(NavigateToDiagnostics)
                     .Attach(ClearProgress)
                     .Attach(PickDownloadQuality, onSuccess: async (ct, option) => await SaveDownloadQuality(ct)))
 

@@ -13,13 +13,13 @@ namespace LearnEnglish.Presentation
 		/// </summary>
 		readonly State<VideoQuality> _currentOption;
 
-		private Feed<VideoQuality> SelectedQuality => _currentOption.Get;
+		private Feed<VideoQuality> SelectedQuality { get; } = GetFeed(that => that._currentOption.Get);
 
 		/// <summary>
 		/// Bound as an active command, so selecting a quality writes straight into the shared state
 		/// and the selected feed updates.
 		/// </summary>
-		private Intent<VideoQuality, System.Reactive.Unit> SelectQuality => _currentOption.Set;
+		private Intent<VideoQuality, System.Reactive.Unit> SelectQuality { get; } = GetIntent<VideoQuality, System.Reactive.Unit>(that => that._currentOption.Set);
 
 		public ResolutionPageViewModel(State<VideoQuality> currentOption)
 		{
@@ -34,6 +34,7 @@ namespace LearnEnglish.Presentation
 					.Attach(SelectQuality)
 				)
 			);
+			Initialize();
 		}
 	}
 }

@@ -131,11 +131,15 @@ namespace LearnEnglish.Presentation
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected virtual void InitializeFeedsOverride()
 		{
+			((global::Umbrella.Patterns.Laziness.ISupportLazyOwnership<ResolutionPageViewModel>)(object)SelectedQuality).SetOwner(this);
+			((global::Umbrella.Patterns.Laziness.ISupportLazyOwnership<ResolutionPageViewModel>)(object)SelectQuality).SetOwner(this);
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected virtual void DisposeFeedsOverride()
 		{
+			((object)SelectedQuality as IDisposable)?.Dispose();
+			((object)SelectQuality as IDisposable)?.Dispose();
 		}
 	}
 }
