@@ -1,0 +1,206 @@
+using System;
+using System.Collections.Immutable;
+using System.Linq;
+using System.Reactive.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using LearnEnglish.Business;
+using LearnEnglish.Client;
+using LearnEnglish.Presentation;
+using LearnEnglish.Views.Content;
+using LearnEnglish.Views.Content.Activities;
+using LearnEnglish.Views.Content.Diagnostics;
+using Umbrella.View.MessageDialog;
+using velneNex.Umbrella.Patterns.Feeds;
+using velneNex.Umbrella.Presentation.Light;
+using Windows.UI.Popups;
+using static Tests.Jobs.Steps;
+using Xunit;
+
+namespace Tests.Jobs
+{
+	/// <summary>The survey, the profile page and what hangs from it, through the app's start and container against the stand-in server.</summary>
+	[Collection("App")]
+	public class ProfileJobsTests
+	{
+		private static readonly CancellationToken None = CancellationToken.None;
+
+		[Fact]
+		public async Task An_answered_survey_is_kept_and_sent_to_the_server()
+		{
+			using (var app = AppHost.Start(link: Link))
+			{
+				app.WaitForPage<MainPage>();
+				await app.Container.Resolve<ISurveyService>().ClearSurveys.Execute(None);
+				await OpenActivity(app, "lesson-102", "act-102-matrix");
+				app.WaitForPage<EvaluationMatrixPage>();
+				var activity = (ActivityPageBaseViewModel)app.ViewModel;
+				var lesson = activity.Lesson;
+				var progress = app.Container.Resolve<IProgressService>();
+				await progress.ActivityProgress.Execute(None, (lesson, lesson.Before[0], ProgressStatus.Completed));
+				await progress.ActivityProgress.Execute(None, (lesson, activity.Activity, ProgressStatus.Completed));
+				await progress.VideoProgress.Execute(None, (lesson, ProgressStatus.Completed));
+				await Until(async () => (await activity.Progress.ToTask(None)).Length == 3);
+
+				await app.Execute("NextActivity");
+				await Until(() => Task.FromResult(Value(app, "SurveyDisplayed") is true));
+				await app.Execute("AnswerSurvey", lesson.Survey.Choices[0]);
+
+				await Until(() => Task.FromResult(Preference(app, "surveys") == "survey-102"));
+				await Until(() => Task.FromResult(app.ViewModel != activity));
+				app.WaitForPage<Windows.UI.Xaml.Controls.Page>();
+			}
+		}
+
+		[Fact]
+		public async Task A_chosen_video_quality_is_kept()
+		{
+			using (var app = AppHost.Start(link: Link))
+			{
+				await OpenProfile(app);
+				var saved = await app.Container.Resolve<ISettingsService>().DownloadQuality.Get.ToTask(None);
+
+				var picking = app.Execute("PickDownloadQuality");
+				app.WaitForPage<ResolutionPage>();
+				var quality = ((VideoQuality[])Value(app, "Qualities")).First(q => q.Id != saved);
+				await app.Execute("SelectQuality", quality);
+				await picking;
+
+				app.WaitForPage<ProfilePage>();
+				await Until(() => Task.FromResult((Value(app, "SavedDownloadQuality") as VideoQuality)?.Key == quality.Key));
+				Assert.Equal(quality.Id, await app.Container.Resolve<ISettingsService>().DownloadQuality.Get.ToTask(None));
+			}
+		}
+
+		[Fact]
+		public async Task Turning_off_wifi_only_asks_and_is_kept_in_the_preferences()
+		{
+			using (var app = AppHost.Start(link: Link))
+			{
+				var wifiOnly = app.Container.Resolve<IPersistenceService>().WifiOnlyDownload;
+				await wifiOnly.Set.Execute(None, true);
+				var viewModel = (ViewModelBase)(await OpenProfile(app)).DataContext;
+				var asked = new TaskCompletionSource<bool>();
+				MessageDialog.Answer = dialog => { asked.TrySetResult(true); return dialog.Commands.Single(c => Equals(c.Id, MessageDialogResult.Cancel)); };
+
+				await app.OnUiThread(() => viewModel["WifiOnlyDownload"] = false);
+
+				await asked.Task.WaitAsync(AppHost.Timeout);
+				await Until(async () => await wifiOnly.Get.ToTask(None) == false);
+			}
+		}
+
+		[Fact]
+		public async Task Resetting_the_progress_once_confirmed_clears_it()
+		{
+			using (var app = AppHost.Start(link: Link))
+			{
+				var progress = app.Container.Resolve<IPersistenceService>().Progress;
+				var done = (Progress)Progress.Default.WithItemId("act-101-reading").WithLessonId("lesson-101").WithType("readingActivity").WithStatus((int)ProgressStatus.Completed).WithVersion(1);
+				await progress.Set.Execute(None, ImmutableList.Create(done));
+				await OpenProfile(app);
+				MessageDialog.Answer = dialog => dialog.Commands.Single(c => Equals(c.Id, MessageDialogResult.Accept));
+
+				await app.Execute("ClearProgress");
+
+				await Until(async () => (await progress.Get.ToTask(None))?.IsEmpty != false);
+			}
+		}
+
+		[Fact]
+		public async Task Help_opens_the_help_site_in_the_browser()
+		{
+			using (var app = AppHost.Start(link: Link))
+			{
+				await OpenProfile(app);
+				var before = Android.App.Device.Started.Count;
+
+				await app.Execute("ShowHelp");
+
+				var started = Android.App.Device.Started.Skip(before).Single();
+				Assert.Equal(Android.Content.Intent.ActionView, started.Action);
+				Assert.Equal("https://www.help-center.example/support/", started.Data.ToString());
+			}
+		}
+
+		[Fact]
+		public async Task A_changed_preference_is_saved_in_the_server_profile()
+		{
+			using (var app = AppHost.Start(link: Link))
+			{
+				await app.Container.Resolve<IPersistenceService>().Bookmarks.Set.Execute(None, ImmutableList<string>.Empty);
+				app.WaitForPage<MainPage>();
+				await Until(() => Task.FromResult(Preference(app, "bookmarks") == ""));
+				var lesson = (await Avvm<LessonItemViewModel[]>(app, "Lessons")).Single(l => l.Lesson.Id == "lesson-102").Lesson;
+				var bookmarking = (ViewModelBase)Value(app, "BookmarkingViewModel");
+
+				await Active(app, bookmarking, "Bookmark", lesson);
+
+				await Until(() => Task.FromResult(Preference(app, "bookmarks") == "lesson-102"));
+			}
+		}
+
+		[Fact]
+		public async Task The_about_page_shows_the_version_and_the_credits_page_the_server_credits()
+		{
+			using (var app = AppHost.Start(link: Link))
+			{
+				await OpenProfile(app);
+				await app.Execute("NavigateToAbout");
+				app.WaitForPage<AboutPage>();
+
+				Assert.StartsWith(typeof(LearnEnglish.Application).Assembly.GetName().Version.ToString(4) + " (", (string)Value(app, "AppVersion"));
+
+				await app.Execute("NavigateToCredits");
+				app.WaitForPage<CreditsPage>();
+				var credits = await Avvm<CreditsData[]>(app, "Credits");
+
+				Assert.Equal(
+					new[] { "<p>Speaker: Maya Grant. Stand-in lesson.</p>", "<p>Speaker: Tom Reyes. Stand-in lesson.</p>" },
+					credits.Select(c => c.CreditsHtml).OrderBy(c => c));
+			}
+		}
+
+		[Fact]
+		public async Task Choosing_another_environment_in_the_diagnostics_changes_the_configuration_and_logs_out()
+		{
+			using (var app = AppHost.Start(link: Link))
+			{
+				var environment = app.Container.Resolve<IDiagnosticsService>().Environment;
+				var original = await environment.Get.ToTask(None);
+				var chosen = original == ConfigurationType.Qa ? ConfigurationType.Development : ConfigurationType.Qa;
+				try
+				{
+					await OpenProfile(app);
+					await app.Execute("NavigateToDiagnostics");
+					app.WaitForPage<DiagnosticsPage>();
+					MessageDialog.Answer = dialog => dialog.Commands.Single(c => Equals(c.Id, MessageDialogResult.OK));
+
+					var picking = app.Execute("PickEnvironment");
+					app.WaitForPage<EnvironmentPage>();
+					await app.Execute("SelectEnvironment", chosen);
+					await picking;
+
+					app.WaitForPage<LandingPage>();
+					var configuration = await app.Container.Resolve<IConfigurationService>().Configuration.ToTask(None);
+					Assert.Equal(chosen == ConfigurationType.Qa ? "https://u-api.lessons.example/" : "https://d-api.lessons.example/", configuration.RootUri.ToString());
+				}
+				finally
+				{
+					await environment.Set.Execute(None, original);
+				}
+			}
+		}
+
+		private static async Task<ProfilePage> OpenProfile(AppHost app)
+		{
+			app.WaitForPage<MainPage>();
+			await app.Execute("NavigateToProfile");
+			return app.WaitForPage<ProfilePage>();
+		}
+
+		/// <summary>A preference of the profile the server keeps for the signed-in student.</summary>
+		private static string Preference(AppHost app, string key)
+			=> (string)app.Server.SavedProfile("1001")?["preferences"]?[key];
+	}
+}
