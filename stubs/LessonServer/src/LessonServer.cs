@@ -60,6 +60,10 @@ namespace StandIns
 		/// <summary>The requests received so far, in order (method, route without a base address prefix, body).</summary>
 		public IReadOnlyList<(string Method, string Route, string Body)> Received => _received.ToArray();
 
+		/// <summary>A copy of the profile last saved for the user (PUT users/{sub}/profile), or null.</summary>
+		public JsonObject SavedProfile(string sub)
+			=> _profiles.TryGetValue(sub, out var profile) ? profile.DeepClone().AsObject() : null;
+
 		/// <summary>Starts the server on 127.0.0.1; port 0 picks a free port.</summary>
 		public static LessonServer Start(int port = 0, string dataFolder = null)
 		{

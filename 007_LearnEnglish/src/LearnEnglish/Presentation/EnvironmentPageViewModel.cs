@@ -34,7 +34,6 @@ namespace LearnEnglish.Presentation
 			Build(b => b.Properties(bp => bp.Attach(SelectedEnvironment)
 											.Attach("Environments", GetEnvironments))
 						.ActiveCommands(acb => acb.Attach(SelectEnvironment)));
-
 			Initialize();
 		}
 

@@ -34,7 +34,6 @@ namespace LearnEnglish.Presentation
 					.Attach(SelectQuality)
 				)
 			);
-
 			Initialize();
 		}
 	}

@@ -138,6 +138,8 @@ namespace LearnEnglish.Presentation
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		protected virtual void DisposeFeedsOverride()
 		{
+			((object)SelectedQuality as IDisposable)?.Dispose();
+			((object)SelectQuality as IDisposable)?.Dispose();
 		}
 	}
 }
