@@ -534,6 +534,8 @@ namespace LearnEnglish
 					case "BackArrowIcon": return BackArrowIcon;
 					case "ClosedCaptionDisabledIcon": return ClosedCaptionDisabledIcon;
 					case "ClosedCaptionEnabledIcon": return ClosedCaptionEnabledIcon;
+					// The video player's captions button asks for this name; captions start off.
+					case "ClosedCaptionIcon": return ClosedCaptionDisabledIcon;
 					case "CloseIcon": return CloseIcon;
 					case "SmallCloseIcon": return SmallCloseIcon;
 					case "ViewingPointSeparatorIcon": return ViewingPointSeparatorIcon;

@@ -36,6 +36,7 @@ namespace StandIns
 		private readonly JsonArray _lessons;
 		private readonly JwtSigner _signer;
 		private readonly ConcurrentDictionary<string, JsonObject> _profiles = new ConcurrentDictionary<string, JsonObject>();
+		private readonly System.Threading.ManualResetEventSlim _assetsReleased = new System.Threading.ManualResetEventSlim(true);
 
 		private LessonServer(HttpListener listener, Uri baseUri, string dataFolder)
 		{
@@ -55,6 +56,23 @@ namespace StandIns
 
 		/// <summary>While true, every API call answers 412; also set by POST/DELETE _control/force-update.</summary>
 		public bool ForceUpdate { get; set; }
+
+		/// <summary>While true, the asset files wait to be sent (a transfer stays in progress), until set to false or the server stops.</summary>
+		public bool HoldAssets
+		{
+			get => !_assetsReleased.IsSet;
+			set
+			{
+				if (value)
+				{
+					_assetsReleased.Reset();
+				}
+				else
+				{
+					_assetsReleased.Set();
+				}
+			}
+		}
 
 		/// <summary>Starts the server on 127.0.0.1; port 0 picks a free port.</summary>
 		public static LessonServer Start(int port = 0, string dataFolder = null)
@@ -84,6 +102,7 @@ namespace StandIns
 
 		public void Dispose()
 		{
+			HoldAssets = false;
 			if (_listener.IsListening)
 			{
 				_listener.Stop();
@@ -172,6 +191,7 @@ namespace StandIns
 			}
 			if (path[0] == "assets" && path.Length == 2 && method == "GET")
 			{
+				_assetsReleased.Wait();
 				return Asset(path[1]);
 			}
 			if (ForceUpdate)

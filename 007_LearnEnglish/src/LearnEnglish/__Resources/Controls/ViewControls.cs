@@ -54,6 +54,7 @@ namespace Umbrella.View.Controls
 			"WaitForInnerView", typeof(bool), typeof(DelayControl), new FrameworkPropertyMetadata(false));
 
 		private int _version;
+		private ContentPresenter _presenter;
 
 		public DelayControl()
 		{
@@ -69,7 +70,19 @@ namespace Umbrella.View.Controls
 		protected override void OnApplyTemplate()
 		{
 			base.OnApplyTemplate();
+			_presenter = GetTemplateChild("PART_ContentPresenter") as ContentPresenter;
+			ShowContent();
 			VisualStateManager.GoToState(this, IsReady ? "Ready" : "Waiting", false);
+		}
+
+		/// <summary>The template's presenter shows the content (the data context when there is none) through the content template.</summary>
+		private void ShowContent()
+		{
+			if (_presenter != null && (IsReady || !WaitForInnerView))
+			{
+				_presenter.ContentTemplate = ContentTemplate;
+				_presenter.Content = Content ?? DataContext;
+			}
 		}
 
 		private async Task ShowAfterDelay()
@@ -83,11 +96,15 @@ namespace Umbrella.View.Controls
 				await Task.Delay(DelayAfterDataContext);
 			}
 
-			if (version == _version)
+			await Dispatcher.RunAsync(Windows.UI.Core.CoreDispatcherPriority.Normal, () =>
 			{
-				IsReady = true;
-				VisualStateManager.GoToState(this, "Ready", true);
-			}
+				if (version == _version)
+				{
+					IsReady = true;
+					ShowContent();
+					VisualStateManager.GoToState(this, "Ready", true);
+				}
+			});
 		}
 	}
 

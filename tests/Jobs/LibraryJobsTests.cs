@@ -1,0 +1,188 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reactive.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using LearnEnglish.Business;
+using LearnEnglish.Client;
+using LearnEnglish.Presentation;
+using LearnEnglish.Views.Content;
+using LearnEnglish.Views.Content.Activities;
+using MediaManager;
+using MediaManager.Playback;
+using Umbrella.View.MessageDialog;
+using Umbrella.Web.Transfer;
+using velneNex.Umbrella.Collections;
+using velneNex.Umbrella.Patterns.Feeds;
+using velneNex.Umbrella.Presentation.Light;
+using velneNex.Umbrella.Presentation.Light.Extensions;
+using Windows.UI.Popups;
+using static Tests.Jobs.Steps;
+using Xunit;
+
+namespace Tests.Jobs
+{
+	/// <summary>
+	/// The library jobs of a signed-in student: downloads, the library's tabs, resume, levels and the video page. The
+	/// download itself starts at the download service: the page's Download command first pings a public web site to
+	/// learn whether the device is online, which a machine without internet never reaches.
+	/// </summary>
+	[Collection("App")]
+	public class LibraryJobsTests
+	{
+		private static readonly string Video = Path.Combine(FileHelper.GetVideoDownloadsPath(), "lesson-101-high.mp4");
+
+		/// <summary>Starts signed in, without the downloads of other runs; every dialog is answered OK.</summary>
+		private static async Task<AppHost> Start()
+		{
+			var app = AppHost.Start(link: Link);
+			await app.Container.Resolve<IDownloadService>().ClearAllDownloads.Execute(CancellationToken.None);
+			File.Delete(Video);
+			MessageDialog.Answer = dialog => dialog.Commands.First(c => Equals(c.Id, MessageDialogResult.Ok));
+			return app;
+		}
+
+		private static async Task<Task> StartDownload(AppHost app, string lessonId)
+		{
+			var lesson = (await Avvm<LessonItemViewModel[]>(app, "Lessons")).Single(l => l.Lesson.Id == lessonId).Lesson;
+			var asset = await app.Container.Resolve<ILessonService>().DownloadableAsset.With(lesson).ToTask(CancellationToken.None);
+			return app.Container.Resolve<IDownloadService>().Download.Execute(CancellationToken.None, asset);
+		}
+
+		private static Task<bool> Shows(AppHost app, string name, object value) => Task.FromResult(Equals(Value(app, name), value));
+
+		[Fact]
+		public async Task A_downloaded_lesson_shows_as_downloaded_and_its_video_is_stored()
+		{
+			using (var app = await Start())
+			{
+				var download = await StartDownload(app, "lesson-101");
+				await OpenLesson(app, "lesson-101");
+
+				await download;
+				await Until(() => Shows(app, "DownloadProgress", 1d));
+				Assert.Equal(File.ReadAllBytes(Path.Combine(AppContext.BaseDirectory, "LessonServerData", "assets", "lesson-101-high.mp4")), File.ReadAllBytes(Video));
+			}
+		}
+
+		[Fact]
+		public async Task A_download_in_progress_can_be_cancelled()
+		{
+			using (var app = await Start())
+			{
+				app.Server.HoldAssets = true;
+				var download = await StartDownload(app, "lesson-101");
+				await OpenLesson(app, "lesson-101");
+				await Until(() => Shows(app, "DownloadStatus", TransferState.Downloading));
+
+				await Active(app, null, "RemoveDownload");
+
+				await Until(() => Shows(app, "DownloadStatus", TransferState.NotStarted));
+				app.Server.HoldAssets = false;
+				await download;
+				Assert.Empty(await app.Container.Resolve<IDownloadService>().Downloads.ToTask(CancellationToken.None));
+				Assert.False(File.Exists(Video));
+			}
+		}
+
+		[Fact]
+		public async Task Removing_a_download_deletes_its_video()
+		{
+			using (var app = await Start())
+			{
+				await await StartDownload(app, "lesson-101");
+				await OpenLesson(app, "lesson-101");
+				await Until(() => Shows(app, "DownloadProgress", 1d));
+
+				await Active(app, null, "RemoveDownload");
+
+				await Until(() => Shows(app, "DownloadStatus", TransferState.NotStarted));
+				Assert.False(File.Exists(Video));
+			}
+		}
+
+		[Fact]
+		public async Task The_library_lists_the_bookmarked_and_the_downloaded_lessons()
+		{
+			using (var app = await Start())
+			{
+				app.WaitForPage<MainPage>();
+				var bookmarks = app.Container.Resolve<IBookmarkService>();
+				foreach (var id in (await bookmarks.Bookmarks.ToTask(CancellationToken.None)) ?? Enumerable.Empty<string>())
+				{
+					await bookmarks.UnBookmark.Execute(CancellationToken.None, id);
+				}
+				await bookmarks.Bookmark.Execute(CancellationToken.None, "lesson-102");
+				await await StartDownload(app, "lesson-101");
+
+				await app.Execute("NavigateToLibrary");
+				app.WaitForPage<LibraryPage>();
+
+				Assert.Equal(new[] { "lesson-102" }, await TabLessons(app, "BookmarksTab"));
+				Assert.Equal(new[] { "lesson-101" }, await TabLessons(app, "DownloadsTab"));
+			}
+		}
+
+		private static async Task<string[]> TabLessons(AppHost app, string tab)
+		{
+			var avvm = await app.OnUiThread(() => (IAsyncValueViewModel<IObservableCollection<LessonItemViewModel>>)((ViewModelBase)((ViewModelBase)app.ViewModel)[tab])["Lessons"]);
+			avvm.ViewInitialized();
+			var lessons = await avvm.FullState.Select(s => s.ValueContext?.Value).OfType<IList<LessonItemViewModel>>().FirstAsync().Timeout(AppHost.Timeout);
+			await Until(() => app.OnUiThread(() => lessons.Count > 0));
+			return await app.OnUiThread(() => lessons.Select(l => l.Lesson.Id).ToArray());
+		}
+
+		[Fact]
+		public async Task The_main_page_resumes_the_lesson_in_progress_and_filters_by_level()
+		{
+			using (var app = await Start())
+			{
+				await app.Container.Resolve<IPersistenceService>().ClearProgress.Execute(CancellationToken.None);
+				await OpenActivity(app, "lesson-101", "act-101-reading");
+				app.WaitForPage<ReadingPage>();
+			}
+			using (var app = AppHost.Start(link: Link))
+			{
+				app.WaitForPage<MainPage>();
+				LessonSummaryData last = null;
+				await Until(() => Task.FromResult((last = Value(app, "LastLesson") as LessonSummaryData) != null));
+
+				await app.Execute("NavigateToCurrentLesson", last);
+
+				Assert.Equal("act-101-reading", ((ActivityPageBaseViewModel)app.WaitForPage<ReadingPage>().DataContext).Activity.Id);
+				await app.Execute("BackToLesson");
+				app.WaitForPage<LessonPage>();
+				await app.Execute("NavigateBack");
+				app.WaitForPage<MainPage>();
+
+				await app.Execute("NavigateToFilteredLessons", "preIntermediate");
+
+				app.WaitForPage<FilteredLessonsPage>();
+				Assert.Equal(new[] { "lesson-102" }, (await Avvm<LessonItemViewModel[]>(app, "Lessons")).Select(l => l.Lesson.Id));
+				await app.Container.Resolve<IPersistenceService>().LastLessonId.Set(CancellationToken.None, null);
+			}
+		}
+
+		[Fact]
+		public async Task The_video_page_plays_the_lesson_video_with_its_transcript()
+		{
+			using (var app = await Start())
+			{
+				await OpenLesson(app, "lesson-101");
+				await app.Execute("ShowActivity", (await Activities(app)).OfType<LessonVideoViewModel>().Single());
+				var page = app.WaitForPage<VideoPage>();
+				Lesson lesson = null;
+				await Until(() => Task.FromResult((lesson = Value(app, "FormattedLesson") as Lesson) != null));
+
+				await app.OnUiThread(() => ((ViewModelBase)page.DataContext)["IsPlaying"] = true);
+
+				await Until(() => Task.FromResult(CrossMediaManager.Current.State == MediaPlayerState.Playing));
+				// Play() without a source gives back the item the player holds.
+				Assert.Equal(app.Server.BaseUri + "assets/lesson-101-high.mp4", CrossMediaManager.Current.Play().MediaUri);
+				Assert.Equal(new[] { "Good morning! How was your weekend?", "Great, thanks. I went hiking." }, lesson.Transcript.Select(t => t.TranscriptItem.Content));
+			}
+		}
+	}
+}
