@@ -37,6 +37,7 @@ namespace StandIns
 		private readonly JwtSigner _signer;
 		private readonly ConcurrentDictionary<string, JsonObject> _profiles = new ConcurrentDictionary<string, JsonObject>();
 		private readonly ConcurrentQueue<(string Method, string Route, string Body)> _received = new ConcurrentQueue<(string, string, string)>();
+		private readonly System.Threading.ManualResetEventSlim _assetsReleased = new System.Threading.ManualResetEventSlim(true);
 
 		private LessonServer(HttpListener listener, Uri baseUri, string dataFolder)
 		{
@@ -63,6 +64,23 @@ namespace StandIns
 		/// <summary>A copy of the profile last saved for the user (PUT users/{sub}/profile), or null.</summary>
 		public JsonObject SavedProfile(string sub)
 			=> _profiles.TryGetValue(sub, out var profile) ? profile.DeepClone().AsObject() : null;
+
+		/// <summary>While true, the asset files wait to be sent (a transfer stays in progress), until set to false or the server stops.</summary>
+		public bool HoldAssets
+		{
+			get => !_assetsReleased.IsSet;
+			set
+			{
+				if (value)
+				{
+					_assetsReleased.Reset();
+				}
+				else
+				{
+					_assetsReleased.Set();
+				}
+			}
+		}
 
 		/// <summary>Starts the server on 127.0.0.1; port 0 picks a free port.</summary>
 		public static LessonServer Start(int port = 0, string dataFolder = null)
@@ -92,6 +110,7 @@ namespace StandIns
 
 		public void Dispose()
 		{
+			HoldAssets = false;
 			if (_listener.IsListening)
 			{
 				_listener.Stop();
@@ -182,6 +201,7 @@ namespace StandIns
 			}
 			if (path[0] == "assets" && path.Length == 2 && method == "GET")
 			{
+				_assetsReleased.Wait();
 				return Asset(path[1]);
 			}
 			if (ForceUpdate)
