@@ -35,17 +35,24 @@ namespace Tests.Jobs
 
 		public LessonServer Server { get; }
 
-		/// <summary>Starts the server and the app; signed out unless asked otherwise (the auth data left by a previous run is removed).</summary>
-		public static AppHost Start(string link = null, bool signedOut = true)
+		private static string _device;
+
+		/// <summary>
+		/// Starts the server and the app, signed out, on a device of its own (a new data folder), or on the device of the
+		/// previous start: the apps of earlier tests still run in this process and keep writing their own folders.
+		/// </summary>
+		public static AppHost Start(string link = null, bool sameDevice = false)
 		{
-			if (signedOut)
+			if (!sameDevice || _device == null)
 			{
-				// Where the app's persisters write (023 DataPersister, FolderType.NotBackedUp).
-				var authData = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "NotBackedUp", "AuthData.json");
-				if (File.Exists(authData))
-				{
-					File.Delete(authData);
-				}
+				_device = Directory.CreateTempSubdirectory("learnenglish-device-").FullName;
+				Environment.SetEnvironmentVariable("XDG_DATA_HOME", _device);
+			}
+			// Where the app's persisters write (023 DataPersister, FolderType.NotBackedUp).
+			var authData = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "NotBackedUp", "AuthData.json");
+			if (File.Exists(authData))
+			{
+				File.Delete(authData);
 			}
 			return new AppHost(link);
 		}

@@ -143,7 +143,7 @@ namespace Tests.Jobs
 				await OpenActivity(app, "lesson-101", "act-101-reading");
 				app.WaitForPage<ReadingPage>();
 			}
-			using (var app = AppHost.Start(link: Link))
+			using (var app = AppHost.Start(link: Link, sameDevice: true))
 			{
 				app.WaitForPage<MainPage>();
 				LessonSummaryData last = null;

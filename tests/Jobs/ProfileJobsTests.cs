@@ -37,10 +37,13 @@ namespace Tests.Jobs
 				var activity = (ActivityPageBaseViewModel)app.ViewModel;
 				var lesson = activity.Lesson;
 				var progress = app.Container.Resolve<IProgressService>();
-				await progress.ActivityProgress.Execute(None, (lesson, lesson.Before[0], ProgressStatus.Completed));
-				await progress.ActivityProgress.Execute(None, (lesson, activity.Activity, ProgressStatus.Completed));
+				foreach (var done in new[] { lesson.Before[0] }.SelectMany(a => a.ListeningCards).Cast<ActivityCardBase>().Select(c => (lesson.Before[0], c))
+					.Concat(activity.Activity.EvaluationMatrixCards.Select(c => (activity.Activity, (ActivityCardBase)c))))
+				{
+					await progress.CardProgress.Execute(None, (lesson, done.Item1, done.Item2, null, ProgressStatus.Completed));
+				}
 				await progress.VideoProgress.Execute(None, (lesson, ProgressStatus.Completed));
-				await Until(async () => (await activity.Progress.ToTask(None)).Length == 3);
+				await Until(async () => (await activity.Progress.ToTask(None)).Length == 4);
 
 				await app.Execute("NextActivity");
 				await Until(() => Task.FromResult(Value(app, "SurveyDisplayed") is true));

@@ -251,7 +251,7 @@ namespace StandIns
 					break;
 				case "refresh_token":
 					var claims = _signer.Read(form["refresh_token"], "refresh");
-					account = claims == null ? null : FindAccount((string)claims["sub"]);
+					account = !Issued(claims) ? null : FindAccount((string)claims["sub"]);
 					if (account == null)
 					{
 						return Json(400, Error("invalid_grant", "The refresh token is not valid."));
@@ -286,9 +286,9 @@ namespace StandIns
 			};
 			return Json(200, new JsonObject
 			{
-				["access_token"] = _signer.Write(new JsonObject { ["sub"] = sub, ["iat"] = now, ["exp"] = now + lifetime }, "access"),
+				["access_token"] = _signer.Write(new JsonObject { ["iss"] = BaseUri.ToString(), ["sub"] = sub, ["iat"] = now, ["exp"] = now + lifetime }, "access"),
 				["id_token"] = _signer.Write(user, "id"),
-				["refresh_token"] = _signer.Write(new JsonObject { ["sub"] = sub, ["iat"] = now }, "refresh"),
+				["refresh_token"] = _signer.Write(new JsonObject { ["iss"] = BaseUri.ToString(), ["sub"] = sub, ["iat"] = now }, "refresh"),
 				["token_type"] = "Bearer",
 				["expires_in"] = lifetime,
 			});
@@ -373,13 +373,16 @@ namespace StandIns
 				return null;
 			}
 			var claims = _signer.Read(header.Substring(7).Trim(), "access");
-			if (claims == null || (long)claims["exp"] <= DateTimeOffset.UtcNow.ToUnixTimeSeconds())
+			if (!Issued(claims) || (long)claims["exp"] <= DateTimeOffset.UtcNow.ToUnixTimeSeconds())
 			{
 				return null;
 			}
 			var sub = (string)claims["sub"];
 			return FindAccount(sub) == null ? null : sub;
 		}
+
+		/// <summary>Whether the token was issued by this server (not by another one on another address).</summary>
+		private bool Issued(JsonObject claims) => claims != null && (string)claims["iss"] == BaseUri.ToString();
 
 		private JsonObject FindAccount(string sub)
 			=> _accounts.Select(a => a.AsObject()).FirstOrDefault(a => (string)a["sub"] == sub);

@@ -35,7 +35,7 @@ namespace Umbrella.View.Converters
 				}
 			}
 
-			return value is IConvertible ? System.Convert.ChangeType(value, type, CultureInfo.InvariantCulture) : value;
+			return Windows.UI.Xaml.Markup.XamlBindingHelper.ConvertValue(type, value);
 		}
 
 		public static Visibility ToVisibility(bool visible) => visible ? Visibility.Visible : Visibility.Collapsed;

@@ -23,6 +23,8 @@ namespace Android.App
 			: base(javaReference, transfer)
 		{
 			_current = this;
+			// The app's documents folder always exists on the device (.NET gives no path for a missing one).
+			System.IO.Directory.CreateDirectory(System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments, System.Environment.SpecialFolderOption.DoNotVerify));
 		}
 
 		/// <summary>The application context; before an application is made, a bare context of the same device.</summary>

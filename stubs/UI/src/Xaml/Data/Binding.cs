@@ -277,7 +277,14 @@ namespace Windows.UI.Xaml.Data
 			{
 				value = ParentBinding.Converter.ConvertBack(value, _path.ValueType ?? typeof(object), ParentBinding.ConverterParameter, ParentBinding.ConverterLanguage);
 			}
-			_path.SetValue(value);
+			try
+			{
+				_path.SetValue(value);
+			}
+			catch (Exception)
+			{
+				// As on the platform, a source that refuses the value keeps its own; the target goes on.
+			}
 		}
 
 		public void UpdateSource()
