@@ -38,6 +38,7 @@ namespace Tests.Jobs
 		private static async Task<AppHost> Start()
 		{
 			var app = AppHost.Start(link: Link);
+			app.WaitForPage<MainPage>();
 			await app.Container.Resolve<IDownloadService>().ClearAllDownloads.Execute(CancellationToken.None);
 			File.Delete(Video);
 			MessageDialog.Answer = dialog => dialog.Commands.First(c => Equals(c.Id, MessageDialogResult.Ok));
