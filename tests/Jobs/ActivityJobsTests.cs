@@ -8,7 +8,12 @@ using LearnEnglish.Client;
 using LearnEnglish.Presentation;
 using LearnEnglish.Views.Content;
 using LearnEnglish.Views.Content.Activities;
+using LearnEnglish.Views.Controls;
+using MediaManager;
+using MediaManager.Playback;
 using velneNex.Umbrella.Presentation.Light;
+using velneNex.Umbrella.Views.Extensions;
+using Windows.UI.Xaml.Controls;
 using static Tests.Jobs.Steps;
 using Xunit;
 
@@ -79,10 +84,16 @@ namespace Tests.Jobs
 			using (var app = await Open<AudioPage>("lesson-102", "act-102-audio"))
 			{
 				await Active(app, null, "HideWelcome");
-				var card = (ViewModelBase)await Shown<AudioItemViewModel>(app, "SelectedItem");
+				var card = await Shown<AudioItemViewModel>(app, "SelectedItem");
 				await Progress(app, ProgressStatus.New);
 
-				await app.OnUiThread(() => card["IsPlaying"] = true);
+				AudioPlayer player = null;
+				await Until(async () => (player = await app.OnUiThread(() => app.Page.FindFirstChild<AudioPlayer>(p => p.DataContext == card))) != null);
+				await app.OnUiThread(() => { player.FindFirstChild<Button>(b => b.Name == "PART_PlayButton").PerformClick(); return 0; });
+
+				await Until(() => Task.FromResult(CrossMediaManager.Current.State == MediaPlayerState.Playing));
+				// Play() without a source gives back the item the player holds.
+				Assert.Equal(new Uri(FileHelper.GetLocalFilePath(card.Card.AudioAssetId)).AbsoluteUri, CrossMediaManager.Current.Play().MediaUri);
 				await Progress(app, ProgressStatus.OK);
 			}
 		}

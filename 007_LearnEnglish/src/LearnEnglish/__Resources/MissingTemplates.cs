@@ -27,7 +27,18 @@ namespace LearnEnglish.__Resources
 	internal class _ActiveButton_6498d883c3b6fd59285f5dcbcf35cd7d_ActiveButtonRDSC0 { public global::Android.Views.View Build() => MissingTemplate.Content(); }
 	internal class _ActiveButton_6498d883c3b6fd59285f5dcbcf35cd7d_ActiveButtonRDSC1 { public global::Android.Views.View Build() => MissingTemplate.Content(); }
 	internal class _ActiveButton_6498d883c3b6fd59285f5dcbcf35cd7d_ActiveButtonRDSC2 { public global::Android.Views.View Build() => MissingTemplate.Content(); }
-	internal class _AudioPlayer_6e92aa30d46ad6cfbdc63a019039e4b5_AudioPlayerRDSC0 { public global::Android.Views.View Build() => MissingTemplate.Content(); }
+	/// <summary>Not missing: the template written in Learn_English_Library/Views/Controls/AudioPlayer.xaml (embedded), read as the page XAML is.</summary>
+	internal class _AudioPlayer_6e92aa30d46ad6cfbdc63a019039e4b5_AudioPlayerRDSC0
+	{
+		public global::Android.Views.View Build()
+		{
+			using (var reader = new global::System.IO.StreamReader(typeof(MissingTemplate).Assembly.GetManifestResourceStream("007_LearnEnglish.src.Learn_English_Library.Views.Controls.AudioPlayer.xaml")))
+			{
+				var style = (global::Windows.UI.Xaml.Style)global::System.Linq.Enumerable.Single((global::Windows.UI.Xaml.ResourceDictionary)global::Windows.UI.Xaml.Markup.XamlReader.Load(reader.ReadToEnd())).Value;
+				return ((global::Windows.UI.Xaml.Controls.ControlTemplate)((global::Windows.UI.Xaml.Setter)style.Setters[0]).Value).LoadContent();
+			}
+		}
+	}
 	internal class _BottomFlyoutControl_c54662dcb673796f455f3f3d033d4195_BottomFlyoutControlRDSC0 { public global::Android.Views.View Build() => MissingTemplate.Content(); }
 	internal class _Button_30fae87e1533da282e25a78cf24d115a_ButtonRDSC0 { public global::Android.Views.View Build() => MissingTemplate.Content(); }
 	internal class _Button_30fae87e1533da282e25a78cf24d115a_ButtonRDSC1 { public global::Android.Views.View Build() => MissingTemplate.Content(); }
