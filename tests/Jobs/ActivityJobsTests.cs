@@ -95,6 +95,9 @@ namespace Tests.Jobs
 				// Play() without a source gives back the item the player holds.
 				Assert.Equal(new Uri(FileHelper.GetLocalFilePath(card.Card.AudioAssetId)).AbsoluteUri, CrossMediaManager.Current.Play().MediaUri);
 				await Progress(app, ProgressStatus.OK);
+
+				await app.Execute("BackToLesson");
+				await Until(() => Task.FromResult(CrossMediaManager.Current.State == MediaPlayerState.Stopped));
 			}
 		}
 
