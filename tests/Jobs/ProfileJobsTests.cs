@@ -98,6 +98,7 @@ namespace Tests.Jobs
 		{
 			using (var app = AppHost.Start(link: Link))
 			{
+				app.WaitForPage<MainPage>();
 				var progress = app.Container.Resolve<IPersistenceService>().Progress;
 				var done = (Progress)Progress.Default.WithItemId("act-101-reading").WithLessonId("lesson-101").WithType("readingActivity").WithStatus((int)ProgressStatus.Completed).WithVersion(1);
 				await progress.Set.Execute(None, ImmutableList.Create(done));
@@ -176,7 +177,11 @@ namespace Tests.Jobs
 				{
 					await OpenProfile(app);
 					await app.Execute("NavigateToDiagnostics");
-					app.WaitForPage<DiagnosticsPage>();
+					var diagnostics = app.WaitForPage<DiagnosticsPage>().DataContext;
+					var selected = (State<ConfigurationType>)diagnostics.GetType().GetProperty("SelectedEnvironment", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(diagnostics);
+					await Until(async () => await selected.Get.ToTask(None) == original);
+					// The stored environment keeps flowing into the choice while the page starts; a user picks a moment later.
+					await Task.Delay(1000);
 					MessageDialog.Answer = dialog => dialog.Commands.Single(c => Equals(c.Id, MessageDialogResult.OK));
 
 					var picking = app.Execute("PickEnvironment");
