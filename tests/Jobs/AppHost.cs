@@ -2,7 +2,9 @@
 // application, main activity with a launcher or VIEW intent, lifecycle, main looper on a thread of its own) against
 // a stand-in lesson server, waits for the page shown and runs view model commands on the UI thread.
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Threading;
 using System.Threading.Tasks;
 using System.Windows.Input;
@@ -18,6 +20,7 @@ using velneNex.Umbrella.Presentation.ActiveCommands;
 using velneNex.Umbrella.Presentation.Light;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
 using Environment = System.Environment;
 
 namespace Tests.Jobs
@@ -169,6 +172,105 @@ namespace Tests.Jobs
 					throw new TimeoutException($"The command {name} did not end.");
 				}
 				await Task.Delay(20);
+			}
+		}
+
+		/// <summary>The shown page's elements: its logical children and what its templates built.</summary>
+		public IEnumerable<DependencyObject> Elements(object root = null)
+		{
+			var seen = new HashSet<object>();
+			var pending = new Stack<object>(new[] { root ?? Page });
+			while (pending.Count > 0)
+			{
+				if (!(pending.Pop() is DependencyObject element) || !seen.Add(element))
+				{
+					continue;
+				}
+				yield return element;
+				var children = element switch
+				{
+					Panel panel => panel.Children.Cast<object>(),
+					ContentControl content => new[] { content.Content },
+					Border border => new object[] { border.Child },
+					UserControl user => new[] { user.Content },
+					_ => Enumerable.Empty<object>(),
+				};
+				foreach (var child in children.Concat(Enumerable.Range(0, Windows.UI.Xaml.Media.VisualTreeHelper.GetChildrenCount(element)).Select(i => Windows.UI.Xaml.Media.VisualTreeHelper.GetChild(element, i))).Reverse())
+				{
+					pending.Push(child);
+				}
+			}
+		}
+
+		/// <summary>The path that binds the element's property ("[Login]"), if it is bound.</summary>
+		public static string BoundPath(DependencyObject element, DependencyProperty property)
+			=> (element as IDependencyObjectStoreProvider)?.Store.GetBindingExpression(property)?.ParentBinding.Path?.Path;
+
+		private static readonly DependencyProperty[] _commandProperties =
+		{
+			Umbrella.View.Controls.ActiveButton.ActiveCommandProperty,
+			ButtonBase.CommandProperty,
+			Umbrella.View.Extensions.ActiveButtonBaseBehavior.CommandProperty,
+		};
+
+		/// <summary>The element of the shown page (or of the given root) whose command is bound to [name].</summary>
+		public Task<ButtonBase> Find(string name, object root = null)
+			=> Until(() => Elements(root).OfType<ButtonBase>().FirstOrDefault(b => _commandProperties.Any(p => BoundPath(b, p) == $"[{name}]")), $"Nothing on {Page?.GetType().Name} is bound to [{name}].");
+
+		/// <summary>Taps the element that the page binds to the command [name], as the user does, and waits until what it started has run.</summary>
+		public async Task Tap(string name, object root = null)
+		{
+			var button = await Find(name, root);
+			await Until(() => button.IsEnabled ? button : null, $"The button bound to [{name}] stays disabled.");
+			await OnUiThread(() => { button.PerformClick(); return true; });
+			// What the tap started: the active button's execution, or the command's.
+			if (button is Umbrella.View.Controls.ActiveButton active
+				&& typeof(Umbrella.View.Controls.ActiveButton).GetField("_execution", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(active) is IActiveCommandExecutionContext execution)
+			{
+				await execution.ExecutionTask.WaitAsync(Timeout);
+			}
+			await Until(() => (button.Command as IAsyncCommand2)?.IsExecuting == true ? null : button, $"The command [{name}] did not end.");
+		}
+
+		/// <summary>Types the text into the box whose text (or password) is bound to [name].</summary>
+		public async Task Type(string name, string text)
+		{
+			var box = await Until(() => Elements().FirstOrDefault(e => BoundPath(e, TextBox.TextProperty) == $"[{name}]" || BoundPath(e, PasswordBox.PasswordProperty) == $"[{name}]"), $"No box on {Page?.GetType().Name} is bound to [{name}].");
+			await OnUiThread(() =>
+			{
+				if (box is PasswordBox password)
+				{
+					password.Password = text;
+				}
+				else
+				{
+					((TextBox)box).Text = text;
+				}
+				return true;
+			});
+		}
+
+		/// <summary>Taps the item of a list of the shown page that matches, as the user does.</summary>
+		public async Task TapItem<T>(Func<T, bool> match, object root = null)
+		{
+			var item = await Until(() => Elements(root).OfType<SelectorItem>().FirstOrDefault(i => (i.Content ?? i.DataContext) is T value && match(value)), $"No {typeof(T).Name} item on {Page?.GetType().Name} matches.");
+			await OnUiThread(() => { item.PerformClick(); return true; });
+		}
+
+		/// <summary>Waits, reading on the UI thread, until the value is found.</summary>
+		public async Task<T> Until<T>(Func<T> find, string failure) where T : class
+		{
+			var end = DateTime.UtcNow + Timeout;
+			for (T found; ; await Task.Delay(50))
+			{
+				if ((found = await OnUiThread(find)) != null)
+				{
+					return found;
+				}
+				if (DateTime.UtcNow > end)
+				{
+					throw new TimeoutException(failure);
+				}
 			}
 		}
 

@@ -18,12 +18,12 @@ namespace Tests.Jobs
 			using (var app = AppHost.Start())
 			{
 				app.WaitForPage<LandingPage>();
-				await app.Execute("NavigateToSignIn");
-				var viewModel = (ViewModelBase)app.WaitForPage<LoginPage>().DataContext;
-				await app.OnUiThread(() => viewModel["Email"] = " student@learnenglish.test ");
-				await app.OnUiThread(() => viewModel["Password"] = "Lesson-1001");
+				await app.Tap("NavigateToSignIn");
+				app.WaitForPage<LoginPage>();
+				await app.Type("Email", " student@learnenglish.test ");
+				await app.Type("Password", "Lesson-1001");
 
-				await app.Execute("Login");
+				await app.Tap("Login");
 
 				app.WaitForPage<MainPage>();
 			}
