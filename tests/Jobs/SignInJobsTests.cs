@@ -2,7 +2,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using LearnEnglish.Views.Content;
 using Umbrella.View.MessageDialog;
-using velneNex.Umbrella.Presentation.Light;
+using Windows.ApplicationModel.Resources;
 using Windows.UI.Popups;
 using Xunit;
 
@@ -37,15 +37,18 @@ namespace Tests.Jobs
 				var shown = new TaskCompletionSource<MessageDialog>();
 				MessageDialog.Answer = dialog => { shown.TrySetResult(dialog); return null; };
 				app.WaitForPage<LandingPage>();
-				await app.Execute("NavigateToSignIn");
+				await app.Tap("NavigateToSignIn");
 				var page = app.WaitForPage<LoginPage>();
-				var viewModel = (ViewModelBase)page.DataContext;
-				await app.OnUiThread(() => viewModel["Email"] = "student@learnenglish.test");
-				await app.OnUiThread(() => viewModel["Password"] = "Lesson-9999");
+				await app.Type("Email", "student@learnenglish.test");
+				await app.Type("Password", "Lesson-9999");
 
-				await app.Execute("Login");
+				await app.Tap("Login");
 
 				var dialog = await shown.Task.WaitAsync(AppHost.Timeout);
+				var strings = ResourceLoader.GetForCurrentView();
+				var expected = new[] { strings.GetString("Login_InvalidCredential_Title"), strings.GetString("Login_InvalidCredential_Message"), strings.GetString("MessageDialog_Ok") };
+				Assert.All(expected, text => Assert.NotEmpty(text));
+				Assert.Equal(expected, new[] { dialog.Title, dialog.Content, dialog.Commands.Single().Label });
 				Assert.Equal(new object[] { MessageDialogResult.OK }, dialog.Commands.Select(c => c.Id));
 				Assert.Same(page, app.Page);
 			}

@@ -41,6 +41,11 @@ namespace Windows.ApplicationModel.Resources
 			return strings.TryGetValue(resource.Replace('.', '/'), out var value) ? value : "";
 		}
 
+		/// <summary>The strings of an x:Uid ("Uid.Property" keys): each property name with its text.</summary>
+		internal static IEnumerable<KeyValuePair<string, string>> ForUid(string uid)
+			=> Load().Where(p => p.Key.StartsWith(uid + "/", StringComparison.Ordinal))
+				.Select(p => new KeyValuePair<string, string>(p.Key.Substring(uid.Length + 1), p.Value)).ToList();
+
 		private static Dictionary<string, string> Load()
 		{
 			lock (_assemblies)

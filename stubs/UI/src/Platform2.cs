@@ -107,14 +107,18 @@ namespace Uno.UI
 
 namespace Uno.UI.Services
 {
-	/// <summary>The application's strings, read through the resource loader.</summary>
+	/// <summary>The application's strings, read through the resource loader; a key with no string reads "[key]", which its callers take as unknown.</summary>
 	public class ResourcesService : IResourcesService
 	{
 		private readonly Android.Content.Context _context;
 
 		public ResourcesService(Android.Content.Context context) { _context = context; }
 
-		public string Get(string id) => Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString(id);
+		public string Get(string id)
+		{
+			var text = Windows.ApplicationModel.Resources.ResourceLoader.GetForCurrentView().GetString(id);
+			return text.Length > 0 ? text : "[" + id + "]";
+		}
 	}
 }
 

@@ -1,6 +1,7 @@
 // Stand-in for the UI platform's XAML loading (Windows.UI.Xaml.Markup.XamlReader, Application.LoadComponent): a small
 // reader that creates the element types by name, sets properties (attributes, property elements, attached properties),
-// bindings, StaticResource/ThemeResource/TemplateBinding markup, resources, styles and templates, and x:Name fields.
+// bindings, StaticResource/ThemeResource/TemplateBinding markup, resources, styles and templates, x:Name fields, and the
+// strings of an x:Uid.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -185,6 +186,15 @@ namespace Windows.UI.Xaml.Markup
 					if (contentProperty != null)
 					{
 						SetMember(target, element, contentProperty.Name, element.Value.Trim());
+					}
+				}
+				// The strings of the element's x:Uid ("Uid.Property" in the .resw) set its properties, as the platform does at load.
+				var uid = element.Attribute(XName.Get("Uid", XamlNamespace))?.Value;
+				if (uid != null)
+				{
+					foreach (var pair in Windows.ApplicationModel.Resources.ResourceLoader.ForUid(uid))
+					{
+						SetMember(target, element, pair.Key, pair.Value);
 					}
 				}
 			}
