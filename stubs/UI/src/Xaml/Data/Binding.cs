@@ -448,6 +448,11 @@ namespace Windows.UI.Xaml.Data
 			=> type.GetProperties(BindingFlags.Public | BindingFlags.Instance)
 				.FirstOrDefault(p => p.GetIndexParameters().Length == 1 && p.GetIndexParameters()[0].ParameterType == keyType);
 
+		/// <summary>The named property, found before an indexer (named "Item" too) that stands beside it.</summary>
+		private static PropertyInfo FindProperty(Type type, string step)
+			=> type.GetProperties(BindingFlags.Public | BindingFlags.Instance | BindingFlags.FlattenHierarchy)
+				.FirstOrDefault(p => p.Name == step && p.GetIndexParameters().Length == 0);
+
 		/// <summary>A source that throws while read gives no value, as the binding's fallback then applies.</summary>
 		public static bool TryGet(object obj, string step, out object value, out Type type)
 		{
@@ -491,7 +496,7 @@ namespace Windows.UI.Xaml.Data
 				type = dp.Type;
 				return true;
 			}
-			var property = obj.GetType().GetProperty(step, BindingFlags.Public | BindingFlags.Instance | BindingFlags.FlattenHierarchy)
+			var property = FindProperty(obj.GetType(), step)
 				?? obj.GetType().GetInterfaces().Select(t => t.GetProperty(step)).FirstOrDefault(p => p != null);
 			if (property != null && property.GetIndexParameters().Length == 0 && property.CanRead)
 			{
@@ -528,8 +533,8 @@ namespace Windows.UI.Xaml.Data
 					((IDependencyObjectStoreProvider)obj).Store.SetValue(dp, value);
 					return true;
 				}
-				var property = obj.GetType().GetProperty(step, BindingFlags.Public | BindingFlags.Instance | BindingFlags.FlattenHierarchy);
-				if (property != null && property.GetIndexParameters().Length == 0)
+				var property = FindProperty(obj.GetType(), step);
+				if (property != null)
 				{
 					if (!property.CanWrite)
 					{
