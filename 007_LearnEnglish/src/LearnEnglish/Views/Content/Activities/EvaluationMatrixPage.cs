@@ -11,7 +11,7 @@ using Windows.UI.Xaml.Data;
 namespace LearnEnglish.Views.Content.Activities
 {
 	/// <summary>
-	/// Evaluation matrix: the cards shown one at a time ([SelectedCard]), the answers of the shown card ([Answers], a tap selects one, [SelectAnswer]), the feedback ([IsFeedbackVisible], [HideFeedback]), previous and next card ([PreviousQuestion], [NextQuestion]), and the buttons to the next activity or back to the lesson.
+	/// Evaluation matrix: the cards' questions shown one at a time ([SelectedCard]), the answers shared by the cards ([Answers], a tap selects one, [SelectAnswer]), the feedback of the selected answer ([IsFeedbackVisible], [SelectedAnswer], a tap hides it, [HideFeedback]), previous and next card ([PreviousQuestion], [NextQuestion]), and the buttons to the next activity or back to the lesson.
 	/// </summary>
 	public sealed class EvaluationMatrixPage : Windows.UI.Xaml.Controls.Page
 	{
@@ -50,18 +50,18 @@ namespace LearnEnglish.Views.Content.Activities
 						Children =
 						{
 							new TextBlock { TextWrapping = TextWrapping.Wrap, Margin = new Thickness(16) }
-							.Apply(c5 => c5.SetBinding(TextBlock.TextProperty, new Binding { Path = "[SelectedCard].Question" })),
-							new ListView { SelectionMode = ListViewSelectionMode.None }
+							.Apply(c5 => c5.SetBinding(LearnEnglish.Views.Behaviors.HtmlTextblockBehavior.HtmlTextProperty, new Binding { Path = "[SelectedCard].QuestionHtml" })),
+							new ListView
+							{
+								Style = GlobalStaticResources.MatchingAnswersListViewStyle,
+								SelectionMode = ListViewSelectionMode.None,
+								ItemTemplate = new DataTemplate(() => new TextBlock { TextWrapping = TextWrapping.Wrap, Margin = new Thickness(16, 8, 16, 8) }
+									.Apply(c11 => c11.SetBinding(LearnEnglish.Views.Behaviors.HtmlTextblockBehavior.HtmlTextProperty, new Binding { Path = "Card.AnswerHtml" }))),
+							}
 							.Apply(c6 =>
 							{
 								c6.SetBinding(ItemsControl.ItemsSourceProperty, new Binding { Path = "[Answers]" });
 								c6.SetBinding(ActiveListViewBaseBehavior.CommandProperty, new Binding { Path = "[SelectAnswer]" });
-							}),
-							new ActiveButton { Content = ResourceLoader.GetForCurrentView().GetString("Activity_HideFeedback/Content") }
-							.Apply(c7 =>
-							{
-								c7.SetBinding(ActiveButton.VisibilityProperty, new Binding { Path = "[IsFeedbackVisible]", Converter = GlobalStaticResources.TrueToVisible, FallbackValue = "Collapsed" });
-								c7.SetBinding(ActiveButton.ActiveCommandProperty, new Binding { Path = "[HideFeedback]" });
 							}),
 							new StackPanel
 							{
@@ -90,6 +90,16 @@ namespace LearnEnglish.Views.Content.Activities
 						Grid.SetRow(c3, 3);
 						c3.SetBinding(ActiveButton.VisibilityProperty, new Binding { Path = "IsLastActivity", Converter = GlobalStaticResources.TrueToVisible, FallbackValue = "Collapsed" });
 						c3.SetBinding(ActiveButton.ActiveCommandProperty, new Binding { Path = "[BackToLesson]" });
+					}),
+					new LearnEnglish.Views.Controls.QuestionFeedback()
+					.Apply(c7 =>
+					{
+						Grid.SetRowSpan(c7, 4);
+						c7.SetBinding(UIElement.VisibilityProperty, new Binding { Path = "[IsFeedbackVisible]", Converter = GlobalStaticResources.TrueToVisible, FallbackValue = "Collapsed" });
+						c7.SetBinding(LearnEnglish.Views.Controls.QuestionFeedback.IsCorrectProperty, new Binding { Path = "[SelectedAnswer][IsCorrect]" });
+						c7.SetBinding(LearnEnglish.Views.Controls.QuestionFeedback.FeedbackTitleProperty, new Binding { Path = "[SelectedAnswer][FeedbackTitle]" });
+						c7.SetBinding(LearnEnglish.Views.Controls.QuestionFeedback.FeedbackContentProperty, new Binding { Path = "[SelectedAnswer][FeedbackContent]" });
+						c7.SetBinding(LearnEnglish.Views.Controls.QuestionFeedback.HideFeedbackCommandProperty, new Binding { Path = "[HideFeedback]" });
 					}),
 					new LearnEnglish.Views.Controls.SurveyControl()
 					.Apply(c4 =>

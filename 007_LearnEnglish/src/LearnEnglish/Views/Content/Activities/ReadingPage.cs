@@ -11,7 +11,7 @@ using Windows.UI.Xaml.Data;
 namespace LearnEnglish.Views.Content.Activities
 {
 	/// <summary>
-	/// Reading activity: the command bar with the activity's progress, the direction line, the text to read (Activity.Text) and the buttons to the next activity ([NextActivity]) or back to the lesson ([BackToLesson]), with the lesson's survey.
+	/// Reading activity: the command bar with the activity's progress, the direction line, the text to read, its title and content (Activity.ContentTitleHtml, Activity.ContentHtml) and the buttons to the next activity ([NextActivity]) or back to the lesson ([BackToLesson]), with the lesson's survey.
 	/// </summary>
 	public sealed class ReadingPage : Windows.UI.Xaml.Controls.Page
 	{
@@ -45,7 +45,17 @@ namespace LearnEnglish.Views.Content.Activities
 						Grid.SetRow(c1, 1);
 						c1.SetBinding(LearnEnglish.Views.Behaviors.HtmlTextblockBehavior.HtmlTextProperty, new Binding { Path = "Activity.DirectionLineHtml" });
 					}),
-					new ScrollViewer { Content = new TextBlock { Margin = new Thickness(16), TextWrapping = TextWrapping.Wrap }.Apply(c5 => c5.SetBinding(LearnEnglish.Views.Behaviors.HtmlTextblockBehavior.HtmlTextProperty, new Binding { Path = "Activity.Text" })) }
+					new ScrollViewer
+					{
+						Content = new StackPanel
+						{
+							Children =
+							{
+								new TextBlock { Margin = new Thickness(16, 16, 16, 0), TextWrapping = TextWrapping.Wrap }.Apply(c7 => c7.SetBinding(LearnEnglish.Views.Behaviors.HtmlTextblockBehavior.HtmlTextProperty, new Binding { Path = "Activity.ContentTitleHtml" })),
+								new TextBlock { Margin = new Thickness(16), TextWrapping = TextWrapping.Wrap }.Apply(c5 => c5.SetBinding(LearnEnglish.Views.Behaviors.HtmlTextblockBehavior.HtmlTextProperty, new Binding { Path = "Activity.ContentHtml" })),
+							}
+						}
+					}
 					.Apply(c6 => Grid.SetRow(c6, 2)),
 					new ActiveButton { Content = ResourceLoader.GetForCurrentView().GetString("Activity_Finish2/Text") }
 					.Apply(c2 =>

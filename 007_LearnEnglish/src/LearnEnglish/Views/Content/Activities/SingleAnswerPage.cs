@@ -12,7 +12,7 @@ using Windows.UI.Xaml.Controls.Primitives;
 namespace LearnEnglish.Views.Content.Activities
 {
 	/// <summary>
-	/// Single-answer quiz: the questions ([Questions]) shown one at a time ([SelectedCard]), the answers of the shown card (a tap answers, [SelectAnswer]), the feedback ([IsFeedbackVisible], [HideFeedback]), previous and next question ([PreviousQuestion], [NextQuestion]), and the buttons to the next activity or back to the lesson.
+	/// Single-answer quiz: the questions ([Questions]) shown one at a time ([SelectedCard]) with their answers (a tap answers, [SelectAnswer]), the feedback of the selected answer ([IsFeedbackVisible], [SelectedAnswer], a tap hides it, [HideFeedback]), previous and next question ([PreviousQuestion], [NextQuestion]), and the buttons to the next activity or back to the lesson.
 	/// </summary>
 	public sealed class SingleAnswerPage : Windows.UI.Xaml.Controls.Page
 	{
@@ -50,24 +50,37 @@ namespace LearnEnglish.Views.Content.Activities
 					{
 						Children =
 						{
-							new FlipView()
-							.Apply(c5 =>
+							new AsyncValuePresenter
 							{
-								c5.SetBinding(ItemsControl.ItemsSourceProperty, new Binding { Path = "[Questions]" });
-								c5.SetBinding(Selector.SelectedItemProperty, new Binding { Path = "[SelectedCard]", Mode = BindingMode.TwoWay });
-							}),
-							new ListView { SelectionMode = ListViewSelectionMode.None }
-							.Apply(c6 =>
-							{
-								c6.SetBinding(ItemsControl.ItemsSourceProperty, new Binding { Path = "[SelectedCard].Card.Answers" });
-								c6.SetBinding(ActiveListViewBaseBehavior.CommandProperty, new Binding { Path = "[SelectAnswer]" });
-							}),
-							new ActiveButton { Content = ResourceLoader.GetForCurrentView().GetString("Activity_HideFeedback/Content") }
-							.Apply(c7 =>
-							{
-								c7.SetBinding(ActiveButton.VisibilityProperty, new Binding { Path = "[IsFeedbackVisible]", Converter = GlobalStaticResources.TrueToVisible, FallbackValue = "Collapsed" });
-								c7.SetBinding(ActiveButton.ActiveCommandProperty, new Binding { Path = "[HideFeedback]" });
-							}),
+								ValueTemplate = new DataTemplate(() => new FlipView
+								{
+									ItemTemplate = new DataTemplate(() => new StackPanel
+									{
+										Children =
+										{
+											new TextBlock { TextWrapping = TextWrapping.Wrap, Margin = new Thickness(16) }
+											.Apply(c11 => c11.SetBinding(LearnEnglish.Views.Behaviors.HtmlTextblockBehavior.HtmlTextProperty, new Binding { Path = "Card.QuestionHtml" })),
+											new ListView
+											{
+												SelectionMode = ListViewSelectionMode.None,
+												ItemTemplate = new DataTemplate(() => new TextBlock { TextWrapping = TextWrapping.Wrap, Margin = new Thickness(16, 8, 16, 8) }
+													.Apply(c13 => c13.SetBinding(LearnEnglish.Views.Behaviors.HtmlTextblockBehavior.HtmlTextProperty, new Binding { Path = "AnswerHtml" }))),
+											}
+											.Apply(c6 =>
+											{
+												c6.SetBinding(ItemsControl.ItemsSourceProperty, new Binding { Path = "Card.Answers" });
+												c6.SetBinding(ActiveListViewBaseBehavior.CommandProperty, new Binding { Path = "Parent[SelectAnswer]" });
+											}),
+										}
+									}),
+								}
+								.Apply(c5 =>
+								{
+									c5.SetBinding(ItemsControl.ItemsSourceProperty, new Binding { Path = "Data" });
+									c5.SetBinding(Selector.SelectedItemProperty, new Binding { Path = "Parent[SelectedCard]", Mode = BindingMode.TwoWay });
+								})),
+							}
+							.Apply(c12 => c12.SetBinding(AsyncValuePresenter.DataSourceProperty, new Binding { Path = "[Questions]" })),
 							new StackPanel
 							{
 								Orientation = Orientation.Horizontal,
@@ -95,6 +108,16 @@ namespace LearnEnglish.Views.Content.Activities
 						Grid.SetRow(c3, 3);
 						c3.SetBinding(ActiveButton.VisibilityProperty, new Binding { Path = "IsLastActivity", Converter = GlobalStaticResources.TrueToVisible, FallbackValue = "Collapsed" });
 						c3.SetBinding(ActiveButton.ActiveCommandProperty, new Binding { Path = "[BackToLesson]" });
+					}),
+					new LearnEnglish.Views.Controls.QuestionFeedback()
+					.Apply(c7 =>
+					{
+						Grid.SetRowSpan(c7, 4);
+						c7.SetBinding(UIElement.VisibilityProperty, new Binding { Path = "[IsFeedbackVisible]", Converter = GlobalStaticResources.TrueToVisible, FallbackValue = "Collapsed" });
+						c7.SetBinding(LearnEnglish.Views.Controls.QuestionFeedback.IsCorrectProperty, new Binding { Path = "[SelectedAnswer].IsCorrect" });
+						c7.SetBinding(LearnEnglish.Views.Controls.QuestionFeedback.FeedbackTitleProperty, new Binding { Path = "[SelectedAnswer].FeedbackTitle" });
+						c7.SetBinding(LearnEnglish.Views.Controls.QuestionFeedback.FeedbackContentProperty, new Binding { Path = "[SelectedAnswer].FeedbackContentHtml" });
+						c7.SetBinding(LearnEnglish.Views.Controls.QuestionFeedback.HideFeedbackCommandProperty, new Binding { Path = "[HideFeedback]" });
 					}),
 					new LearnEnglish.Views.Controls.SurveyControl()
 					.Apply(c4 =>
