@@ -1,6 +1,7 @@
 using System;
 using System.Linq;
 using System.Reactive.Linq;
+using System.Text.RegularExpressions;
 using System.Threading;
 using System.Threading.Tasks;
 using LearnEnglish.Business;
@@ -13,7 +14,9 @@ using MediaManager;
 using MediaManager.Playback;
 using velneNex.Umbrella.Presentation.Light;
 using velneNex.Umbrella.Views.Extensions;
+using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Media;
 using static Tests.Jobs.Steps;
 using Xunit;
 
@@ -45,18 +48,43 @@ namespace Tests.Jobs
 			return value;
 		}
 
+		/// <summary>Waits until the page (or the part of it given) shows each text, as the user reads it: a text block that is not collapsed holds its words.</summary>
+		private static Task Sees(AppHost app, object root, params string[] htmls)
+			=> app.Until(() => htmls.All(html => app.Elements(root).OfType<TextBlock>().Any(t => Visible(t) && t.Text.Contains(Regex.Replace(html, "<[^>]*>", ""), StringComparison.OrdinalIgnoreCase))) ? app : null,
+				$"{app.Page?.GetType().Name} does not show {string.Join(", ", htmls)}.");
+
+		private static bool Visible(DependencyObject element)
+		{
+			for (; element != null; element = VisualTreeHelper.GetParent(element))
+			{
+				if ((element as UIElement)?.Visibility == Visibility.Collapsed)
+				{
+					return false;
+				}
+			}
+			return true;
+		}
+
+		private static Task<QuestionFeedback> Feedback(AppHost app)
+			=> app.Until(() => app.Elements().OfType<QuestionFeedback>().FirstOrDefault(), $"{app.Page?.GetType().Name} has no feedback.");
+
 		[Fact]
 		public async Task A_single_answer_is_to_review_when_wrong_and_ok_when_right()
 		{
 			using (var app = await Open<SingleAnswerPage>("lesson-101", "act-101-choice"))
 			{
 				var card = (await Shown<SingleAnswerQuestionViewModel>(app, "SelectedCard")).Card;
+				await Sees(app, null, card.Answers.Select(a => a.AnswerHtml).Prepend(card.QuestionHtml).ToArray());
 
-				await Active(app, null, "SelectAnswer", card.Answers.Single(a => !a.IsCorrect));
+				var wrong = card.Answers.Single(a => !a.IsCorrect);
+				await app.TapItem<AnswerData>(a => a == wrong);
 				await Progress(app, ProgressStatus.ToReview);
+				var feedback = await Feedback(app);
+				await Sees(app, feedback, wrong.FeedbackTitle, wrong.FeedbackContentHtml);
 
-				await Active(app, null, "HideFeedback");
-				await Active(app, null, "SelectAnswer", card.Answers.Single(a => a.IsCorrect));
+				await app.Tap("HideFeedback", feedback);
+				await app.Until(() => Visible(feedback) ? null : feedback, "The feedback stays shown.");
+				await app.TapItem<AnswerData>(a => a.IsCorrect);
 				await Progress(app, ProgressStatus.OK);
 			}
 		}
@@ -68,12 +96,17 @@ namespace Tests.Jobs
 			{
 				var answers = await Shown<EvaluationMatrixAnswerViewModel[]>(app, "Answers");
 				var first = await Shown<EvaluationMatrixCardData>(app, "SelectedCard");
+				await Sees(app, null, answers.Select(a => a.Card.AnswerHtml).Prepend(first.QuestionHtml).ToArray());
 
-				await Active(app, null, "SelectAnswer", answers.Single(a => a.Card != first));
+				var wrong = answers.Single(a => a.Card != first);
+				await app.TapItem<EvaluationMatrixAnswerViewModel>(a => a == wrong);
 				await Progress(app, ProgressStatus.ToReview, ProgressStatus.New);
+				var feedback = await Feedback(app);
+				await Sees(app, feedback, wrong.Card.IncorrectFeedbackTitle, wrong.Card.IncorrectFeedbackContentHtml);
 
-				await Active(app, null, "HideFeedback");
-				await Active(app, null, "SelectAnswer", answers.Single(a => a.Card == first));
+				await app.Tap("HideFeedback", feedback);
+				await app.Until(() => Visible(feedback) ? null : feedback, "The feedback stays shown.");
+				await app.TapItem<EvaluationMatrixAnswerViewModel>(a => a.Card == first);
 				await Progress(app, ProgressStatus.OK, ProgressStatus.New);
 			}
 		}
@@ -83,7 +116,7 @@ namespace Tests.Jobs
 		{
 			using (var app = await Open<AudioPage>("lesson-102", "act-102-audio"))
 			{
-				await Active(app, null, "HideWelcome");
+				await app.Tap("HideWelcome");
 				var card = await Shown<AudioItemViewModel>(app, "SelectedItem");
 				await Progress(app, ProgressStatus.New);
 
@@ -96,7 +129,7 @@ namespace Tests.Jobs
 				Assert.Equal(new Uri(FileHelper.GetLocalFilePath(card.Card.AudioAssetId)).AbsoluteUri, CrossMediaManager.Current.Play().MediaUri);
 				await Progress(app, ProgressStatus.OK);
 
-				await app.Execute("BackToLesson");
+				await app.Tap("BackToLesson");
 				await Until(() => Task.FromResult(CrossMediaManager.Current.State == MediaPlayerState.Stopped));
 			}
 		}
@@ -106,9 +139,11 @@ namespace Tests.Jobs
 		{
 			using (var app = await Open<ReadingPage>("lesson-101", "act-101-reading"))
 			{
+				var reading = ((ActivityPageBaseViewModel)app.ViewModel).Activity;
+				await Sees(app, null, reading.ContentTitleHtml, reading.ContentHtml);
 				await Progress(app, ProgressStatus.New);
 
-				await app.Execute("BackToLesson");
+				await app.Tap("BackToLesson");
 				app.WaitForPage<LessonPage>();
 				await app.Execute("ShowActivity", (await Activities(app)).OfType<LessonActivityViewModel>().Single(a => a.Activity.Id == "act-101-reading"));
 				app.WaitForPage<ReadingPage>();
@@ -121,10 +156,12 @@ namespace Tests.Jobs
 		{
 			using (var app = await Open<SingleAnswerPage>("lesson-101", "act-101-choice"))
 			{
-				await app.Execute("NextActivity");
-				Assert.Equal("act-101-order", ((ActivityPageBaseViewModel)app.WaitForPage<ReorderPage>().DataContext).Activity.Id);
+				await app.Tap("NextActivity");
+				var reorder = ((ActivityPageBaseViewModel)app.WaitForPage<ReorderPage>().DataContext).Activity;
+				Assert.Equal("act-101-order", reorder.Id);
+				await Sees(app, null, reorder.Items.Select(i => i.ContentHtml).ToArray());
 
-				await app.Execute("BackToLesson");
+				await app.Tap("BackToLesson");
 				app.WaitForPage<LessonPage>();
 			}
 		}

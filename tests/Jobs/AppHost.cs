@@ -202,9 +202,14 @@ namespace Tests.Jobs
 			}
 		}
 
-		/// <summary>The path that binds the element's property ("[Login]"), if it is bound.</summary>
+		/// <summary>The path that binds the element's property ("[Login]"), if it is bound; in a control's template, the path that binds the control's property that it is bound to.</summary>
 		public static string BoundPath(DependencyObject element, DependencyProperty property)
-			=> (element as IDependencyObjectStoreProvider)?.Store.GetBindingExpression(property)?.ParentBinding.Path?.Path;
+		{
+			var binding = (element as IDependencyObjectStoreProvider)?.Store.GetBindingExpression(property)?.ParentBinding;
+			var control = binding?.RelativeSource?.Mode == Windows.UI.Xaml.Data.RelativeSourceMode.TemplatedParent ? (element as UIElement)?.TemplatedParent : null;
+			var controlProperty = control == null ? null : DependencyProperty.GetProperty(control.GetType(), binding.Path?.Path);
+			return controlProperty != null ? BoundPath(control, controlProperty) : binding?.Path?.Path;
+		}
 
 		private static readonly DependencyProperty[] _commandProperties =
 		{
