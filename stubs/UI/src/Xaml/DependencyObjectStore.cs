@@ -181,6 +181,11 @@ namespace Windows.UI.Xaml
 			{
 				RaiseChanged(property, old, current, GetCurrentHighestValuePrecedence(property));
 			}
+			if (p == DependencyPropertyValuePrecedences.Inheritance && property == _dataContextProperty && _bindings.TryGetValue(property, out var contextBinding))
+			{
+				// A binding of the DataContext itself reads the inherited one: it follows it, also while its own value hides it.
+				contextBinding.OnDataContextChanged();
+			}
 		}
 
 		public void ClearValue(DependencyProperty property) => ClearValue(property, DependencyPropertyValuePrecedences.Local);
@@ -206,7 +211,9 @@ namespace Windows.UI.Xaml
 			}
 			if (property == _dataContextProperty)
 			{
-				foreach (var expression in AllBindings().ToArray())
+				// The DataContext's own binding follows the inherited DataContext (SetValue), not its own value.
+				_bindings.TryGetValue(_dataContextProperty, out var contextBinding);
+				foreach (var expression in AllBindings().Where(b => b != contextBinding).ToArray())
 				{
 					expression.OnDataContextChanged();
 				}

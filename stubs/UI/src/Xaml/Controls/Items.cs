@@ -1,13 +1,14 @@
 // Stand-in for the UI platform's item controls (Windows.UI.Xaml.Controls): an ItemsControl makes one container per
 // item of its ItemsSource (or Items), shown through the ItemTemplate with the item as DataContext, in the panel of its
 // ItemsPanel (inside the template's ItemsPresenter when there is one), and follows the source's collection changes.
-// A list view selects and raises ItemClick when one of its items is tapped. Nothing is drawn.
+// A list view selects, raises ItemClick and runs its Command with the item when one of its items is tapped. Nothing is drawn.
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Collections.Specialized;
 using System.Linq;
+using System.Windows.Input;
 using Windows.UI.Xaml.Controls.Primitives;
 using Windows.UI.Xaml.Media.Animation;
 
@@ -220,7 +221,7 @@ namespace Windows.UI.Xaml.Controls
 
 	public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
-	/// <summary>A list: a tap on an item raises ItemClick (when enabled) and selects it unless the selection mode is None.</summary>
+	/// <summary>A list: a tap on an item raises ItemClick and runs the Command with the item (when enabled), and selects it unless the selection mode is None.</summary>
 	public partial class ListViewBase : Selector
 	{
 		public static readonly DependencyProperty SelectionModeProperty = DependencyProperty.Register("SelectionMode", typeof(ListViewSelectionMode), typeof(ListViewBase), new FrameworkPropertyMetadata(ListViewSelectionMode.Single));
@@ -230,6 +231,7 @@ namespace Windows.UI.Xaml.Controls
 		public static readonly DependencyProperty HeaderTemplateProperty = DependencyProperty.Register("HeaderTemplate", typeof(DataTemplate), typeof(ListViewBase), new FrameworkPropertyMetadata(null));
 		public static readonly DependencyProperty FooterProperty = DependencyProperty.Register("Footer", typeof(object), typeof(ListViewBase), new FrameworkPropertyMetadata(null));
 		public static readonly DependencyProperty FooterTemplateProperty = DependencyProperty.Register("FooterTemplate", typeof(DataTemplate), typeof(ListViewBase), new FrameworkPropertyMetadata(null));
+		public static readonly DependencyProperty CommandProperty = DependencyProperty.Register("Command", typeof(ICommand), typeof(ListViewBase), new FrameworkPropertyMetadata(null));
 
 		public ListViewSelectionMode SelectionMode { get => (ListViewSelectionMode)GetValue(SelectionModeProperty); set => SetValue(SelectionModeProperty, value); }
 		public bool IsItemClickEnabled { get => (bool)GetValue(IsItemClickEnabledProperty); set => SetValue(IsItemClickEnabledProperty, value); }
@@ -238,6 +240,7 @@ namespace Windows.UI.Xaml.Controls
 		public DataTemplate HeaderTemplate { get => (DataTemplate)GetValue(HeaderTemplateProperty); set => SetValue(HeaderTemplateProperty, value); }
 		public object Footer { get => GetValue(FooterProperty); set => SetValue(FooterProperty, value); }
 		public DataTemplate FooterTemplate { get => (DataTemplate)GetValue(FooterTemplateProperty); set => SetValue(FooterTemplateProperty, value); }
+		public ICommand Command { get => (ICommand)GetValue(CommandProperty); set => SetValue(CommandProperty, value); }
 		public IList<GroupStyle> GroupStyle { get; } = new List<GroupStyle>();
 
 		public event ItemClickEventHandler ItemClick;
@@ -248,6 +251,10 @@ namespace Windows.UI.Xaml.Controls
 			if (IsItemClickEnabled)
 			{
 				ItemClick?.Invoke(this, new ItemClickEventArgs { ClickedItem = item });
+				if (Command?.CanExecute(item) == true)
+				{
+					Command.Execute(item);
+				}
 			}
 			if (SelectionMode != ListViewSelectionMode.None)
 			{
