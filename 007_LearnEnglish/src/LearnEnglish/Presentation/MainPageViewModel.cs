@@ -85,6 +85,7 @@ namespace LearnEnglish.Presentation
                         .Attach(LastLesson)
                         .Attach(LastLessonProgress)
                         .Attach(ShowLessonInProgress)
+                        .Attach(nameof(IsVersionRibbonVisible), IsVersionRibbonVisible)
                         .Attach(IsProgressLessonFlyoutOpened, () => true)
                         .Attach("LessonLevels", () => GetLessonLevels())
                         .Attach(ApiInfo)

@@ -1,5 +1,6 @@
 using System;
 using Android.Runtime;
+using LearnEnglish.Views.TemplateSelectors;
 using Umbrella.View.Controls;
 using Uno.Extensions;
 using Windows.ApplicationModel.Resources;
@@ -11,8 +12,8 @@ namespace LearnEnglish.Views.Content
 {
 	/// <summary>
 	/// Lesson page: back ([NavigateBack]), the lesson's title, bookmark and download buttons ([Bookmark], [Unbookmark],
-	/// [Download], [RemoveDownload]) with the download progress, and the activities grouped by kind ([LessonSummary]); a
-	/// tap on an activity opens it ([ShowActivity]).
+	/// [Download], [RemoveDownload]) with the download progress, and the activities grouped by kind ([LessonSummary], an
+	/// async value shown when ready); a tap on an activity or on the video opens it ([ShowActivity]).
 	/// </summary>
 	public sealed class LessonPage : Windows.UI.Xaml.Controls.Page
 	{
@@ -83,32 +84,35 @@ namespace LearnEnglish.Views.Content
 						}
 					}
 					.Apply(c8 => Grid.SetRow(c8, 1)),
-					new ListView
+					new AsyncValuePresenter
 					{
-						SelectionMode = ListViewSelectionMode.None,
-						ItemTemplate = new DataTemplate(() => new StackPanel
+						ValueTemplate = new DataTemplate(() => new ListView
 						{
-							Children =
+							SelectionMode = ListViewSelectionMode.None,
+							ItemTemplate = new DataTemplate(() => new ListView
 							{
-								new ListView
+								IsItemClickEnabled = true,
+								SelectionMode = ListViewSelectionMode.None,
+								ItemTemplateSelector = new ActivityTemplateSelector
 								{
-									SelectionMode = ListViewSelectionMode.None,
-									ItemTemplate = new DataTemplate(() => new Button()
-										.Apply(b =>
-										{
-											b.SetBinding(Button.ContentProperty, new Binding { Path = "Title" });
-											b.SetBinding(Button.CommandParameterProperty, new Binding());
-											b.SetBinding(Button.CommandProperty, new Binding { Path = "DataContext[ShowActivity]", ElementName = _PageSubject });
-										})),
-								}
-								.Apply(c9 => c9.SetBinding(ItemsControl.ItemsSourceProperty, new Binding())),
+									ActivityTemplate = new DataTemplate(() => new TextBlock()
+										.Apply(t => t.SetBinding(TextBlock.TextProperty, new Binding { Path = "Activity.Title" }))),
+									VideoTemplate = new DataTemplate(() => new TextBlock { Text = ResourceLoader.GetForCurrentView().GetString("ParallaxListView_WatchText/Text") }
+										.Apply(t => Uno.UI.Helpers.MarkupHelper.SetXUid(t, "ParallaxListView_WatchText"))),
+								},
 							}
-						}),
+							.Apply(c9 =>
+							{
+								c9.SetBinding(ItemsControl.ItemsSourceProperty, new Binding());
+								c9.SetBinding(ListViewBase.CommandProperty, new Binding { Path = "DataContext[ShowActivity]", ElementName = _PageSubject });
+							})),
+						}
+						.Apply(l => l.SetBinding(ItemsControl.ItemsSourceProperty, new Binding { Path = "Data" }))),
 					}
 					.Apply(c10 =>
 					{
 						Grid.SetRow(c10, 2);
-						c10.SetBinding(ItemsControl.ItemsSourceProperty, new Binding { Path = "[LessonSummary]" });
+						c10.SetBinding(AsyncValuePresenter.DataSourceProperty, new Binding { Path = "[LessonSummary]" });
 					}),
 				}
 			};

@@ -10,14 +10,13 @@ using Windows.UI.Xaml.Data;
 namespace LearnEnglish.Views.Content
 {
 	/// <summary>
-	/// Home page: the tabs to the profile and the library, the level filter ([LessonLevels], a tap opens
-	/// [NavigateToFilteredLessons]), the lesson in progress ([NavigateToCurrentLesson], [DismissLessonInProgress]) and
-	/// the lessons list ([Lessons], a tap opens [ShowLesson]).
+	/// Home page: the tabs to the profile and the library, the version ribbon ([ApiInfo], shown while
+	/// [IsVersionRibbonVisible]), the level filter ([LessonLevels], a tap opens [NavigateToFilteredLessons] with the level's
+	/// key), the lesson in progress ([NavigateToCurrentLesson], [DismissLessonInProgress]) and the lessons list ([Lessons],
+	/// each with its title and progress; a tap opens [ShowLesson]).
 	/// </summary>
 	public sealed class MainPage : Windows.UI.Xaml.Controls.Page
 	{
-		private ElementNameSubject _PageSubject = new ElementNameSubject();
-
 		public MainPage()
 		{
 			this.InitializeComponent();
@@ -30,7 +29,6 @@ namespace LearnEnglish.Views.Content
 		private void InitializeComponent()
 		{
 			NameScope.SetNameScope(this, new NameScope());
-			_PageSubject.ElementInstance = this;
 			this.Content = new Grid
 			{
 				RowDefinitions =
@@ -53,6 +51,12 @@ namespace LearnEnglish.Views.Content
 							new ActiveButton { Content = ResourceLoader.GetForCurrentView().GetString("Main_Library/Content") }
 							.Apply(c2 => Uno.UI.Helpers.MarkupHelper.SetXUid(c2, "Main_Library"))
 							.Apply(c2 => c2.SetBinding(Button.CommandProperty, new Binding { Path = "[NavigateToLibrary]" })),
+							new TextBlock { VerticalAlignment = VerticalAlignment.Center, Opacity = 0.75 }
+							.Apply(c8 =>
+							{
+								c8.SetBinding(TextBlock.TextProperty, new Binding { Path = "[ApiInfo].Version" });
+								c8.SetBinding(TextBlock.VisibilityProperty, new Binding { Path = "[IsVersionRibbonVisible]", Converter = GlobalStaticResources.TrueToVisible, FallbackValue = "Collapsed" });
+							}),
 						}
 					},
 					new ListView
@@ -61,9 +65,9 @@ namespace LearnEnglish.Views.Content
 						ItemTemplate = new DataTemplate(() => new Button()
 							.Apply(b =>
 							{
-								b.SetBinding(Button.ContentProperty, new Binding());
-								b.SetBinding(Button.CommandParameterProperty, new Binding());
-								b.SetBinding(Button.CommandProperty, new Binding { Path = "DataContext[NavigateToFilteredLessons]", ElementName = _PageSubject });
+								b.SetBinding(Button.ContentProperty, new Binding { Path = "Value" });
+								b.SetBinding(Button.CommandParameterProperty, new Binding { Path = "Key" });
+								b.SetBinding(Button.CommandProperty, new Binding { Path = "Parent[NavigateToFilteredLessons]" });
 							})),
 					}
 					.Apply(c3 =>
@@ -92,21 +96,24 @@ namespace LearnEnglish.Views.Content
 						Grid.SetRow(c6, 2);
 						c6.SetBinding(StackPanel.VisibilityProperty, new Binding { Path = "[ShowLessonInProgress]", Converter = GlobalStaticResources.TrueToVisible, FallbackValue = "Collapsed" });
 					}),
-					new ListView
+					new AsyncValuePresenter
 					{
-						SelectionMode = ListViewSelectionMode.None,
-						ItemTemplate = new DataTemplate(() => new Button()
-							.Apply(b =>
-							{
-								b.SetBinding(Button.ContentProperty, new Binding());
-								b.SetBinding(Button.CommandParameterProperty, new Binding());
-								b.SetBinding(Button.CommandProperty, new Binding { Path = "DataContext[ShowLesson]", ElementName = _PageSubject });
-							})),
+						ValueTemplate = new DataTemplate(() => new ListView
+						{
+							IsItemClickEnabled = true,
+							SelectionMode = ListViewSelectionMode.None,
+							ItemTemplate = GlobalStaticResources.TalkTemplate,
+						}
+						.Apply(l =>
+						{
+							l.SetBinding(ItemsControl.ItemsSourceProperty, new Binding { Path = "Data" });
+							l.SetBinding(ListViewBase.CommandProperty, new Binding { Path = "Parent[ShowLesson]" });
+						})),
 					}
 					.Apply(c7 =>
 					{
 						Grid.SetRow(c7, 3);
-						c7.SetBinding(ItemsControl.ItemsSourceProperty, new Binding { Path = "[Lessons]" });
+						c7.SetBinding(AsyncValuePresenter.DataSourceProperty, new Binding { Path = "[Lessons]" });
 					}),
 				}
 			};
