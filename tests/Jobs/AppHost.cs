@@ -213,9 +213,9 @@ namespace Tests.Jobs
 			Umbrella.View.Extensions.ActiveButtonBaseBehavior.CommandProperty,
 		};
 
-		/// <summary>The element of the shown page (or of the given root) whose command is bound to [name].</summary>
+		/// <summary>The element of the shown page (or of the given root) whose command is bound to [name] (or, in a list's item, to Parent[name]).</summary>
 		public Task<ButtonBase> Find(string name, object root = null)
-			=> Until(() => Elements(root).OfType<ButtonBase>().FirstOrDefault(b => _commandProperties.Any(p => BoundPath(b, p) == $"[{name}]")), $"Nothing on {Page?.GetType().Name} is bound to [{name}].");
+			=> Until(() => Elements(root).OfType<ButtonBase>().FirstOrDefault(b => _commandProperties.Any(p => BoundPath(b, p) is string path && (path == $"[{name}]" || path == $"Parent[{name}]"))), $"Nothing on {Page?.GetType().Name} is bound to [{name}].");
 
 		/// <summary>Taps the element that the page binds to the command [name], as the user does, and waits until what it started has run.</summary>
 		public async Task Tap(string name, object root = null)

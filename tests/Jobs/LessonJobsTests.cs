@@ -8,9 +8,13 @@ using LearnEnglish.Client;
 using LearnEnglish.Presentation;
 using LearnEnglish.Views.Content;
 using LearnEnglish.Views.Content.Activities;
+using velneNex.Umbrella.Patterns.Feeds;
 using velneNex.Umbrella.Presentation.ActiveCommands;
 using velneNex.Umbrella.Presentation.Light;
 using velneNex.Umbrella.Presentation.Light.Extensions;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Windows.UI.Xaml.Controls.Primitives;
 using static Tests.Jobs.Steps;
 using Xunit;
 
@@ -22,15 +26,22 @@ namespace Tests.Jobs
 	{
 
 		[Fact]
-		public async Task The_main_page_lists_the_server_lessons()
+		public async Task The_main_page_lists_the_server_lessons_with_their_title_and_progress()
 		{
 			using (var app = AppHost.Start(link: Link))
 			{
 				app.WaitForPage<MainPage>();
 
-				var lessons = await Avvm<LessonItemViewModel[]>(app, "Lessons");
+				var lessons = await Items<LessonItemViewModel>(app);
 
 				Assert.Equal(new[] { "lesson-101", "lesson-102" }, lessons.Select(l => l.Lesson.Id).OrderBy(id => id));
+				var item = await app.OnUiThread(() => app.Elements().OfType<SelectorItem>().First(i => i.DataContext == lessons[0]));
+				await app.Until(() => new[] { lessons[0].Lesson.Title, "0%" }.Except(app.Elements(item).OfType<TextBlock>().Select(t => t.Text)).Any() ? null : item, "The item shows no title or progress.");
+				// The version ribbon shows until the diagnostics switch hides it.
+				Func<bool, Task> ribbon = visible => app.Until(() => app.Elements().OfType<TextBlock>().FirstOrDefault(t => AppHost.BoundPath(t, UIElement.VisibilityProperty) == "[IsVersionRibbonVisible]" && (t.Visibility == Visibility.Visible) == visible), "The ribbon does not follow the switch.");
+				await ribbon(true);
+				await app.Container.Resolve<IDiagnosticsService>().EnableRibbon.Set.Execute(CancellationToken.None, false);
+				await ribbon(false);
 			}
 		}
 

@@ -19,6 +19,7 @@ using velneNex.Umbrella.Patterns.Feeds;
 using velneNex.Umbrella.Presentation.Light;
 using velneNex.Umbrella.Presentation.Light.Extensions;
 using Windows.UI.Popups;
+using Windows.UI.Xaml.Controls.Primitives;
 using static Tests.Jobs.Steps;
 using Xunit;
 
@@ -118,21 +119,18 @@ namespace Tests.Jobs
 				await bookmarks.Bookmark.Execute(CancellationToken.None, "lesson-102");
 				await await StartDownload(app, "lesson-101");
 
-				await app.Execute("NavigateToLibrary");
+				await app.Tap("NavigateToLibrary");
 				app.WaitForPage<LibraryPage>();
 
-				Assert.Equal(new[] { "lesson-102" }, await TabLessons(app, "BookmarksTab"));
-				Assert.Equal(new[] { "lesson-101" }, await TabLessons(app, "DownloadsTab"));
+				var bookmarked = await app.OnUiThread(() => app.Elements().OfType<LibraryBookmarksContent>().Single());
+				var downloaded = await app.OnUiThread(() => app.Elements().OfType<LibraryDownloadsContent>().Single());
+				Assert.Equal(new[] { "lesson-102" }, (await Items<LessonItemViewModel>(app, bookmarked)).Select(l => l.Lesson.Id));
+				await app.Tap("ShowDownloaded");
+				Assert.Equal(new[] { "lesson-101" }, (await Items<LessonItemViewModel>(app, downloaded)).Select(l => l.Lesson.Id));
+				await app.TapItem<LessonItemViewModel>(l => l.Lesson.Id == "lesson-101", downloaded);
+				app.WaitForPage<LessonPage>();
+				await Until(() => Task.FromResult((Value(app, "Lesson") as LessonData)?.Id == "lesson-101"));
 			}
-		}
-
-		private static async Task<string[]> TabLessons(AppHost app, string tab)
-		{
-			var avvm = await app.OnUiThread(() => (IAsyncValueViewModel<IObservableCollection<LessonItemViewModel>>)((ViewModelBase)((ViewModelBase)app.ViewModel)[tab])["Lessons"]);
-			avvm.ViewInitialized();
-			var lessons = await avvm.FullState.Select(s => s.ValueContext?.Value).OfType<IList<LessonItemViewModel>>().FirstAsync().Timeout(AppHost.Timeout);
-			await Until(() => app.OnUiThread(() => lessons.Count > 0));
-			return await app.OnUiThread(() => lessons.Select(l => l.Lesson.Id).ToArray());
 		}
 
 		[Fact]
@@ -147,21 +145,24 @@ namespace Tests.Jobs
 			using (var app = AppHost.Start(link: Link, sameDevice: true))
 			{
 				app.WaitForPage<MainPage>();
-				LessonSummaryData last = null;
-				await Until(() => Task.FromResult((last = Value(app, "LastLesson") as LessonSummaryData) != null));
+				await Until(() => Task.FromResult(Value(app, "LastLesson") != null));
 
-				await app.Execute("NavigateToCurrentLesson", last);
+				await app.Tap("NavigateToCurrentLesson");
 
 				Assert.Equal("act-101-reading", ((ActivityPageBaseViewModel)app.WaitForPage<ReadingPage>().DataContext).Activity.Id);
 				await app.Execute("BackToLesson");
 				app.WaitForPage<LessonPage>();
-				await app.Execute("NavigateBack");
+				await app.Tap("NavigateBack");
 				app.WaitForPage<MainPage>();
 
-				await app.Execute("NavigateToFilteredLessons", "preIntermediate");
+				var level = await app.Until(() => app.Elements().OfType<SelectorItem>().FirstOrDefault(i => (i.DataContext as ParentedKeyValuePair)?.Key == "preIntermediate"), "No level item.");
+				await app.Tap("NavigateToFilteredLessons", level);
 
 				app.WaitForPage<FilteredLessonsPage>();
-				Assert.Equal(new[] { "lesson-102" }, (await Avvm<LessonItemViewModel[]>(app, "Lessons")).Select(l => l.Lesson.Id));
+				Assert.Equal(new[] { "lesson-102" }, (await Items<LessonItemViewModel>(app)).Select(l => l.Lesson.Id));
+				await app.TapItem<LessonItemViewModel>(l => l.Lesson.Id == "lesson-102");
+				app.WaitForPage<LessonPage>();
+				await Until(() => Task.FromResult((Value(app, "Lesson") as LessonData)?.Id == "lesson-102"));
 				await app.Container.Resolve<IPersistenceService>().LastLessonId.Set(CancellationToken.None, null);
 			}
 		}
@@ -172,7 +173,7 @@ namespace Tests.Jobs
 			using (var app = await Start())
 			{
 				await OpenLesson(app, "lesson-101");
-				await app.Execute("ShowActivity", (await Activities(app)).OfType<LessonVideoViewModel>().Single());
+				await app.TapItem<LessonVideoViewModel>(_ => true);
 				var page = app.WaitForPage<VideoPage>();
 				Lesson lesson = null;
 				await Until(() => Task.FromResult((lesson = Value(app, "FormattedLesson") as Lesson) != null));

@@ -7,6 +7,7 @@ using LearnEnglish.Views.Content;
 using velneNex.Umbrella.Presentation.ActiveCommands;
 using velneNex.Umbrella.Presentation.Light;
 using velneNex.Umbrella.Presentation.Light.Extensions;
+using Windows.UI.Xaml.Controls.Primitives;
 using Xunit;
 
 namespace Tests.Jobs
@@ -16,23 +17,27 @@ namespace Tests.Jobs
 	{
 		public const string Link = "ngl-lewtt://login?auth_token=link-1001&environment=https%3A%2F%2Fapi.learnenglish.example%2F";
 
+		/// <summary>Taps the lesson's item on the main page.</summary>
 		public static async Task OpenLesson(AppHost app, string id)
 		{
 			app.WaitForPage<MainPage>();
-			var lesson = (await Avvm<LessonItemViewModel[]>(app, "Lessons")).Single(l => l.Lesson.Id == id);
-			await app.Execute("ShowLesson", lesson);
+			await app.TapItem<LessonItemViewModel>(l => l.Lesson.Id == id);
 			app.WaitForPage<LessonPage>();
 		}
 
+		/// <summary>Opens the lesson, then taps the activity's item on the lesson page.</summary>
 		public static async Task OpenActivity(AppHost app, string lessonId, string activityId)
 		{
 			await OpenLesson(app, lessonId);
-			var activity = (await Activities(app)).OfType<LessonActivityViewModel>().Single(a => a.Activity.Id == activityId);
-			await app.Execute("ShowActivity", activity);
+			await app.TapItem<LessonActivityViewModel>(a => a.Activity.Id == activityId);
 		}
 
-		public static async Task<AbstractLessonActivityViewModel[]> Activities(AppHost app)
-			=> (await Avvm<BindableGroup<LessonKey, AbstractLessonActivityViewModel>[]>(app, "LessonSummary")).SelectMany(g => g).ToArray();
+		/// <summary>The activities that the lesson page lists.</summary>
+		public static Task<AbstractLessonActivityViewModel[]> Activities(AppHost app) => Items<AbstractLessonActivityViewModel>(app);
+
+		/// <summary>The items that the lists of the shown page (or of the given element) show, once there are some.</summary>
+		public static Task<T[]> Items<T>(AppHost app, object root = null) where T : class
+			=> app.Until(() => app.Elements(root).OfType<SelectorItem>().Select(i => i.Content ?? i.DataContext).OfType<T>().ToArray() is var items && items.Length > 0 ? items : null, $"{app.Page?.GetType().Name} lists no {typeof(T).Name}.");
 
 		/// <summary>The first value of a view model's async value property, as the view asks for it.</summary>
 		public static async Task<T> Avvm<T>(AppHost app, string name) where T : class
