@@ -13,8 +13,10 @@ using Umbrella.Social.Review;
 using Umbrella.View.MessageDialog;
 using velneNex.Umbrella.Presentation.Light;
 using velneNex.Umbrella.Services.Contract.Settings;
+using Windows.System;
 using Windows.UI.Core;
 using Windows.UI.Popups;
+using Windows.UI.Xaml.Controls;
 using Xunit;
 using static Tests.Jobs.Steps;
 
@@ -29,20 +31,21 @@ namespace Tests.Jobs
 		private static Intent[] StartedSince(int count) => global::Android.App.Device.Started.Skip(count).ToArray();
 
 		[Fact]
-		public async Task A_password_reset_is_sent_for_the_email_entered_and_confirmed()
+		public async Task A_password_reset_is_sent_for_the_email_entered_when_enter_is_pressed()
 		{
 			using (var app = AppHost.Start())
 			{
-				var shown = new TaskCompletionSource<MessageDialog>();
+				// Answered on the UI thread: the test goes on elsewhere.
+				var shown = new TaskCompletionSource<MessageDialog>(TaskCreationOptions.RunContinuationsAsynchronously);
 				MessageDialog.Answer = dialog => { shown.TrySetResult(dialog); return null; };
 				app.WaitForPage<LandingPage>();
-				await app.Execute("NavigateToSignIn");
+				await app.Tap("NavigateToSignIn");
 				app.WaitForPage<LoginPage>();
-				await app.Execute("NavigateToForgotPassword");
-				var viewModel = (ViewModelBase)app.WaitForPage<ForgotPasswordPage>().DataContext;
-				await app.OnUiThread(() => viewModel["Email"] = "student@learnenglish.test");
+				await app.Tap("NavigateToForgotPassword");
+				app.WaitForPage<ForgotPasswordPage>();
+				await app.Type("Email", "student@learnenglish.test");
 
-				await app.Execute("ResetPassword");
+				await app.OnUiThread(() => { app.Elements().OfType<TextBox>().Single(b => AppHost.BoundPath(b, TextBox.TextProperty) == "[Email]").PerformKeyDown(VirtualKey.Enter); return true; });
 
 				await shown.Task.WaitAsync(AppHost.Timeout);
 				var reset = app.Server.Received.Single(r => r.Route == "users/password-resets");

@@ -14,6 +14,7 @@ using Umbrella.View.MessageDialog;
 using velneNex.Umbrella.Patterns.Feeds;
 using velneNex.Umbrella.Presentation.Light;
 using Windows.UI.Popups;
+using Windows.UI.Xaml.Controls;
 using static Tests.Jobs.Steps;
 using Xunit;
 
@@ -76,20 +77,23 @@ namespace Tests.Jobs
 		}
 
 		[Fact]
-		public async Task Turning_off_wifi_only_asks_and_is_kept_in_the_preferences()
+		public async Task Turning_off_wifi_only_on_the_profile_page_asks_and_is_kept_in_the_preferences_and_on_the_server()
 		{
 			using (var app = AppHost.Start(link: Link))
 			{
 				var wifiOnly = app.Container.Resolve<IPersistenceService>().WifiOnlyDownload;
 				await wifiOnly.Set.Execute(None, true);
-				var viewModel = (ViewModelBase)(await OpenProfile(app)).DataContext;
-				var asked = new TaskCompletionSource<bool>();
+				await OpenProfile(app);
+				await Until(() => Task.FromResult(Preference(app, "wifi_only") == "True"));
+				var toggle = await app.Until(() => app.Elements().OfType<ToggleSwitch>().FirstOrDefault(t => AppHost.BoundPath(t, ToggleSwitch.IsOnProperty) == "[WifiOnlyDownload]" && t.IsOn), "The Wi-Fi only switch is not on.");
+				var asked = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
 				MessageDialog.Answer = dialog => { asked.TrySetResult(true); return dialog.Commands.Single(c => Equals(c.Id, MessageDialogResult.Cancel)); };
 
-				await app.OnUiThread(() => viewModel["WifiOnlyDownload"] = false);
+				await app.OnUiThread(() => toggle.IsOn = false);
 
 				await asked.Task.WaitAsync(AppHost.Timeout);
 				await Until(async () => await wifiOnly.Get.ToTask(None) == false);
+				await Until(() => Task.FromResult(Preference(app, "wifi_only") == "False"));
 			}
 		}
 

@@ -1,7 +1,7 @@
 // Stand-in for smaller parts of the UI platform: the string resource loader (Windows.ApplicationModel.Resources, read
 // from *.resw files embedded in the lookup assemblies), x:Uid, accessibility properties, feature switches, the display
 // orientation, message dialogs (no user: a shown dialog is dismissed unless a test answers it), the app store and the URI launcher (this
-// device has neither), the resource registry and the drawables table.
+// device has neither), the keyboard's virtual keys, the resource registry and the drawables table.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -233,6 +233,8 @@ namespace Windows.Services.Store
 
 namespace Windows.System
 {
+	public enum VirtualKey { None = 0, Enter = 13 }
+
 	/// <summary>Opens URIs in other apps: this device has none to hand them to.</summary>
 	public static class Launcher
 	{

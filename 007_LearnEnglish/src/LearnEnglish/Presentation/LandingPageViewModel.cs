@@ -23,6 +23,8 @@ namespace LearnEnglish.Presentation
 	{
 		private const int ImageTapCountThreshold = 5;
 
+		private int _imageTapCount;
+
 		/// <summary>
 		/// Services are held as factories and invoked on each use rather than stored as instances.
 		/// </summary>
@@ -120,8 +122,16 @@ namespace LearnEnglish.Presentation
 			await _locationService().SelectEndpointFromCountry.Execute(ct);
 		}
 
+		/// <summary>
+		/// Every fifth tap on the logo starts the count again and sends the network report.
+		/// </summary>
 		private async Task IncrementImageTapCount(CancellationToken ct)
 		{
+			if (++_imageTapCount >= ImageTapCountThreshold)
+			{
+				_imageTapCount = 0;
+				await _reportService().SendNetworkReport.Execute(ct);
+			}
 		}
 	}
 }

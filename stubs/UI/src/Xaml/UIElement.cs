@@ -190,6 +190,12 @@ namespace Windows.UI.Xaml
 			set => SetValue(RenderTransformOriginProperty, value);
 		}
 
+		/// <summary>Raised when a key of the keyboard goes down in the element.</summary>
+		public event Input.KeyEventHandler KeyDown;
+
+		/// <summary>Delivers a key of the keyboard to the element, as the platform does when the key goes down (no keyboard here).</summary>
+		public void PerformKeyDown(global::Windows.System.VirtualKey key) => KeyDown?.Invoke(this, new Input.KeyRoutedEventArgs(key) { OriginalSource = this });
+
 		private void OnDataContextChanged(DependencyPropertyChangedEventArgs e) => OnDataContextChangedCore(e);
 
 		internal virtual void OnDataContextChangedCore(DependencyPropertyChangedEventArgs e) => OnDataContextChanged();

@@ -217,7 +217,7 @@ namespace LearnEnglish.Views.Content
 
 							}.Apply(c13 => Uno.UI.Helpers.MarkupHelper.SetXUid(c13, "ForgotPassword_Email"))
 								.Apply(c13 => c13.SetBinding(TextBox.TextProperty, new Windows.UI.Xaml.Data.Binding() { Path = @"[Email]", Mode = BindingMode.TwoWay, UpdateSourceTrigger = UpdateSourceTrigger.PropertyChanged }))
-								.Apply(c13 => c13.SetBinding(Umbrella.View.Extensions.TextBoxBehavior.EnterCommandProperty, new Windows.UI.Xaml.Data.Binding() { Path = @"[Submit]" }))
+								.Apply(c13 => c13.SetBinding(Umbrella.View.Extensions.TextBoxBehavior.EnterCommandProperty, new Windows.UI.Xaml.Data.Binding() { Path = @"[ResetPassword]" }))
 								.Apply(c13 => Umbrella.View.Extensions.ControlExtensions.SetIsAutoFocus(c13, true)),
 
 

@@ -1,8 +1,11 @@
 using System;
+using System.Windows.Input;
 using velneNex.Umbrella.Presentation.ActiveCommands;
+using Windows.System;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Controls.Primitives;
+using Windows.UI.Xaml.Input;
 
 namespace Umbrella.View.Extensions
 {
@@ -67,11 +70,43 @@ namespace Umbrella.View.Extensions
 	/// </summary>
 	public static class TextBoxBehavior
 	{
-		public static readonly DependencyProperty EnterCommandProperty = DependencyProperty.RegisterAttached("EnterCommand", typeof(object), typeof(TextBoxBehavior), new PropertyMetadata(null));
+		public static readonly DependencyProperty EnterCommandProperty = DependencyProperty.RegisterAttached("EnterCommand", typeof(object), typeof(TextBoxBehavior),
+			new PropertyMetadata(null, OnEnterCommandChanged));
 
 		public static object GetEnterCommand(DependencyObject element) => element.GetValue(EnterCommandProperty);
 
 		public static void SetEnterCommand(DependencyObject element, object value) => element.SetValue(EnterCommandProperty, value);
+
+		private static void OnEnterCommandChanged(DependencyObject sender, DependencyPropertyChangedEventArgs e)
+		{
+			if (sender is TextBox textBox)
+			{
+				textBox.KeyDown -= OnKeyDown;
+				textBox.KeyDown += OnKeyDown;
+			}
+		}
+
+		/// <summary>
+		/// The enter key starts an active command, or executes a command that can execute.
+		/// </summary>
+		private static void OnKeyDown(object sender, KeyRoutedEventArgs e)
+		{
+			if (e.Key != VirtualKey.Enter)
+			{
+				return;
+			}
+			switch (GetEnterCommand((TextBox)sender))
+			{
+				case IActiveCommand active:
+					active.StartExecute(null);
+					e.Handled = true;
+					break;
+				case ICommand command when command.CanExecute(null):
+					command.Execute(null);
+					e.Handled = true;
+					break;
+			}
+		}
 	}
 
 	/// <summary>

@@ -102,8 +102,11 @@ namespace Android.Net
 		public static ConnectivityManager FromContext(Context context)
 			=> (ConnectivityManager)(context ?? Android.App.Application.Context).GetSystemService(Context.ConnectivityService);
 
+		/// <summary>A device off the network (set by a test) reports no active network.</summary>
+		internal static bool Offline { get; set; }
+
 		static NetworkInterface ActiveInterface
-			=> NetworkInterface.GetAllNetworkInterfaces()
+			=> Offline ? null : NetworkInterface.GetAllNetworkInterfaces()
 				.FirstOrDefault(nic => nic.OperationalStatus == OperationalStatus.Up && nic.NetworkInterfaceType != NetworkInterfaceType.Loopback);
 
 		public NetworkInfo ActiveNetworkInfo => ActiveInterface is NetworkInterface nic ? new NetworkInfo(nic) : null;

@@ -311,6 +311,15 @@ namespace Windows.UI.Xaml.Controls.Primitives
 
 namespace Windows.UI.Xaml.Input
 {
+	public class KeyRoutedEventArgs : RoutedEventArgs
+	{
+		public KeyRoutedEventArgs(global::Windows.System.VirtualKey key) { Key = key; }
+		public global::Windows.System.VirtualKey Key { get; }
+		public bool Handled { get; set; }
+	}
+
+	public delegate void KeyEventHandler(object sender, KeyRoutedEventArgs e);
+
 	public enum InputScopeNameValue { Default = 0, Url = 1, EmailSmtpAddress = 5, Number = 29, TelephoneNumber = 32, Password = 31, Search = 50 }
 
 	public class InputScopeName : DependencyObject
