@@ -136,6 +136,7 @@ namespace Tests.Feeds
 			await store.Name.Set(CancellationToken.None, "Cid");
 			var captured = store.Greet.Capture(store.Name.Get);
 			Assert.Equal("Hi Cid", await captured.Execute(CancellationToken.None));
+			Assert.Equal("Hi Cid", await store.Greet.ToTask(CancellationToken.None)); // the captured intent's executions are the intent's
 		}
 
 		[Fact]

@@ -129,12 +129,13 @@ namespace velneNex.Umbrella.Patterns.Feeds
 		}
 
 		/// <summary>
-		/// Binds the parameter to a feed: the resulting intent uses the value of the feed at each execution.
+		/// Binds the parameter to a feed: the resulting intent uses the value of the feed at each execution, and its
+		/// executions are the ones of this intent.
 		/// </summary>
 		public Intent<TResult> Capture(Feed<TParam> parameter, [CallerMemberName] string name = null, [CallerFilePath] string fileName = null, [CallerLineNumber] int lineNumber = 0)
 		{
 			var meta = FeedMetadata.CaptureOrDynamic(fileName, lineNumber, null, nameof(Capture));
-			var captured = new IntentImplementation<TResult>(Name, Parameter.Close(parameter, meta), Close, Mutators, Scheduler, fileName, lineNumber);
+			var captured = new IntentImplementation<TResult>(Name, Parameter.Close(parameter, meta), Close, Mutators, Scheduler, fileName, lineNumber, Executor);
 			AttachRelated(captured);
 			return captured;
 		}
@@ -174,13 +175,13 @@ namespace velneNex.Umbrella.Patterns.Feeds
 	/// </summary>
 	internal sealed class IntentImplementation<TResult> : Intent<TResult>
 	{
-		public IntentImplementation(string name, ClosedFeed parameter, FuncAsync<object[], TResult> close, ImmutableList<IMutator> mutators, IScheduler scheduler, string fileName, int lineNumber)
+		public IntentImplementation(string name, ClosedFeed parameter, FuncAsync<object[], TResult> close, ImmutableList<IMutator> mutators, IScheduler scheduler, string fileName, int lineNumber, IntentExecutor<TResult> executor = null)
 			: base(name, fileName, lineNumber, scheduler)
 		{
 			Parameter = parameter;
 			Close = close;
 			Mutators = mutators ?? ImmutableList<IMutator>.Empty;
-			Executor = new IntentExecutor<TResult>(this, close);
+			Executor = executor ?? new IntentExecutor<TResult>(this, close);
 		}
 
 		public override ClosedFeed Parameter { get; }
@@ -197,13 +198,13 @@ namespace velneNex.Umbrella.Patterns.Feeds
 	/// </summary>
 	internal sealed class IntentImplementation<TParam, TResult> : Intent<TParam, TResult>
 	{
-		public IntentImplementation(string name, OpenedFeed<TParam> parameter, FuncAsync<object[], TResult> close, ImmutableList<IMutator> mutators, IScheduler scheduler, string fileName, int lineNumber)
+		public IntentImplementation(string name, OpenedFeed<TParam> parameter, FuncAsync<object[], TResult> close, ImmutableList<IMutator> mutators, IScheduler scheduler, string fileName, int lineNumber, IntentExecutor<TResult> executor = null)
 			: base(name, fileName, lineNumber, scheduler)
 		{
 			Parameter = parameter;
 			Close = close;
 			Mutators = mutators ?? ImmutableList<IMutator>.Empty;
-			Executor = new IntentExecutor<TResult>(this, close);
+			Executor = executor ?? new IntentExecutor<TResult>(this, close);
 		}
 
 		public override OpenedFeed<TParam> Parameter { get; }

@@ -66,7 +66,7 @@ namespace velneNex.Umbrella.Patterns.Feeds
 				open = open.CreateChild(arity, construct, deconstruct, meta);
 			}
 			var rest = open.Curry<T1, TRest>(0, parameter, constructRest, deconstructRest, meta);
-			var captured = new IntentImplementation<TRest, TResult>(meta.Name, rest, intent.Close, intent.Mutators, meta.Property.Scheduler, meta.FileName, meta.LineNumber);
+			var captured = new IntentImplementation<TRest, TResult>(meta.Name, rest, intent.Close, intent.Mutators, meta.Property.Scheduler, meta.FileName, meta.LineNumber, intent.Executor);
 			intent.AttachRelated(captured);
 			return captured;
 		}
