@@ -39,10 +39,13 @@ namespace Tests.Feeds
 			var confirm = store.IntentFromAsync<(long needed, long available), bool>(async (ct2, p) => p.needed <= p.available);
 			var needed = store.StateFromValue(10L);
 
-			var captured = confirm.Capture(needed.Get);
+			var captured = confirm.Capture(needed.Get.Select(n => n));
 
 			Assert.True(await captured.Execute(ct, 12L));
 			Assert.False(await captured.Execute(ct, 8L));
+
+			await needed.Set(ct, 20L);
+			Assert.False(await captured.Execute(ct, 12L)); // the captured feed is read at each execution
 		}
 	}
 }

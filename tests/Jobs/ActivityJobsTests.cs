@@ -75,6 +75,13 @@ namespace Tests.Jobs
 				await Active(app, null, "HideFeedback");
 				await Active(app, null, "SelectAnswer", answers.Single(a => a.Card == first));
 				await Progress(app, ProgressStatus.OK, ProgressStatus.New);
+
+				await Active(app, null, "HideFeedback");
+				await Active(app, null, "NextQuestion");
+				await Active(app, null, "SelectAnswer", answers.Single(a => a.Card != first));
+				await Progress(app, ProgressStatus.OK, ProgressStatus.OK);
+				var saved = await app.Container.Resolve<IPersistenceService>().Progress.Get.ToTask(CancellationToken.None);
+				Assert.All(answers, a => Assert.Equal(a.Card.Id, saved.Single(p => p.ItemId == a.Card.Id).Value));
 			}
 		}
 

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Reactive;
 using System.Reactive.Concurrency;
 using System.Reactive.Linq;
+using System.Threading;
 using Uno;
 using velneNex.Umbrella.Patterns.Feeds.Tuples;
 
@@ -16,6 +17,9 @@ namespace velneNex.Umbrella.Patterns.Feeds.Diagnostics
 	/// </summary>
 	public abstract class OperatorFeed<T> : FeedBase<T>, IRefreshableFeed
 	{
+		private readonly object _gate = new object();
+		private IObservable<IFeedNotification<T>> _shared;
+
 		internal OperatorFeed(FeedMetadata meta, IReadOnlyCollection<IFeed> parents)
 			: base(meta.Name, parents, meta.Property.Scheduler, meta.FileName, meta.LineNumber)
 		{
@@ -26,8 +30,27 @@ namespace velneNex.Umbrella.Patterns.Feeds.Diagnostics
 		{
 		}
 
+		/// <summary>
+		/// Shared while subscribed; once the last subscriber left, the next one computes them anew from the parents
+		/// (it is not replayed a value that may have changed meanwhile).
+		/// </summary>
 		protected sealed override IObservable<IFeedNotification<T>> CreateNotifications()
-			=> BuildNotifications().Replay(1).RefCount();
+			=> Observable.Defer(() =>
+			{
+				lock (_gate)
+				{
+					return _shared ?? (_shared = Share());
+				}
+			});
+
+		private IObservable<IFeedNotification<T>> Share()
+		{
+			IObservable<IFeedNotification<T>> shared = null;
+			return shared = BuildNotifications()
+				.Finally(() => Interlocked.CompareExchange(ref _shared, null, shared))
+				.Replay(1)
+				.RefCount();
+		}
 
 		protected abstract IObservable<IFeedNotification<T>> BuildNotifications();
 
