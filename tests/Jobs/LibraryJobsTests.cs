@@ -141,6 +141,13 @@ namespace Tests.Jobs
 			using (var app = await Start())
 			{
 				await app.Container.Resolve<IPersistenceService>().ClearProgress.Execute(CancellationToken.None);
+				await OpenActivity(app, "lesson-101", "act-101-choice");
+				app.WaitForPage<SingleAnswerPage>();
+				await app.Execute("BackToLesson");
+				app.WaitForPage<LessonPage>();
+				await app.Execute("NavigateBack");
+				app.WaitForPage<MainPage>();
+				await Until(() => Task.FromResult((Value(app, "LastLesson") as LessonSummaryData)?.Id == "lesson-101"));
 				await OpenActivity(app, "lesson-101", "act-101-reading");
 				app.WaitForPage<ReadingPage>();
 			}

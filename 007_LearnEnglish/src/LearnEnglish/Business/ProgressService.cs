@@ -28,16 +28,18 @@ namespace LearnEnglish.Business
 		private readonly Func<ILessonService> _lessonService;
 		private readonly Func<IReviewService> _reviewService;
 
-		public Feed<LessonSummaryData> Last { get; } = GetFeed(that => that.FeedFromAsync<LessonSummaryData>(async ct =>
+		/// <summary>
+		/// Follows the lesson last started, so the lesson opened shows at once.
+		/// </summary>
+		public Feed<LessonSummaryData> Last { get; } = GetFeed(that => that.FeedFromAsync<string, LessonSummaryData>(async (ct, lessonId) =>
 		{
-			var lessonId = await that._persistenceService().LastLessonId.Get.ToTask(ct);
 			if (string.IsNullOrEmpty(lessonId))
 			{
 				return null;
 			}
 			var summaries = await that._lessonService().Summaries.ToTask(ct);
 			return summaries?.FirstOrDefault(s => s.Id == lessonId);
-		}));
+		}).With(that._persistenceService().LastLessonId.Get));
 
 		public Feed<ActivityData> LastActivity { get; } = GetFeed(that => that.FeedFromAsync<ActivityData>(async ct =>
 		{
