@@ -39,30 +39,36 @@ namespace Tests.Jobs
 		public LessonServer Server { get; }
 
 		private static string _device;
+		private static int _port;
+
+		/// <summary>The sign-in the app keeps, where the app's persisters write (023 DataPersister, FolderType.NotBackedUp).</summary>
+		public static string AuthData => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "NotBackedUp", "AuthData.json");
 
 		/// <summary>
 		/// Starts the server and the app, signed out, on a device of its own (a new data folder), or on the device of the
 		/// previous start: the apps of earlier tests still run in this process and keep writing their own folders.
+		/// With keepSignIn, the app keeps the sign-in of the previous start, and the server its address (it takes the tokens it issued).
+		/// The server is prepared (e.g. with a saved profile) before the app starts.
 		/// </summary>
-		public static AppHost Start(string link = null, bool sameDevice = false)
+		public static AppHost Start(string link = null, bool sameDevice = false, bool keepSignIn = false, Action<LessonServer> prepare = null)
 		{
 			if (!sameDevice || _device == null)
 			{
 				_device = Directory.CreateTempSubdirectory("learnenglish-device-").FullName;
 				Environment.SetEnvironmentVariable("XDG_DATA_HOME", _device);
 			}
-			// Where the app's persisters write (023 DataPersister, FolderType.NotBackedUp).
-			var authData = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "NotBackedUp", "AuthData.json");
-			if (File.Exists(authData))
+			if (!keepSignIn && File.Exists(AuthData))
 			{
-				File.Delete(authData);
+				File.Delete(AuthData);
 			}
-			return new AppHost(link);
+			return new AppHost(link, keepSignIn ? _port : 0, prepare);
 		}
 
-		private AppHost(string link)
+		private AppHost(string link, int port, Action<LessonServer> prepare)
 		{
-			Server = LessonServer.Start(port: 0);
+			Server = LessonServer.Start(port: port);
+			_port = Server.BaseUri.Port;
+			prepare?.Invoke(Server);
 			Environment.SetEnvironmentVariable("LEARNENGLISH_SERVER", Server.BaseUri.ToString());
 			var started = new TaskCompletionSource<bool>();
 			_main = new Thread(() => Run(link, started)) { IsBackground = true, Name = "app main thread" };

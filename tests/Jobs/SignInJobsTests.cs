@@ -1,5 +1,7 @@
+using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
+using LearnEnglish.Presentation;
 using LearnEnglish.Views.Content;
 using Umbrella.View.MessageDialog;
 using velneNex.Umbrella.Presentation.Light;
@@ -13,7 +15,7 @@ namespace Tests.Jobs
 	public class SignInJobsTests
 	{
 		[Fact]
-		public async Task Signing_in_with_a_good_password_opens_the_main_page()
+		public async Task Signing_in_with_a_good_password_opens_the_main_page_and_is_kept()
 		{
 			using (var app = AppHost.Start())
 			{
@@ -25,6 +27,14 @@ namespace Tests.Jobs
 
 				await app.Tap("Login");
 
+				app.WaitForPage<MainPage>();
+				await Steps.Until(() => Task.FromResult(File.Exists(AppHost.AuthData) && File.ReadAllText(AppHost.AuthData).Contains("student@learnenglish.test")));
+				await Steps.Avvm<LessonItemViewModel[]>(app, "Lessons");
+				Assert.Contains(app.Server.Received, r => r.Route == "content/lessons");
+			}
+			// The sign-in is kept: a restart opens on the main page.
+			using (var app = AppHost.Start(sameDevice: true, keepSignIn: true))
+			{
 				app.WaitForPage<MainPage>();
 			}
 		}

@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reactive.Concurrency;
 using System.Reactive.Linq;
 using System.Threading.Tasks;
 using LearnEnglish.Presentation;
@@ -34,13 +35,13 @@ namespace Tests.Jobs
 		public static async Task<AbstractLessonActivityViewModel[]> Activities(AppHost app)
 			=> (await Avvm<BindableGroup<LessonKey, AbstractLessonActivityViewModel>[]>(app, "LessonSummary")).SelectMany(g => g).ToArray();
 
-		/// <summary>The first value of a view model's async value property, as the view asks for it.</summary>
+		/// <summary>The first value of a view model's async value property, as the view asks for it (the test goes on outside the app's notification).</summary>
 		public static async Task<T> Avvm<T>(AppHost app, string name) where T : class
 		{
 			IAsyncValueViewModel<T> avvm = null;
 			await Until(async () => (avvm = await app.OnUiThread(() => ((ViewModelBase)app.ViewModel)[name] as IAsyncValueViewModel<T>)) != null);
 			avvm.ViewInitialized();
-			return await avvm.FullState.Select(s => s.ValueContext?.Value).OfType<T>().FirstAsync().Timeout(AppHost.Timeout);
+			return await avvm.FullState.Select(s => s.ValueContext?.Value).OfType<T>().FirstAsync().Timeout(AppHost.Timeout).ObserveOn(TaskPoolScheduler.Default);
 		}
 
 		/// <summary>Runs an active command of the view model (the page's when none is given) and checks that it succeeded.</summary>
