@@ -2,6 +2,7 @@ using System;
 using System.Collections.Immutable;
 using System.Linq;
 using System.Reactive.Linq;
+using System.Text.Json.Nodes;
 using System.Threading;
 using System.Threading.Tasks;
 using LearnEnglish.Business;
@@ -28,10 +29,10 @@ namespace Tests.Jobs
 		[Fact]
 		public async Task An_answered_survey_is_kept_and_sent_to_the_server()
 		{
-			using (var app = AppHost.Start(link: Link))
+			// The profile kept by the server lists no survey, as the app sends an empty list.
+			using (var app = AppHost.Start(link: Link, prepare: s => s.SaveProfile("1001", new JsonObject { ["preferences"] = new JsonObject { ["surveys"] = "" }, ["progress"] = new JsonArray() })))
 			{
 				app.WaitForPage<MainPage>();
-				await app.Container.Resolve<ISurveyService>().ClearSurveys.Execute(None);
 				await OpenActivity(app, "lesson-102", "act-102-matrix");
 				app.WaitForPage<EvaluationMatrixPage>();
 				var activity = (ActivityPageBaseViewModel)app.ViewModel;
@@ -50,6 +51,7 @@ namespace Tests.Jobs
 				await app.Execute("AnswerSurvey", lesson.Survey.Choices[0]);
 
 				await Until(() => Task.FromResult(Preference(app, "surveys") == "survey-102"));
+				Assert.Equal(new[] { "survey-102" }, await app.Container.Resolve<IPersistenceService>().AnsweredSurveys.Get.ToTask(None));
 				await Until(() => Task.FromResult(app.ViewModel != activity));
 				app.WaitForPage<Windows.UI.Xaml.Controls.Page>();
 			}

@@ -65,6 +65,13 @@ namespace StandIns
 		public JsonObject SavedProfile(string sub)
 			=> _profiles.TryGetValue(sub, out var profile) ? profile.DeepClone().AsObject() : null;
 
+		/// <summary>Keeps the profile for the user, as when it is saved (PUT users/{sub}/profile): stamped with the time.</summary>
+		public void SaveProfile(string sub, JsonObject profile)
+		{
+			profile["Timestamp"] = DateTimeOffset.UtcNow.ToString("o");
+			_profiles[sub] = profile;
+		}
+
 		/// <summary>While true, the asset files wait to be sent (a transfer stays in progress), until set to false or the server stops.</summary>
 		public bool HoldAssets
 		{
@@ -316,9 +323,7 @@ namespace StandIns
 			}
 			if (request.HttpMethod == "PUT")
 			{
-				var profile = JsonNode.Parse(body, documentOptions: _jsonOptions).AsObject();
-				profile["Timestamp"] = DateTimeOffset.UtcNow.ToString("o");
-				_profiles[sub] = profile;
+				SaveProfile(sub, JsonNode.Parse(body, documentOptions: _jsonOptions).AsObject());
 			}
 			// A user who never saved a profile gets an empty one.
 			var saved = _profiles.TryGetValue(sub, out var stored) ? stored : new JsonObject { ["preferences"] = new JsonObject(), ["progress"] = new JsonArray() };

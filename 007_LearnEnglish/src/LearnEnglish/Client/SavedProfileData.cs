@@ -35,15 +35,15 @@ namespace LearnEnglish.Client
         
         [Uno.Serialization.SerializationIgnore]
         [EqualityIgnore]
-        public System.Collections.Immutable.ImmutableList<string> Bookmarks => (Preferences.Safe().SingleOrDefault(p => p.Key.Equals("bookmarks")).Value ?? string.Empty).Split(';').Safe().ToImmutableList();
+        public System.Collections.Immutable.ImmutableList<string> Bookmarks => (Preferences.Safe().SingleOrDefault(p => p.Key.Equals("bookmarks")).Value ?? string.Empty).Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries).Safe().ToImmutableList();
         
         [Uno.Serialization.SerializationIgnore]
         [EqualityIgnore]
-        public System.Collections.Immutable.ImmutableList<string> AnsweredSurveys => (Preferences.Safe().SingleOrDefault(p => p.Key.Equals("surveys")).Value ?? string.Empty).Split(';').Safe().ToImmutableList();
+        public System.Collections.Immutable.ImmutableList<string> AnsweredSurveys => (Preferences.Safe().SingleOrDefault(p => p.Key.Equals("surveys")).Value ?? string.Empty).Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries).Safe().ToImmutableList();
         
         [Uno.Serialization.SerializationIgnore]
         [EqualityIgnore]
-        public System.Collections.Immutable.ImmutableList<string> SkippedSurveys => (Preferences.Safe().SingleOrDefault(p => p.Key.Equals("skippedsurveys")).Value ?? string.Empty).Split(';').Safe().ToImmutableList();
+        public System.Collections.Immutable.ImmutableList<string> SkippedSurveys => (Preferences.Safe().SingleOrDefault(p => p.Key.Equals("skippedsurveys")).Value ?? string.Empty).Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries).Safe().ToImmutableList();
         
         [Uno.Serialization.SerializationIgnore]
         [EqualityIgnore]
