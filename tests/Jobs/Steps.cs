@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using System.Reactive.Concurrency;
 using System.Reactive.Linq;
 using System.Threading.Tasks;
 using LearnEnglish.Presentation;
@@ -39,13 +40,13 @@ namespace Tests.Jobs
 		public static Task<T[]> Items<T>(AppHost app, object root = null) where T : class
 			=> app.Until(() => app.Elements(root).OfType<SelectorItem>().Select(i => i.Content ?? i.DataContext).OfType<T>().ToArray() is var items && items.Length > 0 ? items : null, $"{app.Page?.GetType().Name} lists no {typeof(T).Name}.");
 
-		/// <summary>The first value of a view model's async value property, as the view asks for it.</summary>
+		/// <summary>The first value of a view model's async value property, as the view asks for it (the test goes on outside the app's notification).</summary>
 		public static async Task<T> Avvm<T>(AppHost app, string name) where T : class
 		{
 			IAsyncValueViewModel<T> avvm = null;
 			await Until(async () => (avvm = await app.OnUiThread(() => ((ViewModelBase)app.ViewModel)[name] as IAsyncValueViewModel<T>)) != null);
 			avvm.ViewInitialized();
-			return await avvm.FullState.Select(s => s.ValueContext?.Value).OfType<T>().FirstAsync().Timeout(AppHost.Timeout);
+			return await avvm.FullState.Select(s => s.ValueContext?.Value).OfType<T>().FirstAsync().Timeout(AppHost.Timeout).ObserveOn(TaskPoolScheduler.Default);
 		}
 
 		/// <summary>Runs an active command of the view model (the page's when none is given) and checks that it succeeded.</summary>
