@@ -50,7 +50,7 @@ namespace Tests.Jobs
 
 		/// <summary>Waits until the page (or the part of it given) shows each text, as the user reads it: a text block that is not collapsed holds its words.</summary>
 		private static Task Sees(AppHost app, object root, params string[] htmls)
-			=> app.Until(() => htmls.All(html => app.Elements(root).OfType<TextBlock>().Any(t => Visible(t) && t.Text.Contains(Regex.Replace(html, "<[^>]*>", ""), StringComparison.OrdinalIgnoreCase))) ? app : null,
+			=> app.Until(() => htmls.All(html => app.Elements(root).OfType<TextBlock>().Any(t => Visible(t) && t.Text?.Contains(Regex.Replace(html, "<[^>]*>", ""), StringComparison.OrdinalIgnoreCase) == true)) ? app : null,
 				$"{app.Page?.GetType().Name} does not show {string.Join(", ", htmls)}.");
 
 		private static bool Visible(DependencyObject element)
@@ -109,9 +109,11 @@ namespace Tests.Jobs
 				await app.TapItem<EvaluationMatrixAnswerViewModel>(a => a.Card == first);
 				await Progress(app, ProgressStatus.OK, ProgressStatus.New);
 
-				await Active(app, null, "HideFeedback");
-				await Active(app, null, "NextQuestion");
-				await Active(app, null, "SelectAnswer", answers.Single(a => a.Card != first));
+				await app.Tap("HideFeedback", feedback);
+				await app.Until(() => Visible(feedback) ? null : feedback, "The feedback stays shown.");
+				await app.Tap("NextQuestion");
+				await Until(() => Task.FromResult(Value(app, "SelectedCard") != first));
+				await app.TapItem<EvaluationMatrixAnswerViewModel>(a => a == wrong);
 				await Progress(app, ProgressStatus.OK, ProgressStatus.OK);
 				var saved = await app.Container.Resolve<IPersistenceService>().Progress.Get.ToTask(CancellationToken.None);
 				Assert.All(answers, a => Assert.Equal(a.Card.Id, saved.Single(p => p.ItemId == a.Card.Id).Value));
