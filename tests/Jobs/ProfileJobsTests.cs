@@ -145,15 +145,22 @@ namespace Tests.Jobs
 		}
 
 		[Fact]
-		public async Task The_about_page_shows_the_version_and_the_credits_page_the_server_credits()
+		public async Task The_about_page_shows_the_version_opens_its_links_and_the_credits_page_the_server_credits()
 		{
 			using (var app = AppHost.Start(link: Link))
 			{
 				await OpenProfile(app);
 				await app.Execute("NavigateToAbout");
 				app.WaitForPage<AboutPage>();
+				var before = Android.App.Device.Started.Count;
+				var links = await app.OnUiThread(() => app.Elements().OfType<Windows.UI.Xaml.Controls.TextBlock>().SelectMany(t => t.Inlines).OfType<Windows.UI.Xaml.Documents.Hyperlink>().ToArray());
+
+				await app.OnUiThread(() => links.All(l => { l.PerformClick(); return true; }));
 
 				Assert.StartsWith(typeof(LearnEnglish.Application).Assembly.GetName().Version.ToString(4) + " (", (string)Value(app, "AppVersion"));
+				Assert.Equal(
+					new[] { "http://www.publisher.example/region", "http://www.learning-publisher.example/", "http://www.publisher.example", "https://apps.ted.com/", "https://www.ted.com/" },
+					Android.App.Device.Started.Skip(before).Select(i => i.Action == Android.Content.Intent.ActionView ? i.Data.ToString() : null));
 
 				await app.Execute("NavigateToCredits");
 				app.WaitForPage<CreditsPage>();

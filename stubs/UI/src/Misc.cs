@@ -1,7 +1,8 @@
 // Stand-in for smaller parts of the UI platform: the string resource loader (Windows.ApplicationModel.Resources, read
 // from *.resw files embedded in the lookup assemblies), x:Uid, accessibility properties, feature switches, the display
-// orientation, message dialogs (no user: a shown dialog is dismissed unless a test answers it), the app store and the URI launcher (this
-// device has neither), the resource registry and the drawables table.
+// orientation, message dialogs (no user: a shown dialog is dismissed unless a test answers it), the app store (this
+// device has none), the URI launcher (a VIEW intent started on the device), the resource registry and the drawables
+// table.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -233,9 +234,13 @@ namespace Windows.Services.Store
 
 namespace Windows.System
 {
-	/// <summary>Opens URIs in other apps: this device has none to hand them to.</summary>
+	/// <summary>Opens URIs in other apps: as on Android, it starts a VIEW intent with the URI (the device keeps it).</summary>
 	public static class Launcher
 	{
-		public static Task<bool> LaunchUriAsync(Uri uri) => Task.FromResult(false);
+		public static Task<bool> LaunchUriAsync(Uri uri)
+		{
+			Uno.UI.ContextHelper.Current.StartActivity(new Android.Content.Intent(Android.Content.Intent.ActionView, Android.Net.Uri.Parse(uri.OriginalString)));
+			return Task.FromResult(true);
+		}
 	}
 }

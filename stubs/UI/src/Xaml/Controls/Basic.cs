@@ -255,6 +255,16 @@ namespace Windows.UI.Xaml.Controls
 	public partial class HyperlinkButton : Primitives.ButtonBase
 	{
 		public Uri NavigateUri { get; set; }
+
+		/// <summary>A click also opens the link's address, through the launcher.</summary>
+		protected override void OnClick()
+		{
+			base.OnClick();
+			if (NavigateUri != null)
+			{
+				_ = Windows.System.Launcher.LaunchUriAsync(NavigateUri);
+			}
+		}
 	}
 
 	public partial class CheckBox : Primitives.ToggleButton
@@ -349,8 +359,15 @@ namespace Windows.UI.Xaml.Documents
 
 		public event Foundation.TypedEventHandler<Hyperlink, HyperlinkClickEventArgs> Click;
 
-		/// <summary>What a tap on the link does.</summary>
-		public void PerformClick() => Click?.Invoke(this, new HyperlinkClickEventArgs(this));
+		/// <summary>What a tap on the link does: raises Click and opens the link's address, through the launcher.</summary>
+		public void PerformClick()
+		{
+			Click?.Invoke(this, new HyperlinkClickEventArgs(this));
+			if (NavigateUri != null)
+			{
+				_ = Windows.System.Launcher.LaunchUriAsync(NavigateUri);
+			}
+		}
 	}
 
 	public class InlineCollection : Collection<Inline>
