@@ -1,10 +1,14 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reactive.Linq;
 using System.Reactive.Threading.Tasks;
 using System.Text.Json;
+using System.Text.Json.Nodes;
 using System.Threading;
 using System.Threading.Tasks;
+using System.Xml.Linq;
+using Android.App;
 using Android.Content;
 using LearnEnglish.Business;
 using LearnEnglish.Views.Content;
@@ -12,7 +16,6 @@ using Umbrella.Notifications.Local;
 using Umbrella.Social.Review;
 using Umbrella.View.MessageDialog;
 using velneNex.Umbrella.Presentation.Light;
-using velneNex.Umbrella.Services.Contract.Settings;
 using Windows.UI.Core;
 using Windows.UI.Popups;
 using Xunit;
@@ -115,24 +118,45 @@ namespace Tests.Jobs
 			}
 		}
 
+		/// <summary>The preferences file of the device's app (shared_prefs), where ReviewService keeps the app's usage.</summary>
+		private static string PreferencesFile => Path.Combine(Application.Context.DataDir.Path, "shared_prefs", Application.Context.PackageName + "_preferences.xml");
+
+		private static XElement Usage(XDocument preferences) => preferences.Root.Elements("string").SingleOrDefault(e => (string)e.Attribute("name") == "ReviewServiceData");
+
+		private static int? Launches()
+			=> File.Exists(PreferencesFile) && Usage(XDocument.Load(PreferencesFile)) is XElement usage ? (int?)JsonNode.Parse(usage.Value)["ApplicationLaunched"] : null;
+
 		[Fact]
 		public async Task A_student_who_uses_the_app_enough_is_asked_to_rate_it_on_coming_back_to_the_main_page()
 		{
-			using (var app = AppHost.Start(link: Link))
+			// Nine starts, each counted once.
+			for (var launch = 1; launch < 10; launch++)
 			{
-				app.WaitForPage<MainPage>();
-				var prompt = new TaskCompletionSource<MessageDialog>();
-				MessageDialog.Answer = dialog =>
+				using (var app = AppHost.Start(link: Link, sameDevice: launch > 1))
 				{
-					if (dialog.Commands.Select(c => c.Id).SequenceEqual(new object[] { ReviewRequestResult.Accept, ReviewRequestResult.Defer, ReviewRequestResult.Reject }))
-					{
-						prompt.TrySetResult(dialog);
-						return dialog.Commands.Last();
-					}
-					return null;
-				};
-				var usage = new ReviewServiceData { ApplicationLaunched = 10, ActionCompleted = 60, ApplicationFirstLaunched = DateTimeOffset.Now.AddDays(-11) };
-				await app.Container.Resolve<ISettingsService<string>>().SetValue("ReviewServiceData", usage).FirstAsync();
+					app.WaitForPage<MainPage>();
+					await Until(() => Task.FromResult(Launches() == launch));
+				}
+			}
+			// A tester moves the first launch eleven days back and counts sixty completed activities in the kept file.
+			var preferences = XDocument.Load(PreferencesFile);
+			var usage = JsonNode.Parse(Usage(preferences).Value);
+			(usage["ApplicationFirstLaunched"], usage["ActionCompleted"]) = (DateTimeOffset.Now.AddDays(-11).ToString("o"), 60);
+			Usage(preferences).Value = usage.ToJsonString();
+			preferences.Save(PreferencesFile);
+			var prompt = new TaskCompletionSource<MessageDialog>();
+			MessageDialog.Answer = dialog =>
+			{
+				if (dialog.Commands.Select(c => c.Id).SequenceEqual(new object[] { ReviewRequestResult.Accept, ReviewRequestResult.Defer, ReviewRequestResult.Reject }))
+				{
+					prompt.TrySetResult(dialog);
+					return dialog.Commands.Last();
+				}
+				return null;
+			};
+
+			using (var app = AppHost.Start(link: Link, sameDevice: true))
+			{
 				await OpenLesson(app, "lesson-101");
 
 				await app.OnUiThread(() => SystemNavigationManager.GetForCurrentView().RaiseBackRequested());
@@ -143,15 +167,29 @@ namespace Tests.Jobs
 		}
 
 		[Fact]
-		public async Task Signing_in_near_the_account_expiry_schedules_the_seven_day_reminder_only()
+		public async Task Signing_in_near_the_account_expiry_shows_the_reminder_on_the_device_and_logging_out_cancels_the_other()
 		{
-			using (var app = AppHost.Start(link: LinkOf("link-1002")))
+			var posted = Device.Notifications.Count;
+			using (var app = AppHost.Start(link: LinkOf("link-1005")))
 			{
 				app.WaitForPage<MainPage>();
 				var notifications = app.Container.Resolve<ILocalNotificationsService>();
+				// The app's ids of the 30-day and the 7-day reminders.
+				var (thirtyDays, sevenDays) = ((int)TimeSpan.FromDays(30).TotalHours, (int)TimeSpan.FromDays(5).TotalHours);
 
-				Assert.True(await notifications.IsNotificationScheduled(CancellationToken.None, (int)TimeSpan.FromDays(5).TotalHours));
-				Assert.False(await notifications.IsNotificationScheduled(CancellationToken.None, (int)TimeSpan.FromDays(30).TotalHours));
+				await Until(() => Task.FromResult(Device.Notifications.Skip(posted).Any(n => n.Id == thirtyDays)));
+
+				var reminder = Device.Notifications.Skip(posted).Single().Notification;
+				Assert.Equal(("LewttAlerts", LearnEnglish.Resource.Drawable.NotificationIcon), (reminder.ChannelId, reminder.Icon));
+				Assert.True(await notifications.IsNotificationScheduled(CancellationToken.None, sevenDays));
+				await app.Tap("NavigateToProfile");
+				app.WaitForPage<ProfilePage>();
+				MessageDialog.Answer = dialog => dialog.Commands.Single(c => Equals(c.Id, MessageDialogResult.Accept));
+
+				await app.Tap("Logout");
+
+				app.WaitForPage<LandingPage>();
+				Assert.False(await notifications.IsNotificationScheduled(CancellationToken.None, sevenDays));
 			}
 		}
 	}

@@ -278,7 +278,7 @@ namespace StandIns
 				["lastname"] = (string)account["lastname"],
 				["institutionId"] = (string)account["institutionId"],
 				["location"] = account["location"]?.DeepClone(),
-				["expirationDate"] = DateTimeOffset.UtcNow.AddDays((int)account["expiresInDays"]).ToString("o"),
+				["expirationDate"] = DateTimeOffset.UtcNow.AddDays((int)account["expiresInDays"]).AddSeconds((int?)account["expiresInSeconds"] ?? 0).ToString("o"),
 				["userType"] = (string)account["userType"],
 				["duration"] = account["duration"]?.DeepClone(),
 				["iat"] = now,

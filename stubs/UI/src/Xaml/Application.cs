@@ -175,9 +175,23 @@ namespace Windows.UI.Xaml
 
 		internal void Launch(LaunchActivatedEventArgs args) => OnLaunched(args);
 
-		internal void RaiseSuspending() => Suspending?.Invoke(this, new ApplicationModel.SuspendingEventArgs());
+		private bool _suspended;
 
-		internal void RaiseResuming() => Resuming?.Invoke(this, null);
+		internal void RaiseSuspending()
+		{
+			_suspended = true;
+			Suspending?.Invoke(this, new ApplicationModel.SuspendingEventArgs());
+		}
+
+		/// <summary>Raised when the app comes back from a suspension only, not on the first resume of its start.</summary>
+		internal void RaiseResuming()
+		{
+			if (_suspended)
+			{
+				_suspended = false;
+				Resuming?.Invoke(this, null);
+			}
+		}
 
 		public void Exit() { }
 

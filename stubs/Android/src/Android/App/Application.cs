@@ -23,8 +23,10 @@ namespace Android.App
 			: base(javaReference, transfer)
 		{
 			_current = this;
-			// The app's documents folder always exists on the device (.NET gives no path for a missing one).
-			System.IO.Directory.CreateDirectory(System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyDocuments, System.Environment.SpecialFolderOption.DoNotVerify));
+			// The app's documents folder is its files folder on the device, as on Android (.NET reads it from
+			// XDG_DOCUMENTS_DIR); the device's clock runs with the app's process, so the alarms it keeps fire.
+			System.Environment.SetEnvironmentVariable("XDG_DOCUMENTS_DIR", FilesDir.AbsolutePath);
+			Device.Boot();
 		}
 
 		/// <summary>The application context; before an application is made, a bare context of the same device.</summary>

@@ -1,4 +1,4 @@
-// Stand-in for the manifest attributes of Xamarin.Android (Application, IntentFilter): they only carry the values
+// Stand-in for the manifest attributes of Xamarin.Android (Application, IntentFilter, BroadcastReceiver): they only carry the values
 // that would go into the app's manifest.
 using System;
 
@@ -26,5 +26,15 @@ namespace Android.App
 		public string[] Actions { get; }
 		public string[] Categories { get; set; }
 		public string DataScheme { get; set; }
+	}
+}
+
+namespace Android.Content
+{
+	[AttributeUsage(AttributeTargets.Class, AllowMultiple = false)]
+	public sealed class BroadcastReceiverAttribute : Attribute
+	{
+		public bool Enabled { get; set; }
+		public bool Exported { get; set; }
 	}
 }

@@ -1,8 +1,11 @@
-// Stand-in for Android.Content.ContentResolver and shared preferences. Preferences are kept in memory for the life of
-// the process. The resolver serves the secure settings of this device (see Android.Provider.Settings); it knows no
-// content providers, so queries of content URIs give null, as on a device without the provider.
+// Stand-in for Android.Content.ContentResolver and shared preferences. Preferences are kept in a file of the app's data
+// folder, as on Android. The resolver serves the secure settings of this device (see Android.Provider.Settings); it
+// knows no content providers, so queries of content URIs give null, as on a device without the provider.
 using System;
 using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
 
 namespace Android.Content
 {
@@ -27,23 +30,33 @@ namespace Android.Content
 		bool Commit();
 	}
 
+	/// <summary>Preferences kept in a file of the app's data folder (shared_prefs/NAME.xml, in Android's form): each read reads it, each commit writes it.</summary>
 	internal sealed class SharedPreferences : Java.Lang.Object, ISharedPreferences
 	{
-		readonly Dictionary<string, object> _values = new Dictionary<string, object>();
+		static readonly object _gate = new object();
+		readonly string _file;
+
+		public SharedPreferences(string file)
+		{
+			_file = file;
+		}
+
+		Dictionary<string, string> Read()
+			=> File.Exists(_file) ? XDocument.Load(_file).Root.Elements("string").ToDictionary(e => (string)e.Attribute("name"), e => e.Value) : new Dictionary<string, string>();
 
 		public bool Contains(string key)
 		{
-			lock (_values)
+			lock (_gate)
 			{
-				return _values.ContainsKey(key);
+				return Read().ContainsKey(key);
 			}
 		}
 
 		public string GetString(string key, string defValue)
 		{
-			lock (_values)
+			lock (_gate)
 			{
-				return _values.TryGetValue(key, out var value) && value is string text ? text : defValue;
+				return Read().TryGetValue(key, out var value) ? value : defValue;
 			}
 		}
 
@@ -53,7 +66,7 @@ namespace Android.Content
 		sealed class Editor : Java.Lang.Object, ISharedPreferencesEditor
 		{
 			readonly SharedPreferences _owner;
-			readonly List<Action<Dictionary<string, object>>> _changes = new List<Action<Dictionary<string, object>>>();
+			readonly List<Action<Dictionary<string, string>>> _changes = new List<Action<Dictionary<string, string>>>();
 
 			public Editor(SharedPreferences owner)
 			{
@@ -68,12 +81,16 @@ namespace Android.Content
 
 			public bool Commit()
 			{
-				lock (_owner._values)
+				lock (_gate)
 				{
+					var values = _owner.Read();
 					foreach (var change in _changes)
 					{
-						change(_owner._values);
+						change(values);
 					}
+					// Written aside, then moved in place: a reader never sees half a file.
+					new XDocument(new XElement("map", values.Select(v => new XElement("string", new XAttribute("name", v.Key), v.Value)))).Save(_owner._file + ".new");
+					File.Move(_owner._file + ".new", _owner._file, true);
 				}
 				_changes.Clear();
 				return true;

@@ -9,10 +9,12 @@ namespace Android.Content
 {
 	public abstract partial class Context : Java.Lang.Object
 	{
+		public const string AlarmService = "alarm";
 		public const string ConnectivityService = "connectivity";
 		public const string DownloadService = "download";
 		public const string KeyguardService = "keyguard";
 		public const string FingerprintService = "fingerprint";
+		public const string NotificationService = "notification";
 
 		protected Context()
 		{
@@ -57,7 +59,6 @@ namespace Android.Content
 	public class ContextWrapper : Context
 	{
 		static readonly object _gate = new object();
-		static readonly Dictionary<string, ISharedPreferences> _preferences = new Dictionary<string, ISharedPreferences>();
 		static readonly List<(BroadcastReceiver receiver, IntentFilter filter)> _receivers = new List<(BroadcastReceiver, IntentFilter)>();
 		static readonly Dictionary<string, Java.Lang.Object> _services = new Dictionary<string, Java.Lang.Object>();
 		static ContentResolver _contentResolver;
@@ -150,6 +151,8 @@ namespace Android.Content
 		{
 			switch (name)
 			{
+				case AlarmService:
+					return new Android.App.AlarmManager();
 				case ConnectivityService:
 					return new Android.Net.ConnectivityManager();
 				case DownloadService:
@@ -158,6 +161,8 @@ namespace Android.Content
 					return new Android.Hardware.Fingerprints.FingerprintManager();
 				case KeyguardService:
 					return new Android.App.KeyguardManager();
+				case NotificationService:
+					return new Android.App.NotificationManager();
 				default:
 					return null;
 			}
@@ -173,16 +178,7 @@ namespace Android.Content
 		}
 
 		public override ISharedPreferences GetSharedPreferences(string name, FileCreationMode mode)
-		{
-			lock (_gate)
-			{
-				if (!_preferences.TryGetValue(name, out var preferences))
-				{
-					_preferences[name] = preferences = new SharedPreferences();
-				}
-				return preferences;
-			}
-		}
+			=> new SharedPreferences(System.IO.Path.Combine(Folder("shared_prefs").Path, name + ".xml"));
 
 		public override Android.Content.PM.Permission CheckSelfPermission(string permission)
 			=> Android.Content.PM.Permission.Granted;

@@ -45,6 +45,14 @@ namespace Android.Content
 			Data = uri;
 		}
 
+		/// <summary>An explicit intent for a class of the app (a receiver).</summary>
+		public Intent(Context packageContext, Type type)
+		{
+			Class = type;
+		}
+
+		internal Type Class { get; }
+
 		public string Action { get; set; }
 
 		public Android.Net.Uri Data { get; set; }
@@ -73,6 +81,12 @@ namespace Android.Content
 			return this;
 		}
 
+		public Intent PutExtra(string name, int value)
+		{
+			_extras.Put(name, value);
+			return this;
+		}
+
 		public Intent PutExtra(string name, string[] value)
 		{
 			_extras.Put(name, value);
@@ -92,6 +106,8 @@ namespace Android.Content
 		}
 
 		public string GetStringExtra(string name) => _extras.GetString(name);
+
+		public int GetIntExtra(string name, int defaultValue) => _extras.Get(name) is int value ? value : defaultValue;
 
 		public static Intent CreateChooser(Intent target, string title)
 		{

@@ -19,6 +19,8 @@ namespace Android.OS
 
 		internal object Get(string key) => _values.TryGetValue(key, out var value) ? value : null;
 
+		internal IEnumerable<KeyValuePair<string, object>> All => _values;
+
 		public void PutString(string key, string value) => _values[key] = value;
 
 		public string GetString(string key) => Get(key) as string;
