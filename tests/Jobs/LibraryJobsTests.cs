@@ -25,22 +25,20 @@ using Xunit;
 namespace Tests.Jobs
 {
 	/// <summary>
-	/// The library jobs of a signed-in student: downloads, the library's tabs, resume, levels and the video page. The
-	/// download itself starts at the download service: the page's Download command first pings a public web site to
-	/// learn whether the device is online, which a machine without internet never reaches.
+	/// The library jobs of a signed-in student: downloads from the lesson page's buttons, the library's tabs, resume,
+	/// levels and the video page.
 	/// </summary>
 	[Collection("App")]
 	public class LibraryJobsTests
 	{
-		private static readonly string Video = Path.Combine(FileHelper.GetVideoDownloadsPath(), "lesson-101-high.mp4");
+		/// <summary>Where the app keeps the lesson's video (its documents folder, on the device of the test).</summary>
+		private static string Video => Path.Combine(FileHelper.GetVideoDownloadsPath(), "lesson-101-high.mp4");
 
-		/// <summary>Starts signed in, without the downloads of other runs; every dialog is answered OK.</summary>
-		private static async Task<AppHost> Start()
+		/// <summary>Starts signed in, on a new device (no downloads of other runs); every dialog is answered OK.</summary>
+		private static AppHost Start()
 		{
 			var app = AppHost.Start(link: Link);
 			app.WaitForPage<MainPage>();
-			await app.Container.Resolve<IDownloadService>().ClearAllDownloads.Execute(CancellationToken.None);
-			File.Delete(Video);
 			MessageDialog.Answer = dialog => dialog.Commands.First(c => Equals(c.Id, MessageDialogResult.Ok));
 			return app;
 		}
@@ -55,15 +53,17 @@ namespace Tests.Jobs
 		private static Task<bool> Shows(AppHost app, string name, object value) => Task.FromResult(Equals(Value(app, name), value));
 
 		[Fact]
-		public async Task A_downloaded_lesson_shows_as_downloaded_and_its_video_is_stored()
+		public async Task A_lesson_downloaded_from_its_page_shows_as_downloaded_and_its_video_is_stored_on_the_device()
 		{
-			using (var app = await Start())
+			using (var app = Start())
 			{
-				var download = await StartDownload(app, "lesson-101");
 				await OpenLesson(app, "lesson-101");
 
-				await download;
-				await Until(() => Shows(app, "DownloadProgress", 1d));
+				await app.Tap("Download");
+
+				await Until(() => Shows(app, "DownloadStatus", TransferState.Completed));
+				Assert.Equal(1d, Value(app, "DownloadProgress"));
+				Assert.StartsWith(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), Video);
 				Assert.Equal(File.ReadAllBytes(Path.Combine(AppContext.BaseDirectory, "LessonServerData", "assets", "lesson-101-high.mp4")), File.ReadAllBytes(Video));
 			}
 		}
@@ -71,14 +71,14 @@ namespace Tests.Jobs
 		[Fact]
 		public async Task A_download_in_progress_can_be_cancelled()
 		{
-			using (var app = await Start())
+			using (var app = Start())
 			{
 				app.Server.HoldAssets = true;
-				var download = await StartDownload(app, "lesson-101");
 				await OpenLesson(app, "lesson-101");
+				var download = app.Tap("Download");
 				await Until(() => Shows(app, "DownloadStatus", TransferState.Downloading));
 
-				await Active(app, null, "RemoveDownload");
+				await app.Tap("RemoveDownload");
 
 				await Until(() => Shows(app, "DownloadStatus", TransferState.NotStarted));
 				app.Server.HoldAssets = false;
@@ -89,15 +89,16 @@ namespace Tests.Jobs
 		}
 
 		[Fact]
-		public async Task Removing_a_download_deletes_its_video()
+		public async Task Removing_a_finished_download_deletes_its_video()
 		{
-			using (var app = await Start())
+			using (var app = Start())
 			{
-				await await StartDownload(app, "lesson-101");
 				await OpenLesson(app, "lesson-101");
-				await Until(() => Shows(app, "DownloadProgress", 1d));
+				await app.Tap("Download");
+				// Finished: the remove button asks to delete it, not to cancel it.
+				await Until(() => Shows(app, "DownloadStatus", TransferState.Completed));
 
-				await Active(app, null, "RemoveDownload");
+				await app.Tap("RemoveDownload");
 
 				await Until(() => Shows(app, "DownloadStatus", TransferState.NotStarted));
 				Assert.False(File.Exists(Video));
@@ -107,7 +108,7 @@ namespace Tests.Jobs
 		[Fact]
 		public async Task The_library_lists_the_bookmarked_and_the_downloaded_lessons()
 		{
-			using (var app = await Start())
+			using (var app = Start())
 			{
 				app.WaitForPage<MainPage>();
 				var bookmarks = app.Container.Resolve<IBookmarkService>();
@@ -138,7 +139,7 @@ namespace Tests.Jobs
 		[Fact]
 		public async Task The_main_page_resumes_the_lesson_in_progress_and_filters_by_level()
 		{
-			using (var app = await Start())
+			using (var app = Start())
 			{
 				await app.Container.Resolve<IPersistenceService>().ClearProgress.Execute(CancellationToken.None);
 				await OpenActivity(app, "lesson-101", "act-101-reading");
@@ -169,7 +170,7 @@ namespace Tests.Jobs
 		[Fact]
 		public async Task The_video_page_plays_the_lesson_video_with_its_transcript()
 		{
-			using (var app = await Start())
+			using (var app = Start())
 			{
 				await OpenLesson(app, "lesson-101");
 				await app.Execute("ShowActivity", (await Activities(app)).OfType<LessonVideoViewModel>().Single());

@@ -1,7 +1,7 @@
 // Stand-in for the lesson server that the app's endpoints call (UserEndpoint, ContentEndpoint, LocationEndpoint,
 // AssetsEndpoint): a small HTTP server on 127.0.0.1 that serves the lessons, accounts and placeholder files of its
-// data folder, signs tokens in the JWT form the client decodes, keeps the profiles it is sent in memory, and answers
-// 412 (Precondition Failed) to every API call while the forced update is switched on.
+// data folder, signs tokens in the JWT form the client decodes, keeps the profiles it is sent in memory, answers the
+// app's network check (GET /), and answers 412 (Precondition Failed) to every API call while the forced update is on.
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
@@ -198,6 +198,11 @@ namespace StandIns
 			{
 				ForceUpdate = method != "DELETE";
 				return Json(200, new JsonObject { ["forceUpdate"] = ForceUpdate });
+			}
+			if (route == "" && method == "GET")
+			{
+				// The app's network check (README): an answer tells it that the network is there.
+				return new Reply(200, "text/plain; charset=utf-8", Array.Empty<byte>());
 			}
 			if (path[0] == "assets" && path.Length == 2 && method == "GET")
 			{

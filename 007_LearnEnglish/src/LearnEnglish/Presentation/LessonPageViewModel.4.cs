@@ -37,13 +37,15 @@ namespace LearnEnglish.Presentation
 				.Select(p => p.Progress)
 			, nameof(DownloadProgress));
 
-			// Pending, Downloading and Completed all collapse to Downloading, so the remove action
-			// treats a finished download as active. Aborted stays distinct, and every other state
-			// reads as NotStarted.
+			// Pending and Downloading collapse to Downloading, so the remove action cancels an
+			// active download; Completed and Aborted stay distinct, and every other state reads as
+			// NotStarted.
 			DownloadStatus = GetFeed(() => _downloadService.Invoke().Progress
 				.With(DownloadableAsset) // Subscribe to the DownloadableAsset feed so that we are actually "reading" the download state even if we don't display anything about the asset
-				.Select(p => p.State == TransferState.Pending || p.State == TransferState.Downloading || p.State == TransferState.Completed
+				.Select(p => p.State == TransferState.Pending || p.State == TransferState.Downloading
 					? TransferState.Downloading
+					: p.State == TransferState.Completed
+					? TransferState.Completed
 					: p.State == TransferState.Aborted
 					? TransferState.Aborted
 					: TransferState.NotStarted

@@ -364,8 +364,8 @@ namespace Umbrella.Modules.Application
 			);
 
 
-			// inject checker implem
-			container.Register<Umbrella.Environment.Network.INetworkService>(c => new Umbrella.Environment.Network.NetworkService(false, null, "https://www.baidu.com"));
+			// inject checker implem; the setting LEARNENGLISH_SERVER (README), when set, points its request at that server
+			container.Register<Umbrella.Environment.Network.INetworkService>(c => new Umbrella.Environment.Network.NetworkService(false, null, global::System.Environment.GetEnvironmentVariable("LEARNENGLISH_SERVER") ?? "https://www.baidu.com"));
 
 			// The configuration reads its environment from the diagnostics settings at call time,
 			// so changing the diagnostics environment changes which endpoints are built.
