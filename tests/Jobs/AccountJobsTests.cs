@@ -113,10 +113,10 @@ namespace Tests.Jobs
 			using (var app = AppHost.Start(link: Link))
 			{
 				app.WaitForPage<MainPage>();
-				var lesson = (await Avvm<LearnEnglish.Presentation.LessonItemViewModel[]>(app, "Lessons")).First();
+				await Items<LearnEnglish.Presentation.LessonItemViewModel>(app);
 				app.Server.ForceUpdate = true;
 
-				await app.Execute("ShowLesson", lesson);
+				await app.TapItem<LearnEnglish.Presentation.LessonItemViewModel>(_ => true);
 
 				app.WaitForPage<ForceUpdatePage>();
 			}

@@ -17,6 +17,7 @@ using velneNex.Umbrella.Views.Extensions;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml.Media;
+using static Tests.Jobs.AppHost;
 using static Tests.Jobs.Steps;
 using Xunit;
 
@@ -52,18 +53,6 @@ namespace Tests.Jobs
 		private static Task Sees(AppHost app, object root, params string[] htmls)
 			=> app.Until(() => htmls.All(html => app.Elements(root).OfType<TextBlock>().Any(t => Visible(t) && t.Text?.Contains(Regex.Replace(html, "<[^>]*>", ""), StringComparison.OrdinalIgnoreCase) == true)) ? app : null,
 				$"{app.Page?.GetType().Name} does not show {string.Join(", ", htmls)}.");
-
-		private static bool Visible(DependencyObject element)
-		{
-			for (; element != null; element = VisualTreeHelper.GetParent(element))
-			{
-				if ((element as UIElement)?.Visibility == Visibility.Collapsed)
-				{
-					return false;
-				}
-			}
-			return true;
-		}
 
 		private static Task<QuestionFeedback> Feedback(AppHost app)
 			=> app.Until(() => app.Elements().OfType<QuestionFeedback>().FirstOrDefault(), $"{app.Page?.GetType().Name} has no feedback.");
@@ -154,7 +143,7 @@ namespace Tests.Jobs
 
 				await app.Tap("BackToLesson");
 				app.WaitForPage<LessonPage>();
-				await app.Execute("ShowActivity", (await Activities(app)).OfType<LessonActivityViewModel>().Single(a => a.Activity.Id == "act-101-reading"));
+				await app.TapItem<LessonActivityViewModel>(a => a.Activity.Id == "act-101-reading");
 				app.WaitForPage<ReadingPage>();
 				await Progress(app, ProgressStatus.Completed);
 			}

@@ -224,9 +224,25 @@ namespace Tests.Jobs
 			Umbrella.View.Extensions.ActiveButtonBaseBehavior.CommandProperty,
 		};
 
-		/// <summary>The element of the shown page (or of the given root) whose command is bound to [name] (or, in a list's item, to Parent[name]).</summary>
+		/// <summary>
+		/// The element of the shown page (or of the given root) whose command is bound to [name] (or, in a list's item, to Parent[name]);
+		/// one that the user sees before one that is collapsed.
+		/// </summary>
 		public Task<ButtonBase> Find(string name, object root = null)
-			=> Until(() => Elements(root).OfType<ButtonBase>().FirstOrDefault(b => _commandProperties.Any(p => BoundPath(b, p) is string path && (path == $"[{name}]" || path == $"Parent[{name}]"))), $"Nothing on {Page?.GetType().Name} is bound to [{name}].");
+			=> Until(() => Elements(root).OfType<ButtonBase>().Where(b => _commandProperties.Any(p => BoundPath(b, p) is string path && (path == $"[{name}]" || path == $"Parent[{name}]"))).OrderBy(b => !Visible(b)).FirstOrDefault(), $"Nothing on {Page?.GetType().Name} is bound to [{name}].");
+
+		/// <summary>Whether the user sees the element: neither it nor an element holding it is collapsed.</summary>
+		public static bool Visible(DependencyObject element)
+		{
+			for (; element != null; element = Windows.UI.Xaml.Media.VisualTreeHelper.GetParent(element))
+			{
+				if ((element as UIElement)?.Visibility == Visibility.Collapsed)
+				{
+					return false;
+				}
+			}
+			return true;
+		}
 
 		/// <summary>Taps the element that the page binds to the command [name], as the user does, and waits until what it started has run.</summary>
 		public async Task Tap(string name, object root = null)

@@ -3,11 +3,13 @@ using System.Linq;
 using System.Reactive.Linq;
 using System.Threading;
 using System.Threading.Tasks;
+using Android.Views;
 using LearnEnglish.Business;
 using LearnEnglish.Client;
 using LearnEnglish.Presentation;
 using LearnEnglish.Views.Content;
 using LearnEnglish.Views.Content.Activities;
+using LearnEnglish.Views.Controls;
 using velneNex.Umbrella.Patterns.Feeds;
 using velneNex.Umbrella.Presentation.ActiveCommands;
 using velneNex.Umbrella.Presentation.Light;
@@ -64,17 +66,38 @@ namespace Tests.Jobs
 		{
 			using (var app = AppHost.Start(link: Link))
 			{
-				app.WaitForPage<MainPage>();
-				var lesson = (await Avvm<LessonItemViewModel[]>(app, "Lessons")).Single(l => l.Lesson.Id == "lesson-102").Lesson;
-				var bookmarking = (ViewModelBase)await app.OnUiThread(() => ((ViewModelBase)app.ViewModel)["BookmarkingViewModel"]);
 				var bookmarks = app.Container.Resolve<IPersistenceService>().Bookmarks.Get;
+				await OpenLesson(app, "lesson-102");
 
-				await Active(app, bookmarking, "Bookmark", lesson);
+				await app.Tap("Bookmark");
 				await Until(async () => (await bookmarks.ToTask(CancellationToken.None))?.Contains("lesson-102") == true);
 
-				await Active(app, bookmarking, "RemoveBookmark", lesson);
+				await app.Tap("Unbookmark");
 				await Until(async () => (await bookmarks.ToTask(CancellationToken.None))?.Contains("lesson-102") == false);
 			}
+		}
+
+		/// <summary>
+		/// Drags a line of the reorder list to the height given (in pixels), as the user does: a touch goes down on the line,
+		/// moves and comes up. The lines lie one under the other as the screen shows them (the stand-in lays nothing out).
+		/// </summary>
+		private static async Task Drag(AppHost app, int line, float toY)
+		{
+			var list = await app.Until(() => app.Elements().OfType<DragDropListView>().FirstOrDefault(l => app.Elements(l).OfType<ContentPresenter>().Any(c => c.Content is ReorderItemViewModel)), "The reorder page shows no lines.");
+			await app.OnUiThread(() =>
+			{
+				var (lines, width, height, scale) = (app.Elements(list).OfType<ContentPresenter>().Where(c => c.Content is ReorderItemViewModel).ToArray(), 300, 40, Uno.UI.ViewHelper.Scale);
+				for (var i = 0; i < lines.Length; i++)
+				{
+					lines[i].SetActualSize(new Windows.Foundation.Size(width, height));
+					lines[i].Layout(0, (int)(i * height * scale), (int)(width * scale), (int)((i + 1) * height * scale));
+				}
+				foreach (var (action, y) in new[] { (MotionEventActions.Down, (line + 0.5f) * height * scale), (MotionEventActions.Move, toY), (MotionEventActions.Up, toY) })
+				{
+					list.DispatchTouchEvent(MotionEvent.Obtain(0, 0, action, width * scale / 2, y, 0));
+				}
+				return true;
+			});
 		}
 
 		[Fact]
@@ -85,14 +108,12 @@ namespace Tests.Jobs
 				await app.Container.Resolve<IPersistenceService>().ClearProgress.Execute(CancellationToken.None);
 				await OpenActivity(app, "lesson-101", "act-101-order");
 				app.WaitForPage<ReorderPage>();
-				ReorderItemViewModel[] items = null;
-				await Until(() => Task.FromResult((items = Value(app, "OrderingItems") as ReorderItemViewModel[]) != null));
-				var ordered = items.OrderBy(i => i.Item.CorrectOrder).ToArray();
 
-				await Active(app, null, "OrderChanged", ordered.Reverse().Cast<object>().ToArray());
+				// The lines first show in the right order: the first one is dragged below the last, then back to the top.
+				await Drag(app, 0, 10000);
 				await Until(() => Task.FromResult((Value(app, "ActivityProgress") as int[])?[0] == (int)ProgressStatus.ToReview));
 
-				await Active(app, null, "OrderChanged", ordered.Cast<object>().ToArray());
+				await Drag(app, 2, -10000);
 				await Until(() => Task.FromResult((Value(app, "ActivityProgress") as int[])?[0] == (int)ProgressStatus.OK));
 			}
 		}

@@ -142,9 +142,9 @@ namespace Tests.Jobs
 				await app.Container.Resolve<IPersistenceService>().ClearProgress.Execute(CancellationToken.None);
 				await OpenActivity(app, "lesson-101", "act-101-choice");
 				app.WaitForPage<SingleAnswerPage>();
-				await app.Execute("BackToLesson");
+				await app.Tap("BackToLesson");
 				app.WaitForPage<LessonPage>();
-				await app.Execute("NavigateBack");
+				await app.Tap("NavigateBack");
 				app.WaitForPage<MainPage>();
 				await Until(() => Task.FromResult((Value(app, "LastLesson") as LessonSummaryData)?.Id == "lesson-101"));
 				await OpenActivity(app, "lesson-101", "act-101-reading");
@@ -158,7 +158,7 @@ namespace Tests.Jobs
 				await app.Tap("NavigateToCurrentLesson");
 
 				Assert.Equal("act-101-reading", ((ActivityPageBaseViewModel)app.WaitForPage<ReadingPage>().DataContext).Activity.Id);
-				await app.Execute("BackToLesson");
+				await app.Tap("BackToLesson");
 				app.WaitForPage<LessonPage>();
 				await app.Tap("NavigateBack");
 				app.WaitForPage<MainPage>();

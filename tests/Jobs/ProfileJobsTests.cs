@@ -47,9 +47,10 @@ namespace Tests.Jobs
 				await progress.VideoProgress.Execute(None, (lesson, ProgressStatus.Completed));
 				await Until(async () => (await activity.Progress.ToTask(None)).Length == 4);
 
-				await app.Execute("NextActivity");
+				// The matrix is the lesson's last activity: its page shows the finish button, back to the lesson.
+				await app.Tap("BackToLesson");
 				await Until(() => Task.FromResult(Value(app, "SurveyDisplayed") is true));
-				await app.Execute("AnswerSurvey", lesson.Survey.Choices[0]);
+				await app.Tap("AnswerSurvey");
 
 				await Until(() => Task.FromResult(Preference(app, "surveys") == "survey-102"));
 				Assert.Equal(new[] { "survey-102" }, await app.Container.Resolve<IPersistenceService>().AnsweredSurveys.Get.ToTask(None));
@@ -66,10 +67,10 @@ namespace Tests.Jobs
 				await OpenProfile(app);
 				var saved = await app.Container.Resolve<ISettingsService>().DownloadQuality.Get.ToTask(None);
 
-				var picking = app.Execute("PickDownloadQuality");
+				var picking = app.Tap("PickDownloadQuality");
 				app.WaitForPage<ResolutionPage>();
 				var quality = ((VideoQuality[])Value(app, "Qualities")).First(q => q.Id != saved);
-				await app.Execute("SelectQuality", quality);
+				await app.TapItem<VideoQuality>(q => q == quality);
 				await picking;
 
 				app.WaitForPage<ProfilePage>();
@@ -111,7 +112,7 @@ namespace Tests.Jobs
 				await OpenProfile(app);
 				MessageDialog.Answer = dialog => dialog.Commands.Single(c => Equals(c.Id, MessageDialogResult.Accept));
 
-				await app.Execute("ClearProgress");
+				await app.Tap("ClearProgress");
 
 				await Until(async () => (await progress.Get.ToTask(None))?.IsEmpty != false);
 			}
@@ -125,7 +126,8 @@ namespace Tests.Jobs
 				await OpenProfile(app);
 				var before = Android.App.Device.Started.Count;
 
-				await app.Execute("ShowHelp");
+				await app.Tap("ShowHelp");
+				await Until(() => Task.FromResult(Android.App.Device.Started.Count > before));
 
 				var started = Android.App.Device.Started.Skip(before).Single();
 				Assert.Equal(Android.Content.Intent.ActionView, started.Action);
@@ -141,10 +143,9 @@ namespace Tests.Jobs
 				await app.Container.Resolve<IPersistenceService>().Bookmarks.Set.Execute(None, ImmutableList<string>.Empty);
 				app.WaitForPage<MainPage>();
 				await Until(() => Task.FromResult(Preference(app, "bookmarks") == ""));
-				var lesson = (await Avvm<LessonItemViewModel[]>(app, "Lessons")).Single(l => l.Lesson.Id == "lesson-102").Lesson;
-				var bookmarking = (ViewModelBase)Value(app, "BookmarkingViewModel");
+				await OpenLesson(app, "lesson-102");
 
-				await Active(app, bookmarking, "Bookmark", lesson);
+				await app.Tap("Bookmark");
 
 				await Until(() => Task.FromResult(Preference(app, "bookmarks") == "lesson-102"));
 			}
@@ -156,7 +157,7 @@ namespace Tests.Jobs
 			using (var app = AppHost.Start(link: Link))
 			{
 				await OpenProfile(app);
-				await app.Execute("NavigateToAbout");
+				await app.Tap("NavigateToAbout");
 				app.WaitForPage<AboutPage>();
 				var before = Android.App.Device.Started.Count;
 				var links = await app.OnUiThread(() => app.Elements().OfType<Windows.UI.Xaml.Controls.TextBlock>().SelectMany(t => t.Inlines).OfType<Windows.UI.Xaml.Documents.Hyperlink>().ToArray());
@@ -168,7 +169,7 @@ namespace Tests.Jobs
 					new[] { "http://www.publisher.example/region", "http://www.learning-publisher.example/", "http://www.publisher.example", "https://apps.ted.com/", "https://www.ted.com/" },
 					Android.App.Device.Started.Skip(before).Select(i => i.Action == Android.Content.Intent.ActionView ? i.Data.ToString() : null));
 
-				await app.Execute("NavigateToCredits");
+				await app.Tap("NavigateToCredits");
 				app.WaitForPage<CreditsPage>();
 				var credits = await Avvm<CreditsData[]>(app, "Credits");
 
@@ -189,7 +190,8 @@ namespace Tests.Jobs
 				try
 				{
 					await OpenProfile(app);
-					await app.Execute("NavigateToDiagnostics");
+					// The profile page's diagnostics button stays collapsed: no view model attaches the [IsDiagnosticsEnabled] that shows it.
+					await app.Tap("NavigateToDiagnostics");
 					var diagnostics = app.WaitForPage<DiagnosticsPage>().DataContext;
 					var selected = (State<ConfigurationType>)diagnostics.GetType().GetProperty("SelectedEnvironment", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).GetValue(diagnostics);
 					await Until(async () => await selected.Get.ToTask(None) == original);
@@ -197,9 +199,9 @@ namespace Tests.Jobs
 					await Task.Delay(1000);
 					MessageDialog.Answer = dialog => dialog.Commands.Single(c => Equals(c.Id, MessageDialogResult.OK));
 
-					var picking = app.Execute("PickEnvironment");
+					var picking = app.Tap("PickEnvironment");
 					app.WaitForPage<EnvironmentPage>();
-					await app.Execute("SelectEnvironment", chosen);
+					await app.TapItem<ConfigurationType>(e => e == chosen);
 					await picking;
 
 					app.WaitForPage<LandingPage>();
@@ -216,7 +218,7 @@ namespace Tests.Jobs
 		private static async Task<ProfilePage> OpenProfile(AppHost app)
 		{
 			app.WaitForPage<MainPage>();
-			await app.Execute("NavigateToProfile");
+			await app.Tap("NavigateToProfile");
 			return app.WaitForPage<ProfilePage>();
 		}
 

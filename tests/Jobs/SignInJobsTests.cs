@@ -79,11 +79,11 @@ namespace Tests.Jobs
 			using (var app = AppHost.Start(link: Steps.Link))
 			{
 				app.WaitForPage<MainPage>();
-				await app.Execute("NavigateToProfile");
+				await app.Tap("NavigateToProfile");
 				app.WaitForPage<ProfilePage>();
 				MessageDialog.Answer = dialog => dialog.Commands.Single(c => Equals(c.Id, MessageDialogResult.Accept));
 
-				await app.Execute("Logout");
+				await app.Tap("Logout");
 
 				app.WaitForPage<LandingPage>();
 			}

@@ -5,7 +5,6 @@ using System.Reactive.Linq;
 using System.Threading.Tasks;
 using LearnEnglish.Presentation;
 using LearnEnglish.Views.Content;
-using velneNex.Umbrella.Presentation.ActiveCommands;
 using velneNex.Umbrella.Presentation.Light;
 using velneNex.Umbrella.Presentation.Light.Extensions;
 using Windows.UI.Xaml.Controls.Primitives;
@@ -47,13 +46,6 @@ namespace Tests.Jobs
 			await Until(async () => (avvm = await app.OnUiThread(() => ((ViewModelBase)app.ViewModel)[name] as IAsyncValueViewModel<T>)) != null);
 			avvm.ViewInitialized();
 			return await avvm.FullState.Select(s => s.ValueContext?.Value).OfType<T>().FirstAsync().Timeout(AppHost.Timeout).ObserveOn(TaskPoolScheduler.Default);
-		}
-
-		/// <summary>Runs an active command of the view model (the page's when none is given) and checks that it succeeded.</summary>
-		public static async Task Active(AppHost app, ViewModelBase viewModel, string name, object parameter = null)
-		{
-			var execution = await app.OnUiThread(() => ((IActiveCommand)(viewModel ?? (ViewModelBase)app.ViewModel)[name]).StartExecute(parameter));
-			Assert.Equal(ActiveCommandResult.Successful, await execution.ExecutionTask.WaitAsync(AppHost.Timeout));
 		}
 
 		public static object Value(AppHost app, string name)
