@@ -25,9 +25,13 @@ namespace LearnEnglish.Presentation
 		{
 			var item = create();
 			((IViewModelExtensionProvider)parent).ApplyExtensions(item);
-			item.ServiceLocator = parent.ServiceLocator;
+			// A parent still being built (its feeds run from its constructor) has no services yet: it has them once it has its view.
+			if (parent.ServiceLocator != null)
+			{
+				item.ServiceLocator = parent.ServiceLocator;
+			}
 			item.DisposeWith(parent.Subscriptions);
-			parent.View.ContinueWith(view => item.SetView(view.Result), CancellationToken.None, TaskContinuationOptions.OnlyOnRanToCompletion, TaskScheduler.Default);
+			parent.View.ContinueWith(view => { item.ServiceLocator ??= parent.ServiceLocator; item.SetView(view.Result); }, CancellationToken.None, TaskContinuationOptions.OnlyOnRanToCompletion, TaskScheduler.Default);
 			return item;
 		}
 
