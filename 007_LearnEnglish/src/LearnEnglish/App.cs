@@ -11,6 +11,8 @@ using Android.Widget;
 using Android.OS;
 using Uno.Extensions;
 using System.Reactive.Concurrency;
+using System.Reactive.Linq;
+using System.Reactive.Threading.Tasks;
 using System.Threading;
 using LearnEnglish.Services;
 using LearnEnglish.Presentation;
@@ -100,6 +102,9 @@ namespace LearnEnglish
 				if (uri.Host.Equals("login", StringComparison.OrdinalIgnoreCase))
 				{
 					var _navigationController = Umbrella.Modules.Application.ApplicationInitializer.Container.Resolve<Umbrella.Navigation.Presentation.INavigationController>();
+					// The app's first navigation (the landing page when signed out, else the main page) clears the history too:
+					// the login page comes after it, else it would clear the login page and cancel the link's sign-in.
+					await _navigationController.ObserveNavigation().FirstAsync().ToTask(ct);
 					// Navigation history is cleared so back cannot return to screens that were
 					// open before the login link.
 					await _navigationController.NavigateToAndClearAsync(ct, () => new LearnEnglish.Presentation.LoginPageViewModel(uri));
