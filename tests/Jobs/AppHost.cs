@@ -56,6 +56,8 @@ namespace Tests.Jobs
 			{
 				_device = Directory.CreateTempSubdirectory("learnenglish-device-").FullName;
 				Environment.SetEnvironmentVariable("XDG_DATA_HOME", _device);
+				// The app's documents (its downloaded assets and videos): on Android, a folder of the app's own.
+				Environment.SetEnvironmentVariable("XDG_DOCUMENTS_DIR", Directory.CreateDirectory(Path.Combine(_device, "Documents")).FullName);
 			}
 			if (!keepSignIn && File.Exists(AuthData))
 			{

@@ -33,7 +33,7 @@ namespace Tests.Jobs
 	[Collection("App")]
 	public class LibraryJobsTests
 	{
-		private static readonly string Video = Path.Combine(FileHelper.GetVideoDownloadsPath(), "lesson-101-high.mp4");
+		private static string Video => Path.Combine(FileHelper.GetVideoDownloadsPath(), "lesson-101-high.mp4");
 
 		/// <summary>Starts signed in, without the downloads of other runs; every dialog is answered OK.</summary>
 		private static async Task<AppHost> Start()
