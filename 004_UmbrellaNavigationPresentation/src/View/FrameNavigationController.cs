@@ -79,7 +79,8 @@ namespace Umbrella.Navigation.View
 					await OnDispatcher(() => { _frame.BackStack.Clear(); return true; });
 				}
 				_stack = _stack.Add(new Entry(request, viewModel, page));
-				Release(left);
+				// Disposed on the dispatcher, after what the page left queued there (the audio page stops its players through its view model).
+				await OnDispatcher(() => { Release(left); return true; });
 
 				return page;
 			});
@@ -106,7 +107,7 @@ namespace Umbrella.Navigation.View
 				});
 
 				_stack = _stack.RemoveAt(_stack.Count - 1);
-				Release(new[] { left });
+				await OnDispatcher(() => { Release(new[] { left }); return true; });
 
 				return page;
 			});
@@ -127,7 +128,7 @@ namespace Umbrella.Navigation.View
 				});
 
 				_stack = _stack.RemoveAt(_stack.Count - 2);
-				Release(new[] { removed });
+				await OnDispatcher(() => { Release(new[] { removed }); return true; });
 
 				return page;
 			});
