@@ -63,7 +63,8 @@ namespace Umbrella.Navigation.Feeds
 			{
 				return await picker.Pick<TValue>(
 					ct,
-					(ct2, _) => Task.CompletedTask,
+					// The state has the picked value before the pick ends: what follows the pick reads it at once.
+					(ct2, value) => state.Set.Execute(ct2, value),
 					ct2 => Task.CompletedTask,
 					new[] { new KeyValuePair<string, object>(StateParameter, pickerState) });
 			}
