@@ -186,7 +186,11 @@ namespace Tests.Jobs
 				Lesson lesson = null;
 				await Until(() => Task.FromResult((lesson = Value(app, "FormattedLesson") as Lesson) != null));
 
-				await app.OnUiThread(() => ((ViewModelBase)page.DataContext)["IsPlaying"] = true);
+				// The user taps the play button of the video player once it shows the lesson's video.
+				var play = await app.Until(() => app.Elements(page).OfType<LearnEnglish.Views.Controls.VideoPlayer>().FirstOrDefault(p => p.Source != null) is { } player
+					? app.Elements(player).OfType<Windows.UI.Xaml.Controls.Button>().FirstOrDefault(b => b.Name == "PART_PlayButton" && AppHost.Visible(b))
+					: null, "The video player shows no play button.");
+				await app.OnUiThread(() => { play.PerformClick(); return true; });
 
 				await Until(() => Task.FromResult(CrossMediaManager.Current.State == MediaPlayerState.Playing));
 				// Play() without a source gives back the item the player holds.
