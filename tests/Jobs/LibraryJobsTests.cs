@@ -134,6 +134,40 @@ namespace Tests.Jobs
 			}
 		}
 
+		/// <summary>Waits until a text block of the element that the user sees shows the text.</summary>
+		private static Task<Windows.UI.Xaml.Controls.TextBlock> ShowsText(AppHost app, object root, string text)
+			=> app.Until(() => app.Elements(root).OfType<Windows.UI.Xaml.Controls.TextBlock>().FirstOrDefault(t => t.Text == text && AppHost.Visible(t)), $"{root.GetType().Name} does not show \"{text}\".");
+
+		[Fact]
+		public async Task The_empty_library_shows_its_empty_texts_and_again_once_the_last_bookmark_is_removed()
+		{
+			using (var app = Start())
+			{
+				await app.Tap("NavigateToLibrary");
+				app.WaitForPage<LibraryPage>();
+
+				await ShowsText(app, await app.OnUiThread(() => app.Elements().OfType<LibraryBookmarksContent>().Single()), "No bookmarked lessons");
+				await app.Tap("ShowDownloaded");
+				await ShowsText(app, await app.OnUiThread(() => app.Elements().OfType<LibraryDownloadsContent>().Single()), "No downloaded lessons");
+
+				await app.OnUiThread(() => Windows.UI.Core.SystemNavigationManager.GetForCurrentView().RaiseBackRequested());
+				await OpenLesson(app, "lesson-102");
+				await app.Tap("Bookmark");
+				await app.Tap("NavigateBack");
+				app.WaitForPage<MainPage>();
+				await app.Tap("NavigateToLibrary");
+				app.WaitForPage<LibraryPage>();
+				var bookmarked = await app.OnUiThread(() => app.Elements().OfType<LibraryBookmarksContent>().Single());
+				await app.TapItem<LessonItemViewModel>(l => l.Lesson.Id == "lesson-102", bookmarked);
+				app.WaitForPage<LessonPage>();
+				await app.Tap("Unbookmark");
+				await app.Tap("NavigateBack");
+				app.WaitForPage<LibraryPage>();
+
+				await ShowsText(app, await app.OnUiThread(() => app.Elements().OfType<LibraryBookmarksContent>().Single()), "No bookmarked lessons");
+			}
+		}
+
 		[Fact]
 		public async Task The_main_page_resumes_the_lesson_in_progress_and_filters_by_level()
 		{

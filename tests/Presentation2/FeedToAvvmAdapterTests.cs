@@ -86,5 +86,24 @@ namespace Tests.Presentation2
 			avvm.Dispose();
 			Assert.True(second.IsDisposed);
 		}
+
+		[Fact]
+		public void A_finished_value_is_the_result_no_value_is_empty_and_an_error_fails()
+		{
+			var source = new Subject<Data>();
+			var feed = new Store().FeedFromObservable(() => source).Where(data => data != null);
+			using var avvm = new FeedToAvvmAdapter<Data>(feed, "avvm", Scheduler.Immediate);
+			using var log = new StateLog(avvm);
+			avvm.ViewInitialized();
+			var value = new Data();
+			var error = new InvalidOperationException();
+
+			source.OnNext(value);
+			log.WaitFor(s => s.State == AsyncValueDataState.Result && s.ValueContext?.Value == value);
+			source.OnNext(null);
+			log.WaitFor(s => s.State == AsyncValueDataState.Empty && s.ValueContext == null && s.Error == null);
+			source.OnError(error);
+			log.WaitFor(s => s.State == AsyncValueDataState.Fail && s.Error == error);
+		}
 	}
 }

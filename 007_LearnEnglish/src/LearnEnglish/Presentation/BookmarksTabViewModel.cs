@@ -55,8 +55,7 @@ namespace LearnEnglish.Presentation
 
 		/// <summary>
 		/// Only non-empty results are passed on: an empty or null bookmark array is filtered out,
-		/// so the list keeps its last items instead of being cleared when the last bookmark goes
-		/// away.
+		/// so the list shows its empty text, also when the last bookmark goes away.
 		/// </summary>
 		private CollectionFeed<LessonItemViewModel> Lessons { get; }
 			= GetCollectionFeed<LessonItemViewModel>(that => that

@@ -60,9 +60,8 @@ namespace LearnEnglish.Presentation
 		}
 
 		/// <summary>
-		/// Empty or null lesson arrays are filtered out, so the list keeps its last non-empty value
-		/// instead of clearing; KeepExisting also keeps existing item view models when the feed
-		/// refreshes.
+		/// Empty or null lesson arrays are filtered out, so the list shows its empty text;
+		/// KeepExisting keeps existing item view models when the feed refreshes.
 		/// </summary>
 		private CollectionFeed<LessonItemViewModel> Lessons { get; } = GetCollectionFeed(that => that
 			.DownloadedLessons

@@ -81,8 +81,7 @@ namespace LearnEnglish.Presentation
         /// <summary>
         /// Lessons of this level only, ordered by SpeakersNames with ordinal-free default string
         /// comparison. Null summary snapshots are dropped, and a level with no lessons yields no
-        /// value at all rather than an empty array, so the list keeps its previous state instead of
-        /// showing empty.
+        /// value at all rather than an empty array, so the page shows its empty text.
         /// </summary>
         private Feed<LessonItemViewModel[]> Lessons { get; } = GetFeed(that => that
             ._lessonService()

@@ -227,10 +227,10 @@ namespace velneNex.Umbrella.Presentation.Feeds
 
 								// Example: the first transient notification with a new success
 								// gives Refetch; a later one without success also gives Refetch. A
-								// non-transient error gives Fail.
+								// non-transient error gives Fail, and neither value nor error Empty.
 								var outputState = notifIsCurrentAndHasSuccess ?
 									(isWaitingForFirstValue ? AsyncValueDataState.Fetch : AsyncValueDataState.Refetch)
-									: (notifIsNewAndHasSuccess ? AsyncValueDataState.Result : AsyncValueDataState.Fail)
+									: (notifIsNewAndHasSuccess ? AsyncValueDataState.Result : notifIsNewAndHasError ? AsyncValueDataState.Fail : AsyncValueDataState.Empty)
 								;
 
 								ValueContext notifOutputValue = notifIsNewAndHasSuccess ? new ValueContext(notifData, CachePolicy.Default) : null;
