@@ -35,7 +35,7 @@ namespace Tests.Jobs
 		private static Intent[] StartedSince(int count) => global::Android.App.Device.Started.Skip(count).ToArray();
 
 		[Fact]
-		public async Task A_password_reset_is_sent_for_the_email_entered_when_enter_is_pressed()
+		public async Task A_password_reset_is_sent_for_the_email_entered_when_enter_is_pressed_and_not_for_a_malformed_one()
 		{
 			using (var app = AppHost.Start())
 			{
@@ -47,9 +47,17 @@ namespace Tests.Jobs
 				app.WaitForPage<LoginPage>();
 				await app.Tap("NavigateToForgotPassword");
 				app.WaitForPage<ForgotPasswordPage>();
+				Task PressEnter() => app.OnUiThread(() => { app.Elements().OfType<TextBox>().Single(b => AppHost.BoundPath(b, TextBox.TextProperty) == "[Email]").PerformKeyDown(VirtualKey.Enter); return true; });
+				await app.Type("Email", "student@learnenglish");
+				await PressEnter();
 				await app.Type("Email", "student@learnenglish.test");
+				var send = await app.Find("ResetPassword");
+				await app.Until(() => send.IsEnabled ? send : null, "Send stays disabled.");
+				// The enter key on the malformed address sent nothing, neither then nor once the address is whole.
+				await Task.Delay(1000);
+				Assert.DoesNotContain(app.Server.Received, r => r.Route == "users/password-resets");
 
-				await app.OnUiThread(() => { app.Elements().OfType<TextBox>().Single(b => AppHost.BoundPath(b, TextBox.TextProperty) == "[Email]").PerformKeyDown(VirtualKey.Enter); return true; });
+				await PressEnter();
 
 				await shown.Task.WaitAsync(AppHost.Timeout);
 				var reset = app.Server.Received.Single(r => r.Route == "users/password-resets");

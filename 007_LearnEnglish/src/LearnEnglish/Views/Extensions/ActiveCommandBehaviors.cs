@@ -1,4 +1,5 @@
 using System;
+using System.Reactive.Linq;
 using System.Windows.Input;
 using velneNex.Umbrella.Presentation.ActiveCommands;
 using Windows.System;
@@ -87,7 +88,7 @@ namespace Umbrella.View.Extensions
 		}
 
 		/// <summary>
-		/// The enter key starts an active command, or executes a command that can execute.
+		/// The enter key starts an active command, or executes a command, when it can run (as its button does).
 		/// </summary>
 		private static void OnKeyDown(object sender, KeyRoutedEventArgs e)
 		{
@@ -98,7 +99,7 @@ namespace Umbrella.View.Extensions
 			switch (GetEnterCommand((TextBox)sender))
 			{
 				case IActiveCommand active:
-					active.StartExecute(null);
+					active.GetAndObserveCanExecute(null).FirstAsync().Where(canExecute => canExecute).Subscribe(_ => active.StartExecute(null));
 					e.Handled = true;
 					break;
 				case ICommand command when command.CanExecute(null):
