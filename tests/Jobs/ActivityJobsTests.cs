@@ -133,6 +133,18 @@ namespace Tests.Jobs
 		}
 
 		[Fact]
+		public async Task The_first_listening_card_has_no_previous_card()
+		{
+			using (var app = await Open<AudioPage>("lesson-102", "act-102-audio"))
+			{
+				await app.Tap("HideWelcome");
+				var (previous, finish) = (await app.Find("PreviousQuestion"), await app.Find("NextActivity"));
+
+				await app.Until(() => finish.IsEnabled && Visible(finish) && !previous.IsEnabled ? previous : null, "Previous is enabled on the first card.");
+			}
+		}
+
+		[Fact]
 		public async Task A_reading_is_done_once_left()
 		{
 			using (var app = await Open<ReadingPage>("lesson-101", "act-101-reading"))

@@ -21,7 +21,7 @@ namespace Umbrella.View.Controls
 		public static readonly DependencyProperty StatusProperty = DependencyProperty.Register("Status", typeof(object), typeof(ActiveButton), new PropertyMetadata(null));
 
 		public static readonly DependencyProperty IsInitiallyDisabledProperty = DependencyProperty.Register("IsInitiallyDisabled", typeof(bool), typeof(ActiveButton),
-			new PropertyMetadata(false, (s, e) => ((ActiveButton)s).IsEnabled = !(bool)e.NewValue));
+			new PropertyMetadata(false, (s, e) => ((ActiveButton)s).FollowCanExecute(!(bool)e.NewValue)));
 
 		private IDisposable _canExecuteSubscription;
 		private IDisposable _executionSubscriptions;
@@ -40,8 +40,15 @@ namespace Umbrella.View.Controls
 		private void OnActiveCommandChanged(IActiveCommand command)
 		{
 			_canExecuteSubscription?.Dispose();
-			_canExecuteSubscription = command?.GetAndObserveCanExecute(CommandParameter).Subscribe(canExecute => Dispatcher.RunAsync(Windows.UI.Core.CoreDispatcherPriority.Normal, () => IsEnabled = canExecute));
+			_canExecuteSubscription = command?.GetAndObserveCanExecute(CommandParameter).Subscribe(canExecute => Dispatcher.RunAsync(Windows.UI.Core.CoreDispatcherPriority.Normal, () => FollowCanExecute(canExecute)));
 		}
+
+		/// <summary>
+		/// As a button follows its command: it is enabled only when the command can run and its own IsEnabled (local, bound or
+		/// styled) allows it, so the command's state is held apart from that value, at the coercion precedence.
+		/// </summary>
+		private void FollowCanExecute(bool canExecute)
+			=> this.SetValue(IsEnabledProperty, canExecute ? DependencyProperty.UnsetValue : (object)false, DependencyPropertyValuePrecedences.Coercion);
 
 		protected override void OnClick()
 		{

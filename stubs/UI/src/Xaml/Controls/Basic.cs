@@ -183,14 +183,12 @@ namespace Windows.UI.Xaml.Controls.Primitives
 			OnCanExecuteChanged(null, EventArgs.Empty);
 		}
 
+		/// <summary>
+		/// The button is enabled only when its command can run and its own IsEnabled (local, bound or styled) allows it:
+		/// the command's state is held apart from that value, at the coercion precedence.
+		/// </summary>
 		private void OnCanExecuteChanged(object sender, EventArgs e)
-		{
-			var command = Command;
-			if (command != null)
-			{
-				IsEnabled = command.CanExecute(CommandParameter);
-			}
-		}
+			=> this.SetValue(IsEnabledProperty, Command?.CanExecute(CommandParameter) == false ? (object)false : DependencyProperty.UnsetValue, DependencyPropertyValuePrecedences.Coercion);
 
 		/// <summary>What a tap on the button does.</summary>
 		public void PerformClick() => OnClick();
