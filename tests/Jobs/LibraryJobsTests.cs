@@ -59,10 +59,13 @@ namespace Tests.Jobs
 			using (var app = Start())
 			{
 				await OpenLesson(app, "lesson-101");
+				var (download, remove) = (await app.Find("Download"), await app.Find("RemoveDownload"));
+				await app.Until(() => AppHost.Visible(download) && !AppHost.Visible(remove) ? download : null, "The lesson page does not show Download alone.");
 
 				await app.Tap("Download");
 
 				await Until(() => Shows(app, "DownloadStatus", TransferState.Completed));
+				await app.Until(() => AppHost.Visible(remove) && !AppHost.Visible(download) ? remove : null, "The lesson page does not show Remove download alone.");
 				Assert.Equal(1d, Value(app, "DownloadProgress"));
 				Assert.StartsWith(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), Video);
 				Assert.Equal(File.ReadAllBytes(Path.Combine(AppContext.BaseDirectory, "LessonServerData", "assets", "lesson-101-high.mp4")), File.ReadAllBytes(Video));

@@ -73,12 +73,29 @@ namespace LearnEnglish.Views.Content
 								c4.SetBinding(ActiveButton.VisibilityProperty, new Binding { Path = "[IsBookmarked]", Converter = GlobalStaticResources.TrueToVisible, FallbackValue = "Collapsed" });
 								c4.SetBinding(ActiveButton.ActiveCommandProperty, new Binding { Path = "[Unbookmark]" });
 							}),
-							new ActiveButton { Content = ResourceLoader.GetForCurrentView().GetString("Lesson_Download/Content") }
-							.Apply(c5 => Uno.UI.Helpers.MarkupHelper.SetXUid(c5, "Lesson_Download"))
-							.Apply(c5 => c5.SetBinding(ActiveButton.ActiveCommandProperty, new Binding { Path = "[Download]" })),
-							new ActiveButton { Content = ResourceLoader.GetForCurrentView().GetString("Lesson_RemoveDownload/Content") }
-							.Apply(c6 => Uno.UI.Helpers.MarkupHelper.SetXUid(c6, "Lesson_RemoveDownload"))
-							.Apply(c6 => c6.SetBinding(ActiveButton.ActiveCommandProperty, new Binding { Path = "[RemoveDownload]" })),
+							// As the lesson's row: Download while nothing is downloaded, Remove download once it is downloading or downloaded.
+							new Border
+							{
+								Child = new ActiveButton { Content = ResourceLoader.GetForCurrentView().GetString("Lesson_Download/Content") }
+								.Apply(c5 =>
+								{
+									Uno.UI.Helpers.MarkupHelper.SetXUid(c5, "Lesson_Download");
+									c5.SetBinding(ActiveButton.VisibilityProperty, new Binding { Path = "[DownloadStatus]", Converter = GlobalStaticResources.StatusToCollapsed, ConverterParameter = "Completed" });
+									c5.SetBinding(ActiveButton.ActiveCommandProperty, new Binding { Path = "[Download]" });
+								}),
+							}
+							.Apply(b5 => b5.SetBinding(Border.VisibilityProperty, new Binding { Path = "[DownloadStatus]", Converter = GlobalStaticResources.StatusToCollapsed, ConverterParameter = "Transferring" })),
+							new Border
+							{
+								Child = new ActiveButton { Content = ResourceLoader.GetForCurrentView().GetString("Lesson_RemoveDownload/Content") }
+								.Apply(c6 =>
+								{
+									Uno.UI.Helpers.MarkupHelper.SetXUid(c6, "Lesson_RemoveDownload");
+									c6.SetBinding(ActiveButton.VisibilityProperty, new Binding { Path = "[DownloadStatus]", Converter = GlobalStaticResources.StatusToCollapsed, ConverterParameter = "Cancelled" });
+									c6.SetBinding(ActiveButton.ActiveCommandProperty, new Binding { Path = "[RemoveDownload]" });
+								}),
+							}
+							.Apply(b6 => b6.SetBinding(Border.VisibilityProperty, new Binding { Path = "[DownloadStatus]", Converter = GlobalStaticResources.StatusToCollapsed, ConverterParameter = "NotStarted", FallbackValue = "Collapsed" })),
 							new ProgressBar { Width = 80, Maximum = 1 }
 							.Apply(c7 => c7.SetBinding(ProgressBar.ValueProperty, new Binding { Path = "[DownloadProgress]" })),
 						}
