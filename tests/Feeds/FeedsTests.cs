@@ -167,6 +167,32 @@ namespace Tests.Feeds
 		}
 
 		[Fact]
+		public async Task LazyStateDisposesTheStateItsFactoryBuiltButNotTheLazyStateItHandsOut()
+		{
+			var ct = CancellationToken.None;
+			using var store = new SampleStore();
+			await store.Name.Set(ct, "Ann");
+			var service = Lazy(store, that => that.Name.StateFromState(n => n, async (ct2, current, n) => n));
+			var page = Lazy(store, that => service);
+			Assert.Equal("Ann", await page.Get.ToTask(ct));
+
+			page.Dispose();
+			await store.Name.Set(ct, "Bob");
+			Assert.Equal("Bob", await service.Get.ToTask(ct)); // the service's state still follows its source
+
+			service.Dispose();
+			await store.Name.Set(ct, "Cid");
+			Assert.Equal("Bob", await service.Get.ToTask(ct)); // the state it built no longer does
+		}
+
+		private static State<string> Lazy(SampleStore owner, LazyFeedProperty<SampleStore, State<string>>.Factory factory)
+		{
+			var state = new LazyState<SampleStore, string>(new LazyFeedProperty<SampleStore, State<string>>("S", FeedKind.State, factory, null, 0));
+			state.SetOwner(owner);
+			return state;
+		}
+
+		[Fact]
 		public void LazyPropertyReadBeforeItsOwnerIsGivenFails()
 		{
 			var property = new LazyFeedProperty<SampleStore, Feed<int>>("P", FeedKind.Feed, that => that.Count, null, 0);

@@ -14,6 +14,7 @@ using LearnEnglish.Views.Content.Diagnostics;
 using Umbrella.View.MessageDialog;
 using velneNex.Umbrella.Patterns.Feeds;
 using velneNex.Umbrella.Presentation.Light;
+using Windows.UI.Core;
 using Windows.UI.Popups;
 using Windows.UI.Xaml.Controls;
 using static Tests.Jobs.Steps;
@@ -97,6 +98,29 @@ namespace Tests.Jobs
 				await asked.Task.WaitAsync(AppHost.Timeout);
 				await Until(async () => await wifiOnly.Get.ToTask(None) == false);
 				await Until(() => Task.FromResult(Preference(app, "wifi_only") == "False"));
+			}
+		}
+
+		[Fact]
+		public async Task Wifi_only_turned_off_at_the_second_visit_of_the_profile_page_is_shown_at_the_next_and_sent_to_the_server()
+		{
+			using (var app = AppHost.Start(link: Link))
+			{
+				await app.Container.Resolve<IPersistenceService>().WifiOnlyDownload.Set.Execute(None, true);
+				await Until(() => Task.FromResult(Preference(app, "wifi_only") == "True"));
+				await OpenProfile(app);
+				await WifiOnlySwitch(app, on: true);
+				await app.OnUiThread(() => SystemNavigationManager.GetForCurrentView().RaiseBackRequested());
+				await OpenProfile(app);
+				var toggle = await WifiOnlySwitch(app, on: true);
+				MessageDialog.Answer = dialog => dialog.Commands.Single(c => Equals(c.Id, MessageDialogResult.Cancel));
+
+				await app.OnUiThread(() => toggle.IsOn = false);
+
+				await Until(() => Task.FromResult(Preference(app, "wifi_only") == "False"));
+				await app.OnUiThread(() => SystemNavigationManager.GetForCurrentView().RaiseBackRequested());
+				await OpenProfile(app);
+				await WifiOnlySwitch(app, on: false);
 			}
 		}
 
@@ -221,6 +245,10 @@ namespace Tests.Jobs
 			await app.Tap("NavigateToProfile");
 			return app.WaitForPage<ProfilePage>();
 		}
+
+		/// <summary>The profile page's Wi-Fi only switch, once it shows the given value.</summary>
+		private static Task<ToggleSwitch> WifiOnlySwitch(AppHost app, bool on)
+			=> app.Until(() => app.Elements().OfType<ToggleSwitch>().FirstOrDefault(t => AppHost.BoundPath(t, ToggleSwitch.IsOnProperty) == "[WifiOnlyDownload]" && t.IsOn == on), $"The Wi-Fi only switch is not {(on ? "on" : "off")}.");
 
 		/// <summary>A preference of the profile the server keeps for the signed-in student.</summary>
 		private static string Preference(AppHost app, string key)

@@ -208,7 +208,7 @@ namespace velneNex.Umbrella.Patterns.Feeds.Building
 	/// <summary>
 	/// The lazy state property of a feed store.
 	/// </summary>
-	public sealed class LazyState<TOwner, T> : State<T>, ISupportLazyOwnership<TOwner>
+	public sealed class LazyState<TOwner, T> : State<T>, ISupportLazyOwnership<TOwner>, ILazyFeed
 	{
 		private readonly LazyFeedProperty<TOwner, State<T>> _property;
 		private readonly LazyFeed<TOwner, T> _get;
@@ -224,6 +224,8 @@ namespace velneNex.Umbrella.Patterns.Feeds.Building
 			_property.SetOwner(owner);
 			_get.SetOwner(owner);
 		}
+
+		public Task MaterializedAwaiter => _property.MaterializedAwaiter;
 
 		public override string Name => _property.Name;
 
@@ -243,9 +245,12 @@ namespace velneNex.Umbrella.Patterns.Feeds.Building
 		public override IDisposable Bind(Feed<T> source, string name = null, string fileName = null, int lineNumber = 0)
 			=> _property.Value.Bind(source, name, fileName, lineNumber);
 
+		/// <summary>
+		/// Disposes the state that the factory built; a lazy state that it handed out (a service's) is its own store's to dispose.
+		/// </summary>
 		public override void Dispose()
 		{
-			if (_property.IsMaterialized)
+			if (_property.IsMaterialized && !(_property.Value is ILazyFeed))
 			{
 				_property.Value.Dispose();
 			}
