@@ -196,6 +196,14 @@ namespace Tests.Jobs
 				// Play() without a source gives back the item the player holds.
 				Assert.Equal(app.Server.BaseUri + "assets/lesson-101-high.mp4", CrossMediaManager.Current.Play().MediaUri);
 				Assert.Equal(new[] { "Good morning! How was your weekend?", "Great, thanks. I went hiking." }, lesson.Transcript.Select(t => t.TranscriptItem.Content));
+
+				// Paused, the page offers its finish button (hidden while the video plays), which opens the next activity.
+				var root = await app.Until(() => app.Elements(page).OfType<LearnEnglish.Views.Controls.BottomFlyoutControl>().SelectMany(f => app.Elements(f)).OfType<Windows.UI.Xaml.Controls.Grid>().FirstOrDefault(g => g.Name == "PART_Root"), "The video page has no finish flyout.");
+				Assert.False(await app.OnUiThread(() => root.IsHitTestVisible));
+				await app.OnUiThread(() => { app.Elements(play.Parent).OfType<Windows.UI.Xaml.Controls.Button>().Single(b => b.Name == "PART_PauseButton").PerformClick(); return true; });
+				await app.Until(() => root.IsHitTestVisible ? root : null, "The paused video page does not offer to finish.");
+				await app.Tap("NextActivityFromVideo", root);
+				Assert.Equal("act-101-choice", ((ActivityPageBaseViewModel)app.WaitForPage<SingleAnswerPage>().DataContext).Activity.Id);
 			}
 		}
 	}

@@ -22,6 +22,16 @@ namespace LearnEnglish.__Resources
 		internal static global::Android.Views.View Items() => new global::Windows.UI.Xaml.Controls.ItemsPresenter();
 
 		internal static global::Android.Views.View Panel() => new global::Windows.UI.Xaml.Controls.StackPanel();
+
+		/// <summary>The tree of the control template that the style of an embedded XAML (its one resource) sets first.</summary>
+		internal static global::Android.Views.View Written(string resource)
+		{
+			using (var reader = new global::System.IO.StreamReader(typeof(MissingTemplate).Assembly.GetManifestResourceStream(resource)))
+			{
+				var style = (global::Windows.UI.Xaml.Style)global::System.Linq.Enumerable.Single((global::Windows.UI.Xaml.ResourceDictionary)global::Windows.UI.Xaml.Markup.XamlReader.Load(reader.ReadToEnd())).Value;
+				return ((global::Windows.UI.Xaml.Controls.ControlTemplate)((global::Windows.UI.Xaml.Setter)style.Setters[0]).Value).LoadContent();
+			}
+		}
 	}
 
 	internal class _ActiveButton_6498d883c3b6fd59285f5dcbcf35cd7d_ActiveButtonRDSC0 { public global::Android.Views.View Build() => MissingTemplate.Content(); }
@@ -30,16 +40,13 @@ namespace LearnEnglish.__Resources
 	/// <summary>Not missing: the template written in Learn_English_Library/Views/Controls/AudioPlayer.xaml (embedded), read as the page XAML is.</summary>
 	internal class _AudioPlayer_6e92aa30d46ad6cfbdc63a019039e4b5_AudioPlayerRDSC0
 	{
-		public global::Android.Views.View Build()
-		{
-			using (var reader = new global::System.IO.StreamReader(typeof(MissingTemplate).Assembly.GetManifestResourceStream("007_LearnEnglish.src.Learn_English_Library.Views.Controls.AudioPlayer.xaml")))
-			{
-				var style = (global::Windows.UI.Xaml.Style)global::System.Linq.Enumerable.Single((global::Windows.UI.Xaml.ResourceDictionary)global::Windows.UI.Xaml.Markup.XamlReader.Load(reader.ReadToEnd())).Value;
-				return ((global::Windows.UI.Xaml.Controls.ControlTemplate)((global::Windows.UI.Xaml.Setter)style.Setters[0]).Value).LoadContent();
-			}
-		}
+		public global::Android.Views.View Build() => MissingTemplate.Written("007_LearnEnglish.src.Learn_English_Library.Views.Controls.AudioPlayer.xaml");
 	}
-	internal class _BottomFlyoutControl_c54662dcb673796f455f3f3d033d4195_BottomFlyoutControlRDSC0 { public global::Android.Views.View Build() => MissingTemplate.Content(); }
+	/// <summary>Not missing: the template written in LearnEnglish/Renderers/BottomFlyoutControl.xaml (embedded), read as the page XAML is.</summary>
+	internal class _BottomFlyoutControl_c54662dcb673796f455f3f3d033d4195_BottomFlyoutControlRDSC0
+	{
+		public global::Android.Views.View Build() => MissingTemplate.Written("007_LearnEnglish.src.LearnEnglish.Renderers.BottomFlyoutControl.xaml");
+	}
 	internal class _Button_30fae87e1533da282e25a78cf24d115a_ButtonRDSC0 { public global::Android.Views.View Build() => MissingTemplate.Content(); }
 	internal class _Button_30fae87e1533da282e25a78cf24d115a_ButtonRDSC1 { public global::Android.Views.View Build() => MissingTemplate.Content(); }
 	internal class _Button_30fae87e1533da282e25a78cf24d115a_ButtonRDSC10 { public global::Android.Views.View Build() => MissingTemplate.Data(); }

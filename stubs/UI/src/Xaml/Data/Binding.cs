@@ -160,9 +160,14 @@ namespace Windows.UI.Xaml.Data
 			}
 		}
 
+		/// <summary>
+		/// Follows the DataContext; an element name not found yet (bound while its element was not in its tree, as in a
+		/// template being built) is looked for again as the element gets the DataContext of the tree it enters.
+		/// </summary>
 		internal void OnDataContextChanged()
 		{
-			if (_active && ParentBinding.Source == null && ParentBinding.ElementName == null && ParentBinding.RelativeSource == null)
+			var name = ParentBinding.ElementName;
+			if (_active && ParentBinding.Source == null && (name == null || (name is string && DataItem == null)) && ParentBinding.RelativeSource == null)
 			{
 				Refresh();
 			}

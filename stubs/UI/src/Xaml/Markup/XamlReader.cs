@@ -206,6 +206,14 @@ namespace Windows.UI.Xaml.Markup
 				{
 					fe.Name = name;
 				}
+				else if (target is VisualState state)
+				{
+					state.Name = name;
+				}
+				else if (target is VisualStateGroup group)
+				{
+					group.Name = name;
+				}
 				var field = _component?.GetType().GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
 				if (field != null && field.FieldType.IsInstanceOfType(target))
 				{
