@@ -99,6 +99,9 @@ namespace Tests.App
 
 	public class AppServerTests
 	{
+		// The lessons' assets go to the documents folder: one of the tests' own, as a device has.
+		static AppServerTests() => Environment.SetEnvironmentVariable("XDG_DOCUMENTS_DIR", System.IO.Directory.CreateTempSubdirectory("app-tests-documents-").FullName);
+
 		private static readonly InterpreterBuilder _interpreters = InterpreterBuilder.DefaultPipeline
 			.InsertInterpreterBefore<velneNex.Umbrella.Web.Query.Interpreters.HttpErrorInterpreter>(new HttpErrorResponseInterpreter());
 
@@ -171,7 +174,7 @@ namespace Tests.App
 				() => new Preferences(),
 				() => null,
 				() => new ContentEndpoint(Configuration(server), _interpreters),
-				() => null,
+				() => new AssetsEndpoint(Configuration(server), AppFixture.Container),
 				() => AppFixture.Analytics);
 		}
 
@@ -191,6 +194,10 @@ namespace Tests.App
 				summaries = await AppFixture.Within(ct => lessons.Summaries.ToTask(ct));
 				lesson = await AppFixture.Within(ct => lessons.Lesson.With(values.Value(summaries[0].Id)).ToTask(ct));
 				Assert.Equal(summaries[0].Title, lesson.Title);
+				// The lesson's assets came with its summary: each file is fetched once, into the assets folder.
+				var fetched = server.Received.Where(r => r.Route.StartsWith("assets/")).Select(r => r.Route).ToArray();
+				Assert.All(lesson.Assets, a => Assert.Single(fetched, "assets/" + System.IO.Path.GetFileName(a.Url)));
+				Assert.All(lesson.Assets, a => Assert.True(System.IO.File.Exists(FileHelper.GetLocalFilePath(a.Id))));
 
 				var asset = await AppFixture.Within(ct => lessons.DownloadableLessonAsset.With(values.Value(lesson)).ToTask(ct));
 				Assert.Equal((lesson.Id, lesson.Video.Downloads["highQuality"].DownloadUrl), (asset.Id, asset.Url));

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Linq;
 using System.Reactive.Linq;
 using System.Text.RegularExpressions;
@@ -123,8 +124,11 @@ namespace Tests.Jobs
 				await app.OnUiThread(() => { player.FindFirstChild<Button>(b => b.Name == "PART_PlayButton").PerformClick(); return 0; });
 
 				await Until(() => Task.FromResult(CrossMediaManager.Current.State == MediaPlayerState.Playing));
-				// Play() without a source gives back the item the player holds.
-				Assert.Equal(new Uri(FileHelper.GetLocalFilePath(card.Card.AudioAssetId)).AbsoluteUri, CrossMediaManager.Current.Play().MediaUri);
+				// Play() without a source gives back the item the player holds: the audio file fetched with the lessons.
+				var file = FileHelper.GetLocalFilePath(card.Card.AudioAssetId);
+				Assert.Equal(new Uri(file).AbsoluteUri, CrossMediaManager.Current.Play().MediaUri);
+				Assert.Contains(app.Server.Received, r => r.Method == "GET" && r.Route == "assets/lesson-102-audio.mp3");
+				Assert.Equal(File.ReadAllBytes(Path.Combine(AppContext.BaseDirectory, "LessonServerData", "assets", "lesson-102-audio.mp3")), File.ReadAllBytes(file));
 				await Progress(app, ProgressStatus.OK);
 
 				await app.Tap("BackToLesson");

@@ -1,6 +1,6 @@
 // Stand-in for the MediaManager media player plugin (CrossMediaManager.Current): no sound. Play moves to Playing,
 // position advances with the clock while playing and stops at the duration (when known), Pause/Stop/SeekTo change the
-// state and position and raise the plugin's events.
+// state and position and raise the plugin's events. A local file that isn't there fails, as nothing can be played.
 using System;
 using System.Diagnostics;
 using System.Threading;
@@ -179,7 +179,8 @@ namespace MediaManager
 		public MediaItem Play(MediaItem mediaItem)
 		{
 			Stop();
-			if (string.IsNullOrEmpty(mediaItem?.MediaUri) || !Uri.TryCreate(mediaItem.MediaUri, UriKind.RelativeOrAbsolute, out _))
+			if (string.IsNullOrEmpty(mediaItem?.MediaUri) || !Uri.TryCreate(mediaItem.MediaUri, UriKind.RelativeOrAbsolute, out var uri)
+				|| (uri.IsAbsoluteUri && uri.IsFile && !System.IO.File.Exists(uri.LocalPath)))
 			{
 				SetState(MediaPlayerState.Failed);
 				MediaItemFailed?.Invoke(this, new MediaItemFailedEventArgs(mediaItem, new ArgumentException("No media to play"), "No media to play"));

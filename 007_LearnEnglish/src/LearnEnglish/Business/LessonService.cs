@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Collections.Immutable;
+using System.IO;
 using System.Linq;
 using System.Reactive;
 using System.Threading;
@@ -94,6 +96,7 @@ namespace LearnEnglish.Business
 					summaries = await _contentEndpoint().Summaries.With(_authenticationService().AuthenticationData).ToTask(ct);
 				}
 				await _summariesPersister().Update(ct, _ => Option.Some(summaries));
+				await DownloadAssets(ct, summaries.SelectMany(s => s.Assets));
 				return summaries;
 			}
 			catch (Exception error) when (!ct.IsCancellationRequested)
@@ -121,6 +124,7 @@ namespace LearnEnglish.Business
 					lesson = await _contentEndpoint().Lesson.With(this.FeedFromValue((auth, summary))).ToTask(ct);
 				}
 				await _lessonsPersister().Update(ct, lessons => Option.Some((lessons.SomeOrDefault() ?? ImmutableDictionary<string, LessonData>.Empty).SetItem(lessonId, lesson)));
+				await DownloadAssets(ct, lesson.Assets);
 				return lesson;
 			}
 			catch (Exception error) when (!ct.IsCancellationRequested)
@@ -132,6 +136,19 @@ namespace LearnEnglish.Business
 					return lesson;
 				}
 				throw;
+			}
+		}
+
+		/// <summary>
+		/// The files of the lessons' assets (images, audio), which the pages read by id from the assets folder
+		/// (FileHelper.GetLocalFilePath); those already there are kept.
+		/// </summary>
+		private async Task DownloadAssets(CancellationToken ct, IEnumerable<AssetData> assets)
+		{
+			foreach (var asset in assets.Where(a => !File.Exists(FileHelper.GetLocalFilePath(a.Id))))
+			{
+				var content = await _assetsEndpoint().Asset.With(this.FeedFromValue((asset.Url, asset.MimeType))).ToTask(ct);
+				File.WriteAllBytes(FileHelper.GetLocalFilePath(asset.Id), content.ToArray());
 			}
 		}
 
