@@ -122,7 +122,7 @@ namespace Tests.Jobs
 
 		/// <summary>
 		/// Waits until a page of that type is shown with its own view model (not the one it inherits from the shell), and
-		/// stays shown for a moment: once signed in, the app's initial navigation opens the main page again.
+		/// stays shown for a moment (a page shown in passing is not taken).
 		/// </summary>
 		public TPage WaitForPage<TPage>() where TPage : Page
 		{

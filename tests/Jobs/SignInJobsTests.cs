@@ -1,11 +1,18 @@
+using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Threading.Tasks;
+using LearnEnglish.Business;
 using LearnEnglish.Presentation;
 using LearnEnglish.Views.Content;
+using Umbrella.Modules.Application;
 using Umbrella.View.MessageDialog;
+using velneNex.Umbrella.Patterns.Feeds;
 using Windows.ApplicationModel.Resources;
 using Windows.UI.Popups;
+using Windows.UI.Xaml;
 using Xunit;
 
 namespace Tests.Jobs
@@ -86,6 +93,54 @@ namespace Tests.Jobs
 				await app.Tap("Logout");
 
 				app.WaitForPage<LandingPage>();
+			}
+		}
+
+		private static async Task SignIn(AppHost app, string email, string password)
+		{
+			await app.Tap("NavigateToSignIn");
+			app.WaitForPage<LoginPage>();
+			await app.Type("Email", email);
+			await app.Type("Password", password);
+			await app.Tap("Login");
+			app.WaitForPage<MainPage>();
+		}
+
+		[Fact]
+		public async Task The_next_user_to_sign_in_after_a_logout_starts_from_their_own_profile()
+		{
+			using (var app = AppHost.Start())
+			{
+				app.WaitForPage<LandingPage>();
+				var shown = new List<Type>();
+				await app.OnUiThread(() => { ((INavigationFrameProvider)Window.Current.Content).NavigationFrame.Navigated += (_, e) => { lock (shown) { shown.Add(e.SourcePageType); } }; return true; });
+				MessageDialog.Answer = dialog => dialog.Commands.FirstOrDefault(c => Equals(c.Id, MessageDialogResult.Accept));
+				Func<string, string> bookmarks = user => (string)app.Server.SavedProfile(user)?["preferences"]?["bookmarks"];
+				await SignIn(app, "student@learnenglish.test", "Lesson-1001");
+				await Steps.OpenLesson(app, "lesson-101");
+				await app.Tap("Bookmark");
+				await Steps.Until(() => Task.FromResult(bookmarks("1001") == "lesson-101"));
+				await app.Tap("NavigateBack");
+				app.WaitForPage<MainPage>();
+				await app.Tap("NavigateToProfile");
+				app.WaitForPage<ProfilePage>();
+				await app.Tap("Logout");
+				app.WaitForPage<LandingPage>();
+				var loggedOut = app.Server.Received.Count;
+
+				await SignIn(app, "expiring@learnenglish.test", "Lesson-1002");
+
+				await Steps.OpenLesson(app, "lesson-101");
+				await Steps.Until(() => Task.FromResult(bookmarks("1002") != null));
+				Assert.True(AppHost.Visible(await app.Find("Bookmark")));
+				Assert.Equal("", bookmarks("1002"));
+				Assert.Empty(await app.Container.Resolve<IPersistenceService>().Bookmarks.Get.ToTask(CancellationToken.None));
+				Assert.DoesNotContain(app.Server.Received.Skip(loggedOut), r => r.Route.Contains("1001"));
+				var pages = new[] { typeof(LoginPage), typeof(MainPage), typeof(LessonPage), typeof(MainPage), typeof(ProfilePage), typeof(LandingPage), typeof(LoginPage), typeof(MainPage), typeof(LessonPage) };
+				lock (shown)
+				{
+					Assert.Equal(pages, shown);
+				}
 			}
 		}
 	}

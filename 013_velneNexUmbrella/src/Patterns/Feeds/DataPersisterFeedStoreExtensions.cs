@@ -51,16 +51,15 @@ namespace velneNex.Umbrella.Patterns.Feeds
 
 			public override IEqualityComparer<T> Comparer => _inner.Comparer;
 
+			// The value stored reaches the inner state once, through the persister's observation.
 			private async Task SetValue(CancellationToken ct, Option<T> value)
 			{
-				var stored = await _persister.Update(ct, _ => value ?? Option.None<T>());
-				await _inner.Set(ct, stored);
+				await _persister.Update(ct, _ => value ?? Option.None<T>());
 			}
 
 			public override async Task<Func<Option<T>>> Update<TParam>(CancellationToken ct, TParam param, Func<Option<T>, TParam, Option<T>> updateSelector)
 			{
 				var stored = await _persister.Update(ct, current => updateSelector(current ?? Option.None<T>(), param) ?? Option.None<T>());
-				await _inner.Set(ct, stored);
 				return () => stored;
 			}
 
@@ -70,7 +69,8 @@ namespace velneNex.Umbrella.Patterns.Feeds
 			{
 				var subscription = ((IFeed<T>)source)
 					.GetAndObserveNotifications()
-					.Where(n => n.Data != null)
+					// Authoritative values only: a running intent gives its previous result again, as transient.
+					.Where(n => n.Data != null && !n.IsTransient())
 					.Select(n => Observable.FromAsync(ct => SetValue(ct, n.Data)))
 					.Concat()
 					.Subscribe(_ => { }, _ => { });

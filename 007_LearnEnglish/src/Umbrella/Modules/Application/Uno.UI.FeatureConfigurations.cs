@@ -224,9 +224,10 @@ namespace Umbrella.Modules.Application
 			velneNex.Umbrella.Concurrency.Schedulers.Default.ScheduleTask(async delegate (System.Threading.CancellationToken ct, System.Reactive.Concurrency.IScheduler _)
 			{
 				// Takes a single value of the current auth data; cancelling ct ends the wait
-				// without navigating.
-				LearnEnglish.Client.AuthData authData = await authenticationService.AuthenticationData.ToTask(ct);
-				if (authData != null)
+				// without navigating. With no stored auth data it does not wait: AuthenticationData
+				// stays pending until a user signs in, and the login page opens the main page then.
+				LearnEnglish.Client.AuthData authData = await System.Reactive.Threading.Tasks.TaskObservableExtensions.ToTask(authenticationService.GetAndObserveAuthenticationData().FirstAsync(), ct);
+				if (authData != null && await authenticationService.AuthenticationData.ToTask(ct) != null)
 				{
 					await Umbrella.Navigation.Presentation.NavigationControllerExtensions.NavigateToAndClearAsync<LearnEnglish.Presentation.MainPageViewModel>(navigationController, System.Threading.CancellationToken.None, true, new System.Collections.Generic.KeyValuePair<string, object>[0]);
 				}
