@@ -84,13 +84,18 @@ namespace Umbrella.View.Controls
 			presenter._isVisualResetRequired = true;
 
 			// While the control is unloaded, only the reset flag is set. The subscription is made
-			// later by OnLoaded through Reset. Setting a null source does not clear the existing
+			// later by OnLoaded through Reset. Setting a null source clears the existing
 			// subscription.
 			if(presenter._isLoaded)
 			{
 				if (e.NewValue is IFeed feed)
 				{
 					presenter.SubscribeToFeed(feed);
+				}
+				else
+				{
+					presenter._feedSubscription.Disposable = null;
+					presenter._updateSubscription.Disposable = null;
 				}
 			}
 		}
