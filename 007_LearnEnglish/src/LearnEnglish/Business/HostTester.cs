@@ -260,12 +260,17 @@ namespace LearnEnglish.Business
 						RecordClass.IN));
 				var buffer = request.ToArray();
 
-				using var udpClient = new UdpClient();
+				using var udpClient = new UdpClient(dnsServer.AddressFamily);
 
-				// A single UDP datagram is sent with no retry or timeout of its own; if no reply
-				// arrives, ReceiveAsync does not return and the caller waits on this query.
+				// A single UDP datagram is sent with no retry; if no reply arrives within 10
+				// seconds, a TimeoutException is reported as this query's result.
 				await udpClient.SendAsync(buffer, request.Size, new IPEndPoint(dnsServer, 53));
-				var result = await udpClient.ReceiveAsync();
+				var receive = udpClient.ReceiveAsync();
+				if (await Task.WhenAny(receive, Task.Delay(TimeSpan.FromSeconds(10), ct)) != receive)
+				{
+					throw new TimeoutException();
+				}
+				var result = await receive;
 
 				var response = Response.FromArray(result.Buffer);
 				var iprecords = response.AnswerRecords.OfType<DNS.Protocol.ResourceRecords.IPAddressResourceRecord>().Select(rr => rr.IPAddress).ToArray();
