@@ -69,13 +69,14 @@ namespace LearnEnglish.Business
 		public override bool Equals(object obj) => this.Equality().Equal(obj, Fields);
 
 		/// <summary>
-		/// SurveysEnabled is not in this list, so two settings differing only in it compare equal.
+		/// Every field in this list is compared by Equals.
 		/// </summary>
 		static readonly Func<PreferencesSettings, object[]> Fields = obj => new object[]
 		{
 			obj.Bookmarks,
 			obj.LastUpdate,
 			obj.WifiOnlyDownload,
+			obj.SurveysEnabled,
 			obj.DownloadQuality,
 			obj.AnsweredSurveys,
 			obj.SkippedSurveys
