@@ -72,7 +72,7 @@ namespace LearnEnglish.Business
         public TransientGenerator(global::System.Reactive.Concurrency.IScheduler scheduler = null)
 		{
             _gateSubject = new global::velneNex.Umbrella.Observables.ReplayOneSubject<System.Threading.Tasks.Task<int>>(scheduler ?? velneNex.Umbrella.Concurrency.Schedulers.Default, default(velneNex.Umbrella.Observables.ReplayOneSubjectMode));
-            Initialize();
+            Initialize(scheduler);
         }
 
 		public void MakeTransient()
