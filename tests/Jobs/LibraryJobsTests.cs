@@ -73,6 +73,22 @@ namespace Tests.Jobs
 		}
 
 		[Fact]
+		public async Task A_lesson_downloads_over_a_video_of_the_same_name_left_on_the_device()
+		{
+			using (var app = Start())
+			{
+				Directory.CreateDirectory(Path.GetDirectoryName(Video));
+				File.WriteAllText(Video, "left over");
+				await OpenLesson(app, "lesson-101");
+
+				await app.Tap("Download");
+
+				await Until(() => Shows(app, "DownloadStatus", TransferState.Completed));
+				Assert.Equal(File.ReadAllBytes(Path.Combine(AppContext.BaseDirectory, "LessonServerData", "assets", "lesson-101-high.mp4")), File.ReadAllBytes(Video));
+			}
+		}
+
+		[Fact]
 		public async Task A_download_in_progress_can_be_cancelled()
 		{
 			using (var app = Start())

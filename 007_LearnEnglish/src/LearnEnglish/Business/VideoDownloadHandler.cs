@@ -40,8 +40,12 @@ namespace LearnEnglish.Business
 				var filename = Path.GetFileName(context.SourceUri.AbsolutePath);
 				var destinationFile = Path.Combine(context.StorageDirectory.FullName, filename);
 
-				// File.Move throws if the destination already exists, so a repeated download of
-				// the same file fails here.
+				// File.Move throws if the destination already exists, so any existing library file
+				// with that name is replaced by the new download.
+				if (File.Exists(destinationFile))
+				{
+					File.Delete(destinationFile);
+				}
 				File.Move(context.Content.FullName, destinationFile);
 
 				#endregion
