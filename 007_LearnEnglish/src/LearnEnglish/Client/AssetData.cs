@@ -396,9 +396,11 @@ namespace LearnEnglish.Client
                 if (_isDirty)
                 {
                     var result = new AssetData(this);
-                    // The original is returned whenever the new instance compares equal to it, and
-                    // equality here looks only at Id.
-                    if (!object.Equals(result, _original)) return _cachedResult = result;
+                    // The original is returned whenever the new instance matches it in Id, MimeType
+                    // and Url.
+                    if (!EqualityComparer<string>.Default.Equals(result.Id, _original.Id)
+                        || !EqualityComparer<string>.Default.Equals(result.MimeType, _original.MimeType)
+                        || !EqualityComparer<string>.Default.Equals(result.Url, _original.Url)) return _cachedResult = result;
                 }
                 return _cachedResult = _original;
             }
