@@ -166,8 +166,8 @@ namespace LearnEnglish.Client
 			private global::System.String _AudioTitle;
 			private bool _isAudioTitleSet;
 			/// <summary>
-			/// Separate from any flag the base builder may keep; FromOption and ToOptionImmutable
-			/// here read only this one.
+			/// Set by FromOption and cleared by this type's own setters only; ToOptionImmutable
+			/// reads it with the base builder's _isDirty, which the inherited setters also set.
 			/// </summary>
 			private bool _isNone;
 
@@ -329,15 +329,15 @@ namespace LearnEnglish.Client
 				}
 				else
 				{
-					// A builder from an empty Option stays None until one of this type's own
-					// properties changes.
+					// A builder from an empty Option stays None until any of its properties,
+					// own or inherited, changes.
 					return new Builder() { _isNone = true };
 				}
 			}
 
 			public Uno.Option<global::LearnEnglish.Client.AudioListeningCardData> ToOptionImmutable()
 			{
-				return _isNone ? global::LearnEnglish.Client.AudioListeningCardData.None : global::Uno.Option.Some(this.ToImmutable());
+				return _isNone && !_isDirty ? global::LearnEnglish.Client.AudioListeningCardData.None : global::Uno.Option.Some(this.ToImmutable());
 			}
 
 			public static implicit operator Builder(global::Uno.Option<global::LearnEnglish.Client.AudioListeningCardData> original) => FromOption(original);
