@@ -199,8 +199,7 @@ namespace LearnEnglish.Client
                             var timeoutTask = Task.Delay(_timeOut, cts.Token);
 
                             // WhenAny returns the first task to finish; if the delay wins, the
-                            // query is abandoned and its token is cancelled when the source is
-                            // disposed.
+                            // query is abandoned and its token is cancelled before the try ends.
                             if (await Task.WhenAny(resultTask, timeoutTask) == resultTask)
                             {
                                 var queryResponse = await resultTask;
@@ -211,6 +210,8 @@ namespace LearnEnglish.Client
                                 // only once.
                                 break;
                             }
+
+                            cts.Cancel();
 
                             // The last try raises the timeout itself so that the catch reports it
                             // through OnError.
@@ -231,10 +232,10 @@ namespace LearnEnglish.Client
                             }
                             else
                             {
-                                // After OnError, the loop goes on while the token is not
-                                // cancelled, so it keeps trying until the subscription is
-                                // disposed.
+                                // After OnError, the loop ends so that no further tries are
+                                // made.
                                 observer.OnError(e);
+                                break;
                             }
                         }
                     }
