@@ -64,9 +64,10 @@ namespace LearnEnglish.Client
 					}
 					return activitiesCount ?? 0;
 				}
-				// When Before is set, only Before is counted and After is ignored. An activity
+				// When Before is set, Before and After are both counted. An activity
 				// with no ids still counts as one exercise.
-				return Before.Select(a => Math.Max(1, a.GetIds().Safe().Count())).Sum();
+				return Before.Select(a => Math.Max(1, a.GetIds().Safe().Count())).Sum()
+					+ (After?.Select(a => Math.Max(1, a.GetIds().Safe().Count())).Sum() ?? 0);
 			}
 		} 
 	}
