@@ -486,9 +486,8 @@ namespace LearnEnglish.Client
 			}
 			
 			/// <summary>
-			/// Headers are invisible to equality, so if the only change is new headers, the built
-			/// record equals the original and the original, with its old headers, is returned and
-			/// the new headers are lost.
+			/// Headers are invisible to equality, so when the headers were changed a new record is
+			/// always built so that it carries the new headers.
 			/// </summary>
 			public ServerErrorData ToImmutable()
 			{
@@ -504,7 +503,7 @@ namespace LearnEnglish.Client
 
 					// Returning _original on equality keeps instance identity stable for callers
 					// that compare by reference.
-					return _cachedResult = object.Equals(immutable, _original) ? _original : immutable;
+					return _cachedResult = !_isHeadersSet && object.Equals(immutable, _original) ? _original : immutable;
 				}
 
 				return _cachedResult = _original;
