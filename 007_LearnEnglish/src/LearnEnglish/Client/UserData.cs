@@ -191,8 +191,8 @@ namespace LearnEnglish.Client
             get {
                 // Any user type other than "demo" or "student", compared case-insensitively,
                 // counts as an instructor. So "Student" is not an instructor, and an unrecognised
-                // type such as "admin" is.
-                return !UserType.Equals("demo", StringComparison.OrdinalIgnoreCase) &&
+                // type such as "admin" is, as is a missing one (as the analytics account type has it).
+                return UserType == null || !UserType.Equals("demo", StringComparison.OrdinalIgnoreCase) &&
                     !UserType.Equals("student", StringComparison.OrdinalIgnoreCase);
             }
         }
