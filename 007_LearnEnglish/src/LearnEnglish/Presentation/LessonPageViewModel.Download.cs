@@ -115,7 +115,7 @@ namespace LearnEnglish.Presentation
 				if (isAvailableDiskSpaceLowerThanLessonSizeOnMb)
 				{
 					var decision = await _messageDialogService.Invoke().ShowMessage(ct, mb => mb.OkDeleteMessageDialog(), MessageDialogResult.OK | MessageDialogResult.Cancel);
-					var result = decision == MessageDialogResult.Cancel;
+					var result = decision == MessageDialogResult.OK;
 
 					return result;
 				}
