@@ -91,13 +91,31 @@ namespace Tests.Jobs
 				await Until(() => Task.FromResult(Preference(app, "wifi_only") == "True"));
 				var toggle = await app.Until(() => app.Elements().OfType<ToggleSwitch>().FirstOrDefault(t => AppHost.BoundPath(t, ToggleSwitch.IsOnProperty) == "[WifiOnlyDownload]" && t.IsOn), "The Wi-Fi only switch is not on.");
 				var asked = new TaskCompletionSource<bool>(TaskCreationOptions.RunContinuationsAsynchronously);
-				MessageDialog.Answer = dialog => { asked.TrySetResult(true); return dialog.Commands.Single(c => Equals(c.Id, MessageDialogResult.Cancel)); };
+				MessageDialog.Answer = dialog => { asked.TrySetResult(true); return dialog.Commands.Single(c => Equals(c.Id, MessageDialogResult.OK)); };
 
 				await app.OnUiThread(() => toggle.IsOn = false);
 
 				await asked.Task.WaitAsync(AppHost.Timeout);
 				await Until(async () => await wifiOnly.Get.ToTask(None) == false);
 				await Until(() => Task.FromResult(Preference(app, "wifi_only") == "False"));
+			}
+		}
+
+		[Fact]
+		public async Task Cancelling_the_question_keeps_wifi_only_on()
+		{
+			using (var app = AppHost.Start(link: Link))
+			{
+				var wifiOnly = app.Container.Resolve<IPersistenceService>().WifiOnlyDownload;
+				await wifiOnly.Set.Execute(None, true);
+				await OpenProfile(app);
+				var toggle = await WifiOnlySwitch(app, on: true);
+				MessageDialog.Answer = dialog => dialog.Commands.Single(c => Equals(c.Id, MessageDialogResult.Cancel));
+
+				await app.OnUiThread(() => toggle.IsOn = false);
+
+				await WifiOnlySwitch(app, on: true);
+				Assert.True(await wifiOnly.Get.ToTask(None));
 			}
 		}
 
@@ -113,7 +131,7 @@ namespace Tests.Jobs
 				await app.OnUiThread(() => SystemNavigationManager.GetForCurrentView().RaiseBackRequested());
 				await OpenProfile(app);
 				var toggle = await WifiOnlySwitch(app, on: true);
-				MessageDialog.Answer = dialog => dialog.Commands.Single(c => Equals(c.Id, MessageDialogResult.Cancel));
+				MessageDialog.Answer = dialog => dialog.Commands.Single(c => Equals(c.Id, MessageDialogResult.OK));
 
 				await app.OnUiThread(() => toggle.IsOn = false);
 

@@ -59,8 +59,8 @@ namespace LearnEnglish.Presentation
 
 
         /// <summary>
-        /// Nothing happens unless the user accepts the confirmation, which is also the dialog's
-        /// default result. After logout the sync gate is closed, so syncing stops for the
+        /// Nothing happens unless the user accepts the confirmation. Dismissal does not count as
+        /// acceptance. After logout the sync gate is closed, so syncing stops for the
         /// signed-out user.
         /// </summary>
         private Intent<Unit> Logout { get; } = GetIntent(that => that
@@ -71,7 +71,7 @@ namespace LearnEnglish.Presentation
                         .ContentResource("MessageText_LogOut")
                         .TitleResource("MessageHeader_LogOut")
                         .CancelCommand()
-                        .AcceptCommand("Accept_LogOut"), MessageDialogResult.Accept) == MessageDialogResult.Accept)
+                        .AcceptCommand("Accept_LogOut")) == MessageDialogResult.Accept)
                 {
                     await that._authenticationService().Logout.Execute(ct);
                     await that._synchronizationService().SyncGate.Set.Execute(ct, false);
@@ -192,9 +192,9 @@ namespace LearnEnglish.Presentation
         }
 
         /// <summary>
-        /// The user can keep Wi-Fi-only downloads by accepting this prompt. In that case the switch
-        /// is pushed back to true and nothing is saved. Any other answer falls through and stores
-        /// false.
+        /// The user can keep Wi-Fi-only downloads by cancelling or dismissing this prompt. In that
+        /// case the switch is pushed back to true and nothing is saved. Only OK falls through and
+        /// stores false.
         /// </summary>
         private async Task<bool> GetWifiOnlyDownloadState(CancellationToken ct)
         {
@@ -210,7 +210,7 @@ namespace LearnEnglish.Presentation
                         .ContentResource("MessageText_WifiDownloadConfig")
                         .TitleResource("MessageHeader_WifiDownloadConfig")
                         .CancelCommand()
-                        .OkCommand()) == MessageDialogResult.Ok)
+                        .OkCommand()) != MessageDialogResult.Ok)
                 {
                     // This reverts the bound switch, which the user has already flipped off, so
                     // the UI matches the setting that stays unchanged.
