@@ -79,20 +79,22 @@ namespace Tests.Jobs
 
 		/// <summary>
 		/// Drags a line of the reorder list to the height given (in pixels), as the user does: a touch goes down on the line,
-		/// moves and comes up. The lines lie one under the other as the screen shows them (the stand-in lays nothing out).
+		/// moves and comes up. The lines lie one under the other as the screen shows them (the stand-in lays nothing out),
+		/// the list at the top given (in view units) on the screen.
 		/// </summary>
-		private static async Task Drag(AppHost app, int line, float toY)
+		private static async Task Drag(AppHost app, int line, float toY, int top = 0)
 		{
 			var list = await app.Until(() => app.Elements().OfType<DragDropListView>().FirstOrDefault(l => app.Elements(l).OfType<ContentPresenter>().Any(c => c.Content is ReorderItemViewModel)), "The reorder page shows no lines.");
 			await app.OnUiThread(() =>
 			{
 				var (lines, width, height, scale) = (app.Elements(list).OfType<ContentPresenter>().Where(c => c.Content is ReorderItemViewModel).ToArray(), 300, 40, Uno.UI.ViewHelper.Scale);
+				list.Layout(0, (int)(top * scale), (int)(width * scale), (int)((top + lines.Length * height) * scale));
 				for (var i = 0; i < lines.Length; i++)
 				{
 					lines[i].SetActualSize(new Windows.Foundation.Size(width, height));
 					lines[i].Layout(0, (int)(i * height * scale), (int)(width * scale), (int)((i + 1) * height * scale));
 				}
-				foreach (var (action, y) in new[] { (MotionEventActions.Down, (line + 0.5f) * height * scale), (MotionEventActions.Move, toY), (MotionEventActions.Up, toY) })
+				foreach (var (action, y) in new[] { (MotionEventActions.Down, (top + (line + 0.5f) * height) * scale), (MotionEventActions.Move, toY), (MotionEventActions.Up, toY) })
 				{
 					list.DispatchTouchEvent(MotionEvent.Obtain(0, 0, action, width * scale / 2, y, 0));
 				}
@@ -115,6 +117,21 @@ namespace Tests.Jobs
 
 				await Drag(app, 2, -10000);
 				await Until(() => Task.FromResult((Value(app, "ActivityProgress") as int[])?[0] == (int)ProgressStatus.OK));
+			}
+		}
+
+		[Fact]
+		public async Task A_line_is_picked_up_in_a_list_lying_below_the_direction()
+		{
+			using (var app = AppHost.Start(link: Link))
+			{
+				await app.Container.Resolve<IPersistenceService>().ClearProgress.Execute(CancellationToken.None);
+				await OpenActivity(app, "lesson-101", "act-101-order");
+				app.WaitForPage<ReorderPage>();
+
+				// The list lies below the bars and a direction of a few lines: its first line is dragged below the last.
+				await Drag(app, 0, 10000, top: 160);
+				await Until(() => Task.FromResult((Value(app, "ActivityProgress") as int[])?[0] == (int)ProgressStatus.ToReview));
 			}
 		}
 	}

@@ -168,13 +168,13 @@ namespace LearnEnglish.Views.Controls
                 pickedView.SetY(newTopY);
 
                 double topY = newTopY / ViewHelper.Scale;
-                double bottomY = (newTopY + pickedView.ActualHeight) / ViewHelper.Scale;
+                double bottomY = newTopY / ViewHelper.Scale + pickedView.ActualHeight;
 
                 // Bottom edge of the lowest other item; dragging more than 20 scaled units below
                 // it targets the last slot.
                 var lastViewMaxPoint = view._draggableOptions
                            .Where(option => option != pickedView)
-                           .Max(option => (option.GetY() + option.ActualHeight) / ViewHelper.Scale);
+                           .Max(option => option.GetY() / ViewHelper.Scale + option.ActualHeight);
 
                 // Ensure user can drop at end of list
                 if (bottomY > lastViewMaxPoint + 20 * ViewHelper.Scale)
@@ -193,7 +193,7 @@ namespace LearnEnglish.Views.Controls
                     view._replacedOptionIndex = view._draggableOptions.Where(option =>
                                                 {
                                                     var rect = option.GetY() / ViewHelper.Scale;
-                                                    var bottomRect = option.ActualHeight / ViewHelper.Scale;
+                                                    var bottomRect = option.ActualHeight;
                                                     var middlePoint = rect + bottomRect + 20;
 
                                                     return topY < middlePoint && bottomY > middlePoint;
@@ -312,7 +312,7 @@ namespace LearnEnglish.Views.Controls
                 var viewAreaHeight = v._draggableOptions.Select(o => o.ActualHeight).Sum() + v._topAreaHeight;
 
                 if (scaledEventCoordinates.Y - v._renderedControlPosition[1] <= viewAreaHeight
-                        && scaledEventCoordinates.Y - v._renderedControlPosition[1] > v._renderedControlPosition[1])
+                        && scaledEventCoordinates.Y - v._renderedControlPosition[1] > v._topAreaHeight)
                     return true;
 
                 return false;
