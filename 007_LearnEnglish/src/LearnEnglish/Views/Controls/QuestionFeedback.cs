@@ -11,7 +11,7 @@ namespace LearnEnglish.Views.Controls
     public class QuestionFeedback : Control
     {
         public static readonly DependencyProperty IsCorrectProperty =
-            DependencyProperty.Register("IsCorrect", typeof(bool), typeof(QuestionFeedback), new PropertyMetadata(null));
+            DependencyProperty.Register("IsCorrect", typeof(bool), typeof(QuestionFeedback), new PropertyMetadata(false));
 
         public bool IsCorrect
         {
