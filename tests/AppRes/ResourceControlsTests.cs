@@ -50,5 +50,20 @@ namespace Tests.AppRes
 			Assert.Equal(Visibility.Visible, trueToCollapsed.Convert(null, typeof(Visibility), null, null));
 			Assert.Equal(true, trueToCollapsed.ConvertBack(Visibility.Collapsed, typeof(bool), null, null));
 		}
+
+		[Fact]
+		public void SlidingVideoPlayer_CountsTouchingSegmentsAndLeavesAShortGapForward()
+		{
+			var segment = new Func<int, int, LearnEnglish.Client.VideoSegmentData>((start, end) => new LearnEnglish.Client.VideoSegmentData.Builder { Start = start, End = end }.ToImmutable());
+			var player = new SlidingVideoPlayer { AvailableSegments = new[] { segment(0, 2000), segment(2000, 4000), segment(4200, 6000) } };
+
+			// 1000 into the second segment, after the whole first one.
+			player.Seek(TimeSpan.FromMilliseconds(3000));
+			Assert.Equal(3000, player.RealCurrentPosition.TotalMilliseconds);
+
+			// In the 200 ms gap, the slide goes on toward the next segment, not back into the one just played.
+			player.Seek(TimeSpan.FromMilliseconds(4100));
+			Assert.True(player.CurrentPosition.TotalMilliseconds > 4000);
+		}
 	}
 }

@@ -369,7 +369,7 @@ namespace LearnEnglish.Views.Controls
 			{
 				if (nextSegment != null)
 				{
-					Seek(TimeSpan.FromMilliseconds(nextSegment.Start - 500));
+					Seek(TimeSpan.FromMilliseconds(Math.Max(nextSegment.Start - 500, previousSegment.End + 1)));
 				}
 				else
 				{
@@ -390,7 +390,7 @@ namespace LearnEnglish.Views.Controls
 				// Adds up the segments that end before the current or next one, plus the offset
 				// into the current one. At 11000 with the segments above this is 3000 + 1000 =
 				// 4000, so RealProgress is 4000 / 5000 = 0.8.
-				var relativePosition = VisibleSegments.Where(w => w.End < (currentSegment?.Start ?? nextSegment?.Start)).Sum(w => w.End - w.Start);
+				var relativePosition = VisibleSegments.Where(w => w.End <= (currentSegment?.Start ?? nextSegment?.Start)).Sum(w => w.End - w.Start);
 
 				if (currentSegment != null)
 				{
