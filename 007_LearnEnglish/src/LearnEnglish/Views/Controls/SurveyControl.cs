@@ -75,5 +75,16 @@ namespace LearnEnglish.Views.Controls
             // must use the same key.
             DefaultStyleKey = "SurveyControl";
         }
+
+        protected override void OnApplyTemplate()
+        {
+            base.OnApplyTemplate();
+
+            // Show may have been set before the template existed, so its state is applied here.
+            if (Show)
+            {
+                VisualStateManager.GoToState(this, "Visible", false);
+            }
+        }
     }
 }
