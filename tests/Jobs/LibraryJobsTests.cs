@@ -259,5 +259,31 @@ namespace Tests.Jobs
 				Assert.Equal("act-101-choice", ((ActivityPageBaseViewModel)app.WaitForPage<SingleAnswerPage>().DataContext).Activity.Id);
 			}
 		}
+
+		[Fact]
+		public async Task A_speed_chosen_while_the_video_is_paused_plays_when_it_resumes()
+		{
+			using (var app = Start())
+			{
+				await OpenLesson(app, "lesson-101");
+				await app.TapItem<LessonVideoViewModel>(_ => true);
+				var page = app.WaitForPage<VideoPage>();
+				var player = await app.Until(() => app.Elements(page).OfType<LearnEnglish.Views.Controls.VideoPlayer>().FirstOrDefault(p => p.Source != null), "The video page shows no video.");
+				Func<string, MediaPlayerState?, Task> tap = async (button, state) =>
+				{
+					await app.OnUiThread(() => { app.Elements(player).OfType<Windows.UI.Xaml.Controls.Button>().First(b => b.Name == button).PerformClick(); return true; });
+					await Until(() => Task.FromResult(state == null || CrossMediaManager.Current.State == state && player.Status == state.ToString()));
+				};
+
+				// Played, paused, set to the slow speed, played again: the player is given the speed when the video plays
+				// again (the stand-in keeps the parameters given, without their values).
+				await tap("PART_PlayButton", MediaPlayerState.Playing);
+				await tap("PART_PauseButton", MediaPlayerState.Paused);
+				await tap("PART_PlaybackRateButton", null);
+				var paused = CrossMediaManager.Android.Player.PlaybackParameters;
+				await tap("PART_PlayButton", MediaPlayerState.Playing);
+				Assert.NotSame(paused, CrossMediaManager.Android.Player.PlaybackParameters);
+			}
+		}
 	}
 }

@@ -784,6 +784,7 @@ namespace LearnEnglish.Views.Controls
                                                       // playback starts, because the rate set through
                                                       // ChangePlaybackRate applies only to the current
                                                       // playback.
+                                                      Status = e.State.ToStringInvariant();
                                                       ChangePlaybackRate((float)PlaybackRate);
                                                       StaticImageVisibility = Visibility.Collapsed;
                                                       IsInteractive = false;
@@ -816,10 +817,9 @@ namespace LearnEnglish.Views.Controls
                                                       break;
                                               }
 
-                                              // Status is set after the switch. ChangePlaybackRate
-                                              // above therefore still sees the previous state,
-                                              // which on a first Playing is usually Loading or
-                                              // Buffering.
+                                              // Status is set after the switch. The Playing case
+                                              // sets it earlier, so ChangePlaybackRate above
+                                              // already sees Playing.
                                               Status = e.State.ToStringInvariant();
                                               _isLocalUpdate = false;
                                           });
