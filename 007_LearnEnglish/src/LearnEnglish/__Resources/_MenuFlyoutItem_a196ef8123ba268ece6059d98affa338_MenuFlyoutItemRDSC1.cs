@@ -18,6 +18,7 @@ namespace LearnEnglish.__Resources
 				Children =
 				{
 					new global::Windows.UI.Xaml.Controls.StackPanel{
+						Orientation = global::Windows.UI.Xaml.Controls.Orientation.Horizontal,
 						Children =
 						{
 							new global::Umbrella.View.Controls.PathControl{
