@@ -95,6 +95,20 @@ namespace Tests.App
 			Assert.Equal(1234567, lessonAgain.Video.Downloads["highQuality"].Size);
 			Assert.Equal(5, lessonAgain.Video.StreamOffsets.Transcript);
 		}
+
+		[Fact]
+		public void A_saved_download_keeps_its_times_to_the_tick_and_a_record_saved_with_whole_seconds_still_reads()
+		{
+			var serializer = AppFixture.Serializer;
+			var time = new DateTimeOffset(2026, 3, 4, 5, 6, 7, TimeSpan.FromHours(1)).AddTicks(1234567);
+			var download = new Umbrella.Web.Transfer.DownloadData<AssetData> { Id = "d1", CreatedOn = time, UpdatedOn = time.AddTicks(1) };
+
+			var again = (Umbrella.Web.Transfer.DownloadData<AssetData>)serializer.FromString(serializer.ToString(download, download.GetType()), download.GetType());
+			Assert.Equal((time, time.AddTicks(1)), (again.CreatedOn, again.UpdatedOn));
+
+			var old = (Umbrella.Web.Transfer.DownloadData<AssetData>)serializer.FromString("{\"Id\":\"d1\",\"CreatedOn\":\"03/04/2026 05:06:07 +01:00\",\"UpdatedOn\":\"03/04/2026 05:06:07 +01:00\",\"IsDirectory\":false}", download.GetType());
+			Assert.Equal(new DateTimeOffset(2026, 3, 4, 5, 6, 7, TimeSpan.FromHours(1)), old.CreatedOn);
+		}
 	}
 
 	public class AppServerTests

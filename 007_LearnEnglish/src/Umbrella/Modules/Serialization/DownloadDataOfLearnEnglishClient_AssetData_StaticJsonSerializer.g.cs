@@ -140,14 +140,14 @@ namespace Umbrella.Modules.Serialization
                     LearnEnglishClient_AssetData_StaticJsonSerializer.Instance.Serialize(writer, propValue_Source);
                 }
 
-                var propValue_CreatedOn = entity.CreatedOn.ToString(CultureInfo.InvariantCulture);
+                var propValue_CreatedOn = entity.CreatedOn.ToString("o", CultureInfo.InvariantCulture);
                 if (propValue_CreatedOn != null)
                 {
                     objectWriter.WritePropertyName("CreatedOn");
                     writer.WriteStringValue(propValue_CreatedOn);
                 }
 
-                var propValue_UpdatedOn = entity.UpdatedOn.ToString(CultureInfo.InvariantCulture);
+                var propValue_UpdatedOn = entity.UpdatedOn.ToString("o", CultureInfo.InvariantCulture);
                 if (propValue_UpdatedOn != null)
                 {
                     objectWriter.WritePropertyName("UpdatedOn");
