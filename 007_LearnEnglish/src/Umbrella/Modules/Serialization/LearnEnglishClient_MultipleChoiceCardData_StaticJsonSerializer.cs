@@ -117,12 +117,6 @@ namespace Umbrella.Modules.Serialization
 					}
 					objWriter.WritePropertyName("Version");
 					writer.Write(entity.Version);
-					var AnalyticsTitle1 = entity.AnalyticsTitle;
-					if (AnalyticsTitle1 != null)
-					{
-						objWriter.WritePropertyName("AnalyticsTitle");
-						writer.WriteStringValue(AnalyticsTitle1);
-					}
 				}
 			}
 		}
