@@ -57,8 +57,12 @@ namespace Umbrella.Modules.Serialization
 			if (value != null)
 			{
 #pragma warning disable CS0618 // Type or member is obsolete
-				writer.WriteStringValue(value.Value.ToString(CultureInfo.InvariantCulture));
+				writer.WriteStringValue(value.Value.ToString("o", CultureInfo.InvariantCulture));
 #pragma warning restore CS0618 // Type or member is obsolete
+			}
+			else
+			{
+				writer.WriteNullValue();
 			}
 		}
 	}
