@@ -60,6 +60,10 @@ namespace Umbrella.Modules.Serialization
 				writer.WriteStringValue(value.Value.ToString(CultureInfo.InvariantCulture));
 #pragma warning restore CS0618 // Type or member is obsolete
 			}
+			else
+			{
+				writer.WriteNullValue();
+			}
 		}
 	}
 }
