@@ -56,6 +56,10 @@ namespace Umbrella.Modules.Serialization
 			{
 				writer.WriteStringValue(value.Value.ToString());
 			}
+			else
+			{
+				writer.WriteNullValue();
+			}
 		}
 	}
 }
