@@ -109,6 +109,16 @@ namespace Tests.App
 			var old = (Umbrella.Web.Transfer.DownloadData<AssetData>)serializer.FromString("{\"Id\":\"d1\",\"CreatedOn\":\"03/04/2026 05:06:07 +01:00\",\"UpdatedOn\":\"03/04/2026 05:06:07 +01:00\",\"IsDirectory\":false}", download.GetType());
 			Assert.Equal(new DateTimeOffset(2026, 3, 4, 5, 6, 7, TimeSpan.FromHours(1)), old.CreatedOn);
 		}
+
+		[Fact]
+		public void A_queued_transfer_keeps_its_enqueue_date_to_the_tick()
+		{
+			var serializer = AppFixture.Serializer;
+			var transfer = new Umbrella.Web.Transfer.TransferData<AssetData> { Id = "t1", EnqueueDate = new DateTimeOffset(2026, 3, 4, 5, 6, 7, TimeSpan.Zero).AddTicks(1234567) };
+
+			var again = (Umbrella.Web.Transfer.TransferData<AssetData>)serializer.FromString(serializer.ToString(transfer, transfer.GetType()), transfer.GetType());
+			Assert.Equal(transfer.EnqueueDate, again.EnqueueDate);
+		}
 	}
 
 	public class AppServerTests

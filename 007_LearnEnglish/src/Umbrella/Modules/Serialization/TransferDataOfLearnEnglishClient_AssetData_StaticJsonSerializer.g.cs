@@ -109,7 +109,7 @@ namespace Umbrella.Modules.Serialization
                 objectWriter.WritePropertyName("NativeId");
                 writer.Write(entity.NativeId);
 
-                var propValue_EnqueueDate = entity.EnqueueDate.ToString(CultureInfo.InvariantCulture);
+                var propValue_EnqueueDate = entity.EnqueueDate.ToString("o", CultureInfo.InvariantCulture);
                 if (propValue_EnqueueDate != null)
                 {
                     objectWriter.WritePropertyName("EnqueueDate");
