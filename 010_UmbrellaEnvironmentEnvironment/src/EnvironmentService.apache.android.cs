@@ -67,11 +67,13 @@ namespace Umbrella.Environment.Environment
 				var connectivityManager = Application.Context.GetSystemService(Context.ConnectivityService).JavaCast<ConnectivityManager>();
 				var activeNetwork = connectivityManager.GetNetworkCapabilities(connectivityManager.ActiveNetwork);
 
-				// Wi-Fi, Bluetooth, Wi-Fi Aware and LoWPAN are reported as WWAN along with
-				// cellular, so the Wifi value is never returned here. A VPN is checked last and
-				// maps to UnknownMobile.
+				// Wi-Fi is reported as Wifi. Bluetooth, Wi-Fi Aware and LoWPAN are reported as
+				// WWAN along with cellular. A VPN is checked last and maps to UnknownMobile.
+				if (activeNetwork.HasTransport(TransportType.Wifi))
+				{
+					return NetworkCategory.Wifi;
+				}
 				if (activeNetwork.HasTransport(TransportType.Cellular) ||
-					activeNetwork.HasTransport(TransportType.Wifi) ||
 					activeNetwork.HasTransport(TransportType.Bluetooth) ||
 					activeNetwork.HasTransport(TransportType.WifiAware) ||
 					activeNetwork.HasTransport(TransportType.Lowpan))
@@ -119,15 +121,15 @@ namespace Umbrella.Environment.Environment
 		private string GetFakeDeviceName(string manufacturer, string model)
 		{
 			// When the model already starts with the maker's name, ignoring case, the model is
-			// used as the name. Otherwise only the maker is returned. For example, maker "Google"
-			// with model "Pixel 3" gives "Google".
+			// used as the name. Otherwise the maker and model are joined. For example, maker "Google"
+			// with model "Pixel 3" gives "Google Pixel 3".
 			if (model.StartsWith(manufacturer, StringComparison.OrdinalIgnoreCase))
 			{
 				return model;
 			}
 			else
 			{
-				return manufacturer;
+				return manufacturer + " " + model;
 			}
 		}
 
