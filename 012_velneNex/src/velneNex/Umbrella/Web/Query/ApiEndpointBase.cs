@@ -140,6 +140,11 @@ namespace velneNex.Umbrella.Web.Query
 
 		protected virtual void Dispose(bool isDisposing)
 		{
+			if (!isDisposing)
+			{
+				return;
+			}
+
 			if (FeedsConfiguration.UseStaticBuildingOnly)
 			{
 				(ConfigFeed as IDisposable)?.Dispose();
