@@ -41,6 +41,10 @@ namespace Tests.Web
 					case "/echo":
 						await LocalServer.Write(context, 200, await new StreamReader(context.Request.InputStream).ReadToEndAsync());
 						break;
+					case "/old-info":
+						context.Response.AddHeader("Location", "info");
+						await LocalServer.Write(context, 307, "");
+						break;
 					case "/secret":
 						await LocalServer.Write(context, 401, "");
 						break;
@@ -99,6 +103,15 @@ namespace Tests.Web
 			}
 		}
 
+		[Fact]
+		public async Task A_post_redirected_to_a_relative_location_is_sent_there()
+		{
+			using (var endpoint = CreateEndpoint())
+			{
+				Assert.Equal("info", (await endpoint.Send.Execute(CancellationToken.None, "old-info")).Name);
+			}
+		}
+
 		public void Dispose()
 		{
 			_server.Dispose();
@@ -118,6 +131,7 @@ namespace Tests.Web
 				((ISupportLazyOwnership<ApiEndpointBase>)Info).SetOwner(this);
 				((ISupportLazyOwnership<ApiEndpointBase>)Echo).SetOwner(this);
 				((ISupportLazyOwnership<ApiEndpointBase>)Fetch).SetOwner(this);
+				((ISupportLazyOwnership<ApiEndpointBase>)Send).SetOwner(this);
 			}
 
 			public Feed<Item> Info { get; } = GetFeed<Item>(that => that.Query(repository => repository.Get().AppendPath("info")));
@@ -127,6 +141,8 @@ namespace Tests.Web
 				.Interpret(async (ct, response, inner) => (await response.ParseContent<string>(ct, async (ct2, stream) => await new StreamReader(stream).ReadToEndAsync())).ToUpperInvariant()));
 
 			public Intent<string, Item> Fetch { get; } = GetIntent<string, Item>(that => that.Query((repository, path) => repository.Get().AppendPath(path)));
+
+			public Intent<string, Item> Send { get; } = GetIntent<string, Item>(that => that.Query((repository, path) => repository.Post().AppendPath(path)));
 		}
 
 		private sealed class ConfigStore : IFeedStore

@@ -161,7 +161,7 @@ namespace velneNex.Umbrella.Web.Query
 							do
 							{
 								msg.SafeDispose();
-								msg = await BuildMessage(ct, response.Headers.Location);
+								msg = await BuildMessage(ct, new Uri(msg.RequestUri, response.Headers.Location));
 								response.TryDispose();
 								response = null;
 
@@ -273,7 +273,7 @@ namespace velneNex.Umbrella.Web.Query
 			return !handler.AllowAutoRedirect &&
 				  (response.StatusCode != HttpStatusCode.RedirectKeepVerb &&
 				  response.StatusCode != HttpStatusCode.Moved &&
-				  response.StatusCode != HttpStatusCode.RedirectMethod);
+				  response.StatusCode != HttpStatusCode.Redirect);
 		}
 
 		/// <summary>
@@ -329,12 +329,14 @@ namespace velneNex.Umbrella.Web.Query
 				case CachePolicy.NoCache:
 					// The conditional headers get values no stored copy can match, so validators
 					// in between cannot answer with 304 from cache.
+					message.Headers.CacheControl = message.Headers.CacheControl ?? new CacheControlHeaderValue();
 					message.Headers.CacheControl.Maybe(cacheControl => cacheControl.NoCache = true);
 					message.Headers.TryAddWithoutValidation("If-None-Match", Guid.NewGuid().ToString("N"));
 					message.Headers.TryAddWithoutValidation("If-Modified-Since", "Thu, 01 Jan 1970 00:00:01 GMT");
 					break;
 
 				case CachePolicy.CacheOnly:
+					message.Headers.CacheControl = message.Headers.CacheControl ?? new CacheControlHeaderValue();
 					message.Headers.CacheControl.Maybe(cacheControl => cacheControl.OnlyIfCached = true);
 					break;
 
