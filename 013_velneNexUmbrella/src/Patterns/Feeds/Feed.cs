@@ -188,7 +188,11 @@ namespace velneNex.Umbrella.Patterns.Feeds
 						return val;
 				}
 				, write: (stateValue, inParam, newValue) => 
-					((ImmutableDictionary<TIn, TOut>)stateValue ?? ImmutableDictionary<TIn, TOut>.Empty).SetItem(inParam, newValue)
+				{
+					if (object.ReferenceEquals(inParam, null))
+						return stateValue;
+					return ((ImmutableDictionary<TIn, TOut>)stateValue ?? ImmutableDictionary<TIn, TOut>.Empty).SetItem(inParam, newValue);
+				}
 				, fileName: fileName
 				, lineNumber: lineNumber
 			);		
