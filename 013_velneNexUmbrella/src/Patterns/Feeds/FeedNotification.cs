@@ -34,7 +34,7 @@ namespace velneNex.Umbrella.Patterns.Feeds
 				_startedDateTime = DateTimeOffset.Now;
 				_stopwatch.Start();
 			}
-			return _stopwatch.ElapsedTicks;
+			return _stopwatch.Elapsed.Ticks;
 		}
 
 		/// <summary>
