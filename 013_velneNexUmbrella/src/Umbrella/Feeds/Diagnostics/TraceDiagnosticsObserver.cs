@@ -71,7 +71,7 @@ namespace Umbrella.Feeds.Diagnostics
 				var parentDiagnostics = parent as IFeedDiagnostics;
 				var childDiagnostics = child as IFeedDiagnostics;
 
-				_trace.WriteEvent(2/* DynamicDependencyAdded */, parent.Name!, parentDiagnostics.Id, parent.ValueType.ToString(), child.Name!, childDiagnostics.Id);
+				_trace.WriteEvent(2/* DynamicDependencyAdded */, parent.Name!, parentDiagnostics?.Id, parent.ValueType.ToString(), child.Name!, childDiagnostics?.Id);
 			}
 		}
 
