@@ -262,6 +262,7 @@ namespace velneNex.Umbrella.Presentation.ActiveCommands
                 _activeCommand.RegisterDisposable(_activeContext);
             _onCommandEvaluatedSubscription?.Dispose();
             _activeContextSubscriptions.Dispose();
+            _canExecuteSubscription.Dispose();
             _propertyChanged.Dispose();
             _canExecuteChanged.Dispose();
             _commandRegistrationSubscription.Dispose();
