@@ -874,14 +874,13 @@ namespace Umbrella.View.Controls
 			}
 			SetDataContext(data, error);
 
-			// if we are already templated and visible, don't load the template (we already have content of what we want).
+			// if we are already templated, don't load the template (we already have content of what we want).
 			if (presenter.Content is IFrameworkElement fe)
 			{
 				fe.DataContext = _contextData;
-				// Existing content is reused when it is already visible, or when reuse is allowed
-				// and the selector picked the same template; its DataContext was just refreshed,
-				// so no new template is loaded.
-				if (presenter.Visibility == Visibility.Visible || (CanReuseValueTemplateOnDataChanged && !mustReapplyTemplate))
+				// Existing content is reused when reuse is allowed and the selector picked the
+				// same template; its DataContext was just refreshed, so no new template is loaded.
+				if (CanReuseValueTemplateOnDataChanged && !mustReapplyTemplate)
 				{
 					return;
 				}
