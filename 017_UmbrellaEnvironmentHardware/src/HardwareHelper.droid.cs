@@ -71,9 +71,8 @@ namespace Umbrella.Environment.Hardware
 				try
 				{
 					string release = Android.OS.Build.VERSION.Release;
-					// Only the first character of the release string is parsed, so "10" reads as 1
-					// and counts as low end.
-					int androidVersion = int.Parse(release[0].ToString(), CultureInfo.InvariantCulture);
+					// The part of the release string before the first dot is parsed as the major version.
+					int androidVersion = int.Parse(release.Split('.')[0], CultureInfo.InvariantCulture);
 
 					// Devices older than Android 5.0 are considered low end.
 					IsLowEndDevice = androidVersion < 5;
