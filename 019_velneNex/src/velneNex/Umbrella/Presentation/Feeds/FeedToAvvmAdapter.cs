@@ -166,7 +166,7 @@ namespace velneNex.Umbrella.Presentation.Feeds
 							var notifIsNewAndHasError = notif.Status.HasFlag(FeedNotificationStatus.Error);
 							var notifIsCancelled = notif.Status.HasFlag(FeedNotificationStatus.Cancellation);
 							var adapterInfoOptions = AdapterOptions.OverrideOptions;
-							var adapterInfoOverridesError = adapterInfoOptions.HasFlag(FeedToAvvmAdapterOverrideOptions.SomeOverridesError);
+							var adapterInfoOverridesError = adapterInfoOptions == FeedToAvvmAdapterOverrideOptions.None || adapterInfoOptions.HasFlag(FeedToAvvmAdapterOverrideOptions.SomeOverridesError);
 							var adapterInfoRevertsError = adapterInfoOptions.HasFlag(FeedToAvvmAdapterOverrideOptions.NoneOverridesError);
 
 							if(outputIsFetching)
