@@ -393,14 +393,21 @@ namespace Umbrella.View.Legacy.Controls
 
         /// <summary>
         /// Assigns the source to the image according to its runtime type. Unsupported types, or a
-        /// Uri with an empty string, leave the image as it was. The returned task is already
-        /// complete.
+        /// Uri with an empty string, leave the image as it was. The returned task completes when
+        /// the image opens or fails.
         /// </summary>
         private Task CreateImageLoaded(CancellationToken ct, Image image, object source)
         {
             var tcs = new TaskCompletionSource<bool>();
             ExceptionRoutedEventHandler handler = null;
+            RoutedEventHandler openedHandler = null;
             handler = OnImageFailed;
+            openedHandler = (s, e) =>
+            {
+                image.ImageOpened -= openedHandler;
+                tcs.TrySetResult(true);
+            };
+            image.ImageOpened += openedHandler;
 
             // The handler stays attached after a successful assignment and is removed only on
             // failure or cancellation.
@@ -410,38 +417,34 @@ namespace Umbrella.View.Legacy.Controls
             {
                 tcs.TrySetCanceled();
                 image.ImageFailed -= handler;
+                image.ImageOpened -= openedHandler;
             });
 
             if (source is string text)
             {
                 image.Source = text;
-                tcs.TrySetResult(true);
             }
 
             if (source is Uri urlUri && urlUri.OriginalString.HasValue())
             {
                 image.Source = urlUri;
-                tcs.TrySetResult(true);
             }
 
 
             if (source is System.IO.Stream stream)
             {
                 image.Source = stream;
-                tcs.TrySetResult(true);
             }
             if (source is Android.Graphics.Bitmap bitmap)
             {
                 image.Source = bitmap;
-                tcs.TrySetResult(true);
             }
             if (source is Android.Graphics.Drawables.BitmapDrawable drawableBitmap)
             {
                 image.Source = drawableBitmap;
-                tcs.TrySetResult(true);
             }
 
-            return Task.FromResult(false);
+            return tcs.Task;
 
             // A failure replaces the image with the error source, which may be null, and detaches
             // itself.
@@ -449,6 +452,7 @@ namespace Umbrella.View.Legacy.Controls
             {
                 tcs.TrySetResult(true);
                 image.ImageFailed -= handler;
+                image.ImageOpened -= openedHandler;
                 image.Source = _errorImageSource;
             }
         }

@@ -13,7 +13,9 @@ namespace Windows.UI.Xaml.Controls
 {
 	public partial class Image : FrameworkElement
 	{
-		public static readonly DependencyProperty SourceProperty = DependencyProperty.Register("Source", typeof(ImageSource), typeof(Image), new FrameworkPropertyMetadata(null));
+		/// <summary>A source set here counts as opened at once: ImageOpened is raised for each non-null source.</summary>
+		public static readonly DependencyProperty SourceProperty = DependencyProperty.Register("Source", typeof(ImageSource), typeof(Image), new FrameworkPropertyMetadata(null,
+			(d, e) => { if (e.NewValue != null) ((Image)d).ImageOpened?.Invoke(d, new RoutedEventArgs(d)); }));
 		public static readonly DependencyProperty StretchProperty = DependencyProperty.Register("Stretch", typeof(Stretch), typeof(Image), new FrameworkPropertyMetadata(Stretch.Uniform));
 
 		public ImageSource Source { get => (ImageSource)GetValue(SourceProperty); set => SetValue(SourceProperty, value); }
