@@ -133,6 +133,8 @@ namespace Umbrella.Web.Transfer.Legacy
 		{
 			_backgroundScheduler = backgroundScheduler.Validation().NotNull(nameof(backgroundScheduler));
 			_dataPersister = dataPersister.Validation().NotNull(nameof(dataPersister));
+			_currentContext = Application.Context;
+			_downloadManager = DownloadManager.FromContext(_currentContext);
 			// The queue is built on the background scheduler by BuildQueue, and the most recent
 			// result is replayed to each subscriber.
 			_currentQueue = new ReplayOneSubjectWithInitialValue<IBackgroundTransferItemInternal[]>(backgroundScheduler, BuildQueue);
