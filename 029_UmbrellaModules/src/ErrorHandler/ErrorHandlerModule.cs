@@ -67,10 +67,12 @@ namespace Umbrella.Modules.ErrorHandler
         private class DefaultUncaughtExceptionHandler : Java.Lang.Object, Java.Lang.Thread.IUncaughtExceptionHandler
         {
             private Action<Exception> _errorHandler;
+            private Java.Lang.Thread.IUncaughtExceptionHandler _previousHandler;
 
             public DefaultUncaughtExceptionHandler(Action<Exception> errorHandler)
             {
                 this._errorHandler = errorHandler;
+                this._previousHandler = Java.Lang.Thread.DefaultUncaughtExceptionHandler;
             }
 
             #region IUncaughtExceptionHandler Members
@@ -78,6 +80,7 @@ namespace Umbrella.Modules.ErrorHandler
             {
                 // The Throwable is handed to the handler as an exception.
                 _errorHandler(ex);
+                _previousHandler?.UncaughtException(thread, ex);
             }
             #endregion
 
