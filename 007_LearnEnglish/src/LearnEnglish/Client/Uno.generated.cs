@@ -407,7 +407,7 @@ namespace LearnEnglish.Client
 			/// ToImmutable would still return Default.
 			/// </summary>
 			public global::Uno.Option<global::LearnEnglish.Client.EvaluationMatrixCardData> ToOptionImmutable()
-				=> _isNone ? global::LearnEnglish.Client.EvaluationMatrixCardData.None : global::Uno.Option.Some<LearnEnglish.Client.EvaluationMatrixCardData>(ToImmutable());
+				=> _isNone && !_isDirty ? global::LearnEnglish.Client.EvaluationMatrixCardData.None : global::Uno.Option.Some<LearnEnglish.Client.EvaluationMatrixCardData>(ToImmutable());
 
 			public static implicit operator global::LearnEnglish.Client.EvaluationMatrixCardData.Builder(global::Uno.Option<global::LearnEnglish.Client.EvaluationMatrixCardData> original)
 				=> FromOption(original);
@@ -633,7 +633,7 @@ namespace LearnEnglish.Client
 			}
 
 			public global::Uno.Option<global::LearnEnglish.Client.MultipleChoiceCardData> ToOptionImmutable()
-				=> _isNone ? global::LearnEnglish.Client.MultipleChoiceCardData.None : global::Uno.Option.Some<LearnEnglish.Client.MultipleChoiceCardData>(ToImmutable());
+				=> _isNone && !_isDirty ? global::LearnEnglish.Client.MultipleChoiceCardData.None : global::Uno.Option.Some<LearnEnglish.Client.MultipleChoiceCardData>(ToImmutable());
 
 			public static implicit operator global::LearnEnglish.Client.MultipleChoiceCardData.Builder(global::Uno.Option<global::LearnEnglish.Client.MultipleChoiceCardData> original)
 				=> FromOption(original);
