@@ -76,13 +76,6 @@ namespace Umbrella.Modules.Serialization
 
                 objectWriter.WritePropertyName("Version");
                 writer.Write(entity.Version);
-
-                var o_AnalyticsTitle = entity.AnalyticsTitle;
-                if (o_AnalyticsTitle != null)
-                {
-                    objectWriter.WritePropertyName("AnalyticsTitle");
-                    writer.WriteStringValue(o_AnalyticsTitle);
-                }
             }
         }
     }
