@@ -272,7 +272,7 @@ namespace Umbrella.Modules.Serialization
 					}
 					// A DateTimeOffset is never null, so the check below is always true and
 					// LastUpdate is always written.
-					var __value_LastUpdate = entity.LastUpdate.ToString(CultureInfo.InvariantCulture);
+					var __value_LastUpdate = entity.LastUpdate.ToString("o", CultureInfo.InvariantCulture);
 
 					if (__value_LastUpdate != null)
 					{

@@ -118,7 +118,7 @@ namespace Umbrella.Modules.Serialization
 				using (var objectWriter = writer.OpenObject())
 				{
 					// The result is never null, so LastUpdate is always written.
-					var __value_LastUpdate = entity.LastUpdate.ToString(CultureInfo.InvariantCulture);
+					var __value_LastUpdate = entity.LastUpdate.ToString("o", CultureInfo.InvariantCulture);
 
 					if (__value_LastUpdate != null)
 					{
