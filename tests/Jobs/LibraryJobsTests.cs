@@ -73,6 +73,22 @@ namespace Tests.Jobs
 		}
 
 		[Fact]
+		public async Task A_lesson_downloads_over_a_video_of_the_same_name_left_on_the_device()
+		{
+			using (var app = Start())
+			{
+				Directory.CreateDirectory(Path.GetDirectoryName(Video));
+				File.WriteAllText(Video, "left over");
+				await OpenLesson(app, "lesson-101");
+
+				await app.Tap("Download");
+
+				await Until(() => Shows(app, "DownloadStatus", TransferState.Completed));
+				Assert.Equal(File.ReadAllBytes(Path.Combine(AppContext.BaseDirectory, "LessonServerData", "assets", "lesson-101-high.mp4")), File.ReadAllBytes(Video));
+			}
+		}
+
+		[Fact]
 		public async Task A_download_in_progress_can_be_cancelled()
 		{
 			using (var app = Start())
@@ -241,6 +257,32 @@ namespace Tests.Jobs
 				await app.Until(() => root.IsHitTestVisible ? root : null, "The paused video page does not offer to finish.");
 				await app.Tap("NextActivityFromVideo", root);
 				Assert.Equal("act-101-choice", ((ActivityPageBaseViewModel)app.WaitForPage<SingleAnswerPage>().DataContext).Activity.Id);
+			}
+		}
+
+		[Fact]
+		public async Task A_speed_chosen_while_the_video_is_paused_plays_when_it_resumes()
+		{
+			using (var app = Start())
+			{
+				await OpenLesson(app, "lesson-101");
+				await app.TapItem<LessonVideoViewModel>(_ => true);
+				var page = app.WaitForPage<VideoPage>();
+				var player = await app.Until(() => app.Elements(page).OfType<LearnEnglish.Views.Controls.VideoPlayer>().FirstOrDefault(p => p.Source != null), "The video page shows no video.");
+				Func<string, MediaPlayerState?, Task> tap = async (button, state) =>
+				{
+					await app.OnUiThread(() => { app.Elements(player).OfType<Windows.UI.Xaml.Controls.Button>().First(b => b.Name == button).PerformClick(); return true; });
+					await Until(() => Task.FromResult(state == null || CrossMediaManager.Current.State == state && player.Status == state.ToString()));
+				};
+
+				// Played, paused, set to the slow speed, played again: the player is given the speed when the video plays
+				// again (the stand-in keeps the parameters given, without their values).
+				await tap("PART_PlayButton", MediaPlayerState.Playing);
+				await tap("PART_PauseButton", MediaPlayerState.Paused);
+				await tap("PART_PlaybackRateButton", null);
+				var paused = CrossMediaManager.Android.Player.PlaybackParameters;
+				await tap("PART_PlayButton", MediaPlayerState.Playing);
+				Assert.NotSame(paused, CrossMediaManager.Android.Player.PlaybackParameters);
 			}
 		}
 	}
