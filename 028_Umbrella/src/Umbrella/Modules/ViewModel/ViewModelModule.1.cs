@@ -21,7 +21,7 @@ namespace Umbrella.Modules.ViewModel
 		/// Never assigned in this class, so GetApplicationErrorDisplay returns null unless it is
 		/// set elsewhere, and the default display is used.
 		/// </summary>
-		private static Func<ErrorDisplayDelegate> fn;
+		private static Func<ErrorDisplayDelegate> _getApplicationErrorDisplay;
 
 		public static ErrorHandlerDelegate ApplicationErrorHandler { get; private set; }
 		public static ErrorDisplayDelegate ApplicationErrorDisplay { get; private set; }
@@ -67,7 +67,7 @@ namespace Umbrella.Modules.ViewModel
 		public static Func<ErrorHandlerDelegate> GetApplicationErrorHandler { get; set; }
 
 		[ModuleAction(IsRequired = false)]
-		public static Func<ErrorDisplayDelegate> GetApplicationErrorDisplay => fn;
+		public static Func<ErrorDisplayDelegate> GetApplicationErrorDisplay => _getApplicationErrorDisplay;
 
 		private static async Task DefaultErrorMessageDisplay(
 			CancellationToken ct, 
