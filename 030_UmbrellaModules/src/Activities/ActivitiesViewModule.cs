@@ -31,7 +31,7 @@ namespace Umbrella.Modules.Activities
 	{
 		public velneNex.Umbrella.Views.Services.ViewPresenters.IViewPresenter VisualRoot { get; }
 
-		private readonly Microsoft.Practices.ServiceLocation.IServiceLocator sl;
+		private readonly Microsoft.Practices.ServiceLocation.IServiceLocator _serviceLocator;
 
 		public static velneNex.Umbrella.Views.Activities.Layouting.ILayoutRegistry BuildRegistry(Microsoft.Practices.ServiceLocation.IServiceLocator serviceLocator, velneNex.Umbrella.Views.Services.ViewPresenters.IViewPresenter visualRoot)
 		{
@@ -47,7 +47,7 @@ namespace Umbrella.Modules.Activities
 
 		private Layouts(Microsoft.Practices.ServiceLocation.IServiceLocator serviceLocator, velneNex.Umbrella.Views.Services.ViewPresenters.IViewPresenter visualRoot)
 		{
-			this.sl = serviceLocator;
+			this._serviceLocator = serviceLocator;
 
 			this.VisualRoot = visualRoot;
 
