@@ -170,8 +170,8 @@ namespace LearnEnglish.Presentation
 				}
 
 				//analytic : progression in percentage
-				int count = progress.Length * 100 / Math.Max(this._lessonSummary.Progression.Count, 1);
-				this._analyticsService().LogEvent("Lesson", "Progress", count.ToStringInvariant());
+				int progressPercent = progress.Length * 100 / Math.Max(this._lessonSummary.Progression.Count, 1);
+				this._analyticsService().LogEvent("Lesson", "Progress", progressPercent.ToStringInvariant());
 			}
 		}
 
