@@ -9,14 +9,14 @@ namespace velneNex.Umbrella.Patterns.Feeds
 	/// </summary>
 	public abstract class FeedNotification
 	{
-		private static long _nexId;
+		private static long _nextId;
 		private static Stopwatch _stopwatch;
 		private static DateTimeOffset _startedDateTime;
 
 		/// <summary>
 		/// An internal identifier for this <see cref="FeedNotification"/>.
 		/// </summary>
-		protected readonly long _id = Interlocked.Increment(ref _nexId);
+		protected readonly long _id = Interlocked.Increment(ref _nextId);
 
 		/// <summary>
 		/// The timestamp of this <see cref="FeedNotification"/>
