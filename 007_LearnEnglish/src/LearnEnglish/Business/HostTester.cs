@@ -56,11 +56,11 @@ namespace LearnEnglish.Business
 			// throwing; each list then falls back to an empty array and its section prints no
 			// entries.
 			var network = _connectivityManager?.ActiveNetwork;
-			var p = _connectivityManager?.GetLinkProperties(network);
+			var linkProperties = _connectivityManager?.GetLinkProperties(network);
 
-			var la = p?.LinkAddresses.ToArray() ?? new LinkAddress[] { };
-			var r = p?.Routes.ToArray() ?? new RouteInfo[] { };
-			var dns = p?.DnsServers.ToArray() ?? new Java.Net.InetAddress[] { };
+			var linkAddresses = linkProperties?.LinkAddresses.ToArray() ?? new LinkAddress[] { };
+			var routes = linkProperties?.Routes.ToArray() ?? new RouteInfo[] { };
+			var dns = linkProperties?.DnsServers.ToArray() ?? new Java.Net.InetAddress[] { };
 
 			var output = new StringBuilder();
 
@@ -104,7 +104,7 @@ namespace LearnEnglish.Business
 			output.AppendLine("-----------------------");
 			output.AppendLine("-- NETWORK ADDRESSES --");
 			output.AppendLine("-----------------------");
-			foreach (var linkAddress in la)
+			foreach (var linkAddress in linkAddresses)
 			{
 				output.AppendLine(linkAddress.ToString());
 			}
@@ -113,7 +113,7 @@ namespace LearnEnglish.Business
 			output.AppendLine("--------------------");
 			output.AppendLine("-- NETWORK ROUTES --");
 			output.AppendLine("--------------------");
-			foreach (var route in r)
+			foreach (var route in routes)
 			{
 				var def = route.IsDefaultRoute ? " --DEFAULT ROUTE--" : "";
 				output.AppendLine(route.ToString() + def);
@@ -147,13 +147,13 @@ namespace LearnEnglish.Business
 			{
 				// DnsQuery catches its own exceptions, so awaiting here never throws; a failed
 				// query adds its error text and no addresses.
-				var r1 = await x.Item2;
+				var queryResult = await x.Item2;
 				output.AppendLine($"Response entires from dns server {x.ip} for {_hostName} {x.Item3} query:");
-				output.AppendLine(r1.dnsResponse);
+				output.AppendLine(queryResult.dnsResponse);
 				output.AppendLine();
 				// Every address returned by every server is collected, so one host answered by two
 				// servers appears twice here; later steps call Distinct before probing.
-				ips.AddRange(r1.ipResponse.Select(ip => (ip, "Resolved Hostname address.")));
+				ips.AddRange(queryResult.ipResponse.Select(ip => (ip, "Resolved Hostname address.")));
 			}
 
 			output.AppendLine();
@@ -163,9 +163,9 @@ namespace LearnEnglish.Business
 			// Route gateways, DNS servers and local addresses are de-duplicated as Java objects
 			// before conversion, while resolved addresses are de-duplicated separately, so the
 			// same address can still be pinged once from each group.
-			var tests = r.Select(route => (route.Gateway, $"route {route}"))
+			var tests = routes.Select(route => (route.Gateway, $"route {route}"))
 				.Concat(dns.Select(server => (server, "DNS Server")))
-				.Concat(la.Select(lip => (lip.Address, "Local Address")))
+				.Concat(linkAddresses.Select(lip => (lip.Address, "Local Address")))
 				.Distinct()
 				.Select(x => (IPAddress.Parse(x.Item1.HostAddress), x.Item2))
 				.Concat(ips.Distinct())
@@ -302,11 +302,11 @@ namespace LearnEnglish.Business
 				await process.WaitForAsync();
 
 				using var reader = new StreamReader(process.InputStream);
-				var r = await reader.ReadToEndAsync();
+				var commandOutput = await reader.ReadToEndAsync();
 
 				return "# " + comment
 					+ "\n>" + string.Join(" ", command) 
-					+ "\n" + r;
+					+ "\n" + commandOutput;
 			}
 			catch (Exception e)
 			{
@@ -325,11 +325,11 @@ namespace LearnEnglish.Business
 				using var tcp = new TcpClient();
 				output.AppendLine($"Trying to connect to TCP endpoint {endpoint}...");
 				await tcp.ConnectAsync(endpoint.Address, endpoint.Port);
-				var s = tcp.GetStream();
+				var stream = tcp.GetStream();
 				output.AppendLine("Connected successfully.");
 
-				using var w = new StreamWriter(s);
-				using var r = new StreamReader(s);
+				using var w = new StreamWriter(stream);
+				using var r = new StreamReader(stream);
 
 				output.AppendLine("Sending \"GET / HTTP/1.1\"...");
 
@@ -341,8 +341,8 @@ namespace LearnEnglish.Business
 				await w.FlushAsync();
 
 				output.AppendLine("Waiting for http result...");
-				var o = await r.ReadLineAsync();
-				output.AppendLine(o);
+				var statusLine = await r.ReadLineAsync();
+				output.AppendLine(statusLine);
 			}
 			catch (Exception ex)
 			{
@@ -362,11 +362,11 @@ namespace LearnEnglish.Business
 				using var tcp = new TcpClient();
 				output.AppendLine($"Trying to connect to TCP endpoint {endpoint}...");
 				await tcp.ConnectAsync(endpoint.Address, endpoint.Port);
-				var s = tcp.GetStream();
+				var stream = tcp.GetStream();
 				output.AppendLine("Connected successfully, establishing secured channel...");
 
 				// https
-				using var securedStream = new SslStream(s);
+				using var securedStream = new SslStream(stream);
 				output.AppendLine("Secured channel established... authenticating client.");
 				// Authentication uses the configured hostname rather than the IP, so the
 				// certificate must match that name even though the connection goes to a resolved
@@ -396,8 +396,8 @@ namespace LearnEnglish.Business
 					await w.FlushAsync();
 
 					output.AppendLine("Waiting for http result...");
-					var o = await r.ReadLineAsync();
-					output.AppendLine(o);
+					var statusLine = await r.ReadLineAsync();
+					output.AppendLine(statusLine);
 				}
 				else
 				{
