@@ -187,13 +187,13 @@ namespace Tests.Jobs
 				app.WaitForPage<MainPage>();
 				var notifications = app.Container.Resolve<ILocalNotificationsService>();
 				// The app's ids of the 30-day and the 7-day reminders.
-				var (thirtyDays, sevenDays) = ((int)TimeSpan.FromDays(30).TotalHours, (int)TimeSpan.FromDays(5).TotalHours);
+				var (thirtyDayReminderId, sevenDayReminderId) = ((int)TimeSpan.FromDays(30).TotalHours, (int)TimeSpan.FromDays(5).TotalHours);
 
-				await Until(() => Task.FromResult(Device.Notifications.Skip(posted).Any(n => n.Id == thirtyDays)));
+				await Until(() => Task.FromResult(Device.Notifications.Skip(posted).Any(n => n.Id == thirtyDayReminderId)));
 
 				var reminder = Device.Notifications.Skip(posted).Single().Notification;
 				Assert.Equal(("LewttAlerts", LearnEnglish.Resource.Drawable.NotificationIcon), (reminder.ChannelId, reminder.Icon));
-				Assert.True(await notifications.IsNotificationScheduled(CancellationToken.None, sevenDays));
+				Assert.True(await notifications.IsNotificationScheduled(CancellationToken.None, sevenDayReminderId));
 				await app.Tap("NavigateToProfile");
 				app.WaitForPage<ProfilePage>();
 				MessageDialog.Answer = dialog => dialog.Commands.Single(c => Equals(c.Id, MessageDialogResult.Accept));
@@ -201,7 +201,7 @@ namespace Tests.Jobs
 				await app.Tap("Logout");
 
 				app.WaitForPage<LandingPage>();
-				Assert.False(await notifications.IsNotificationScheduled(CancellationToken.None, sevenDays));
+				Assert.False(await notifications.IsNotificationScheduled(CancellationToken.None, sevenDayReminderId));
 			}
 		}
 	}
