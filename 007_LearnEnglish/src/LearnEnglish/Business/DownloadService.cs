@@ -209,7 +209,7 @@ namespace LearnEnglish.Business
 		public DownloadService(
 			global::System.Func<global::Umbrella.Web.Transfer.IDownloadManager<global::LearnEnglish.Client.AssetData>> downloadManager,
 			global::System.Func<global::Umbrella.Analytics.GoogleAnalytics.IGoogleAnalyticsService> googleAnalyticsService,
-			global::System.Func<global::Umbrella.Environment.Permissions.IPermissionsService> permssionService,
+			global::System.Func<global::Umbrella.Environment.Permissions.IPermissionsService> permissionService,
 			global::System.Func<global::Umbrella.View.MessageDialog.IMessageDialogService> messageDialogService,
 			global::System.Func<Uno.UI.IResourcesService> resourcesService
 			)
@@ -217,7 +217,7 @@ namespace LearnEnglish.Business
 			//store dependencies
 			_downloadManager = downloadManager;
 			_googleAnalyticsService = googleAnalyticsService;
-			_permissionService = permssionService;
+			_permissionService = permissionService;
 			_messageDialogService = messageDialogService;
 			_resourcesService = resourcesService;
 
