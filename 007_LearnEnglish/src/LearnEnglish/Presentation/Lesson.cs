@@ -2,7 +2,7 @@ using LearnEnglish.Client;
 
 namespace LearnEnglish.Presentation
 {
-	// The formatted lesson of the video page (VideoPageViewModel.FormattedLesson), as copied from LessonPageViewModel.7.cs,
+	// The formatted lesson of the video page (VideoPageViewModel.FormattedLesson), as copied from LessonPageViewModel.MethodCommands.cs,
 	// whose LessonPageViewModel part is another version's and stays out of the build.
 	[global::Windows.UI.Xaml.Data.Bindable]
 	public class Lesson

@@ -7,7 +7,7 @@ using velneNex.Umbrella.Patterns.Feeds.Building;
 namespace LearnEnglish.Presentation
 {
 	// The part of the generated feed store of LessonPageViewModel that LessonPageViewModel.g.cs does not hold:
-	// its fields, the lifecycle and the builders of the lazy properties that LessonPageViewModel.4.cs assigns.
+	// its fields, the lifecycle and the builders of the lazy properties that LessonPageViewModel.FeedSetup.cs assigns.
 	public partial class LessonPageViewModel
 	{
 		[return: LazyFeed]

@@ -14,8 +14,8 @@ using Umbrella.View.MessageDialog;
 namespace LearnEnglish.Presentation
 {
 	// The services, the page state and the constructor of the lesson page, as copied from LessonPageViewModel.cs
-	// (fields; its commands are another version's, kept out of the build) and LessonPageViewModel.2.cs (constructor;
-	// its properties repeat LessonPageViewModel.3.cs/.4.cs, kept out). The constructor runs the lazy feeds' one of .4.cs first.
+	// (fields; its commands are another version's, kept out of the build) and LessonPageViewModel.BuilderProperties.cs (constructor;
+	// its properties repeat LessonPageViewModel.FeedsAndHandlers.cs/.FeedSetup.cs, kept out). The constructor runs the lazy feeds' one of .FeedSetup.cs first.
 	public partial class LessonPageViewModel
 	{
         #region Services
