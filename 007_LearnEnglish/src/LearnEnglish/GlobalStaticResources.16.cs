@@ -1,6 +1,0 @@
-namespace LearnEnglish
-{
-    public sealed partial class GlobalStaticResources 
-    {
-    }
-}
