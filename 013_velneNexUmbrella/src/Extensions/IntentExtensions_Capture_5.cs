@@ -90,8 +90,7 @@ namespace velneNex.Umbrella.Extensions
 			// parameter.
 			var p2 = p1.Curry<T1, (T2, T3, T4, T5)>(0, parameter, Construct.ValueTuple<T2, T3, T4, T5>, Deconstruct.ValueTuple<T2, T3, T4, T5>, meta);
 
-			var result = new IntentImplementation<(T2, T3, T4, T5), TResult>(meta.Name, p2, intent.Close, intent.Mutators, meta.Property.Scheduler, meta.FileName, meta.LineNumber);
-			return result;
+			return new IntentImplementation<(T2, T3, T4, T5), TResult>(meta.Name, p2, intent.Close, intent.Mutators, meta.Property.Scheduler, meta.FileName, meta.LineNumber);
 		}
 	}
 }
