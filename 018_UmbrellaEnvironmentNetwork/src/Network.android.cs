@@ -98,8 +98,7 @@ namespace Umbrella.Environment.Network
 					// The linked source cancels on either the outer token or the timeout, for
 					// example three seconds by default.
 					ctSource.CancelAfter(_timeoutDuration);
-					var result = await IsNetworkAvailable(ctSource.Token);
-					return result;
+					return await IsNetworkAvailable(ctSource.Token);
 				}
 			}
 			catch (Java.Lang.SecurityException e)
