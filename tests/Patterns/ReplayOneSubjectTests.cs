@@ -4,7 +4,7 @@ using System.Reactive.Concurrency;
 using velneNex.Umbrella.Observables;
 using Xunit;
 
-namespace Tests.Core023
+namespace Tests.Patterns
 {
 	public class ReplayOneSubjectTests
 	{

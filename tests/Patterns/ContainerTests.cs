@@ -2,7 +2,7 @@ using System;
 using velneNex.Umbrella.Patterns.IoC;
 using Xunit;
 
-namespace Tests.Core023
+namespace Tests.Patterns
 {
 	public class ContainerTests
 	{

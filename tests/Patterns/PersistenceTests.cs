@@ -11,7 +11,7 @@ using Uno.Serialization;
 using velneNex.Umbrella.Patterns.Persistence;
 using Xunit;
 
-namespace Tests.Core023
+namespace Tests.Patterns
 {
 	public class PersistenceTests : IDisposable
 	{
