@@ -10,7 +10,7 @@ using velneNex.Umbrella.Presentation.Feeds;
 using velneNex.Umbrella.Presentation.Light.Extensions;
 using Xunit;
 
-namespace Tests.Presentation2
+namespace Tests.PresentationFeeds
 {
 	public class FeedToAvvmAdapterTests
 	{

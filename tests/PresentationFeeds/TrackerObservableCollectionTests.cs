@@ -4,7 +4,7 @@ using System.Linq;
 using Umbrella.Presentation.Feeds.Collections;
 using Xunit;
 
-namespace Tests.Presentation2
+namespace Tests.PresentationFeeds
 {
 	public class TrackerObservableCollectionTests
 	{
