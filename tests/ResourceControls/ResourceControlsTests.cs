@@ -6,7 +6,7 @@ using Windows.UI.Xaml;
 using Windows.UI.Xaml.Data;
 using Xunit;
 
-namespace Tests.AppRes
+namespace Tests.ResourceControls
 {
 	public class ResourceControlsTests
 	{
