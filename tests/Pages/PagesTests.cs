@@ -11,7 +11,7 @@ using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Xunit;
 
-namespace Tests.AppViews
+namespace Tests.Pages
 {
 	[Collection("Modules")]
 	public class PagesTests
