@@ -81,6 +81,21 @@ namespace Tests.Jobs
 		}
 
 		[Fact]
+		public void A_link_without_its_token_leaves_the_signed_in_student_signed_in()
+		{
+			using (var app = AppHost.Start(link: Steps.Link))
+			{
+				app.WaitForPage<MainPage>();
+			}
+			using (var app = AppHost.Start(link: Steps.Link.Replace("auth_token=link-1001&", ""), sameDevice: true, keepSignIn: true))
+			{
+				// The link opens the login page, which goes on to the main page with the kept sign-in.
+				Assert.True(SpinWait.SpinUntil(() => app.Page is LoginPage, AppHost.Timeout));
+				app.WaitForPage<MainPage>();
+			}
+		}
+
+		[Fact]
 		public async Task Logging_out_goes_back_to_the_landing_page()
 		{
 			using (var app = AppHost.Start(link: Steps.Link))

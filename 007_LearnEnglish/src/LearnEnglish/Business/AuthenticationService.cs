@@ -93,13 +93,13 @@ namespace LearnEnglish.Business
 			that.IntentFromAsync<Uri, AuthData>(async (ct, uri) =>
 			{
 				var queryParameters = uri.ParseQueryString();
-				// A missing parameter becomes empty, and the check below then returns null without
-				// any network call.
+				// A missing parameter becomes empty, and the check below then returns the sign-in that
+				// is kept (null when signed out) without any network call.
 				var linkToken = queryParameters.ContainsKey("auth_token") ? queryParameters["auth_token"] : string.Empty;
 				string environmentKey = queryParameters.ContainsKey("environment") ? queryParameters["environment"] : string.Empty;
 				if (string.IsNullOrWhiteSpace(linkToken) || string.IsNullOrWhiteSpace(environmentKey))
 				{
-					return null;
+					return (await that.PersistedAuthenticationData.GetValue(ct)).SomeOrDefault();
 				}
 				// The environment is switched before the deeplink token is redeemed, so the
 				// endpoint call goes to the server named by the link. An unknown environment
