@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System.Linq;
 using System.Reactive.Concurrency;
+using LearnEnglish.Business;
 using Umbrella.Analytics.GoogleAnalytics;
 using Xunit;
 
@@ -24,6 +25,15 @@ namespace Tests.Device
 			Assert.Equal(new string('x', 36), hit["&cd1"]);
 			Assert.Equal("global", hit["&cd2"]);
 			Assert.Equal("5", hit["&ev"]);
+		}
+
+		[Fact]
+		public void A_performance_event_tracked_first_only_is_timed_the_first_time_alone()
+		{
+			var service = new GoogleAnalyticsService(ImmediateScheduler.Instance, "UA-firstonly");
+
+			Assert.NotNull(service.LogPerformanceEvent("Resolution Changed", "Video", trackFirstOnly: true));
+			Assert.Null(service.LogPerformanceEvent("Resolution Changed", "Video", trackFirstOnly: true));
 		}
 
 		[Fact]

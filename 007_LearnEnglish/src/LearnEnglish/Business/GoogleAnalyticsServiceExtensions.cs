@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Reactive.Concurrency;
 using Umbrella.Analytics.GoogleAnalytics;
 using static velneNex.Umbrella.Concurrency.Schedulers;
@@ -10,15 +11,19 @@ namespace LearnEnglish.Business
 	/// </summary>
 	public static class GoogleAnalyticsServiceExtensions
 	{
+		private static readonly HashSet<(string eventName, string category)> _tracked = new HashSet<(string eventName, string category)>();
+
 		/// <summary>
-		/// Returns null when trackFirstOnly is true, so callers must handle a null event.
+		/// With trackFirstOnly, returns null when an event of that name and category was already started once, so callers must handle a null event.
 		/// </summary>
 		public static AnalyticPerformanceEvent LogPerformanceEvent(
 			this IGoogleAnalyticsService service,
 			string eventName, string category, string label = null, IScheduler scheduler = null, bool trackFirstOnly = false)
 		{
 			if (trackFirstOnly)
-				return null;
+				lock (_tracked)
+					if (!_tracked.Add((eventName, category)))
+						return null;
 			
 			// With no scheduler given, the event is timed on the default scheduler.
 			if (scheduler == null)
