@@ -112,6 +112,25 @@ namespace Tests.Web
 			}
 		}
 
+		[Fact]
+		public void A_custom_query_execution_builds_the_queries_and_refuses_a_handler_factory_beside_it()
+		{
+			var builder = ((IQueryBuilderFactory)new QueryBuilderFactory(new Container(), TaskPoolScheduler.Default)).Get(_server.Root);
+			IQuery made = null;
+			QueryExecutionExtensions.CustomQueryExecutionFactory = query => made = new QueryExecution(query);
+			try
+			{
+				var query = builder.ToQuery();
+
+				Assert.Same(made, query);
+				Assert.Throws<InvalidOperationException>(() => builder.ToQuery(() => new System.Net.Http.HttpClientHandler()));
+			}
+			finally
+			{
+				QueryExecutionExtensions.CustomQueryExecutionFactory = null;
+			}
+		}
+
 		public void Dispose()
 		{
 			_server.Dispose();

@@ -8,8 +8,8 @@ namespace velneNex.Umbrella.Web.Query
 	public static class QueryExecutionExtensions
 	{
 		/// <summary>
-		/// When this is set, ToQuery always throws, so QueryExecution cannot be built through this
-		/// path.
+		/// When this is set, ToQuery builds its queries with it, and throws if a clientHandlerFactory
+		/// is given as well.
 		/// </summary>
 		public static CustomQueryExecutionFactoryDelegate CustomQueryExecutionFactory;
 
@@ -20,7 +20,12 @@ namespace velneNex.Umbrella.Web.Query
 		{
 			if (CustomQueryExecutionFactory != null)
 			{
-				throw new InvalidOperationException("Cannot specify a clientHandlerFactory when a CustomQueryExecutionFactory is defined.");
+				if (clientHandlerFactory != null)
+				{
+					throw new InvalidOperationException("Cannot specify a clientHandlerFactory when a CustomQueryExecutionFactory is defined.");
+				}
+
+				return CustomQueryExecutionFactory(query);
 			}
 
 			return new QueryExecution(query, clientHandlerFactory, clientFactory);
