@@ -121,6 +121,7 @@ namespace Tests.App
 		}
 	}
 
+	[Collection("Queries")]
 	public class AppServerTests
 	{
 		// The lessons' assets go to the documents folder: one of the tests' own, as a device has.

@@ -21,6 +21,8 @@ using Xunit;
 
 namespace Tests.Web
 {
+	// One collection with AppServerTests, whose assets endpoint calls ToQuery while a test here sets the custom factory.
+	[Collection("Queries")]
 	public class ApiEndpointTests : IDisposable
 	{
 		private readonly DirectoryInfo _storage = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "web-tests-" + Guid.NewGuid().ToString("N")));
